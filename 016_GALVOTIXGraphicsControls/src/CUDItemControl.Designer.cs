@@ -1,0 +1,51 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GALVOTIX.Graphics.Controls
+{
+    partial class CUDItemControl
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        public CUDItemControl()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // CUDItemControl
+            // 
+            this.AutoScroll = true;
+            this.Name = "CUDItemControl";
+            this.Size = new System.Drawing.Size(937, 429);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

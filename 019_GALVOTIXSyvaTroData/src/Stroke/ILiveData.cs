@@ -1,0 +1,9 @@
+namespace GALVOTIX.SyvaTro.Data.Stroke
+{
+    /// <summary>
+    /// Empty marker type accepted by IDataFilter.Apply.
+    /// </summary>
+    public interface ILiveData
+    {
+    }
+}
