@@ -19,7 +19,9 @@ namespace GALVOTIX.Office.Excel
             {
                 // GetTypeFromProgID returns null when the ProgID is not registered, so this checks
                 // registration without starting Excel.
-                Type officeType = Type.GetTypeFromProgID("Excel.Application");
+                Type officeType;
+                try { officeType = Type.GetTypeFromProgID("Excel.Application"); }
+                catch (NotImplementedException) { officeType = null; } // Mono has no COM registry
                 if (officeType == null)
                     return false;
                 return true;
