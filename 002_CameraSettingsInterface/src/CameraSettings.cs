@@ -11,7 +11,12 @@ namespace CameraSettingsInterface
         StartRecordingFailed,
         StopRecordingFailed,
         GetImageProcessingParametersFailed,
-        SetImageProcessingParametersFailed
+        SetImageProcessingParametersFailed,
+        InvalidCameraName,
+        InvalidParameter,
+        Stop,
+        GetImageProcessingParameters,
+        SetImageProcessingParameters
     }
 
 
