@@ -10,7 +10,7 @@ namespace GALVOTIX.SyvaTro.Data.Conditions.Golf
     /// nothing.
     /// </summary>
     [Serializable]
-    public class GolfConditions : Conditions.Conditions, IGolfConditions
+    public class GolfConditions : Conditions, IGolfConditions
     {
         /// <summary>
         /// Only these seven references are serialized. The masked fields and all events are
