@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace GALVOTIX.Utility
 {
-    public class Crypto : IDisposable
+    public partial class Crypto : IDisposable
     {
         private unsafe BlockData* blockData;
 
