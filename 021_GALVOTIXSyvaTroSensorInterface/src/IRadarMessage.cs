@@ -11,7 +11,11 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         Information,
         Warning,
         Error,
-        Fatal
+        Fatal,
+        /// <summary>
+        /// Interference over the limit: the stroke is lost, so it is reported like an error.
+        /// </summary>
+        InterferenceLimit
     }
 
     public interface IRadarMessage
