@@ -36,6 +36,8 @@ namespace SyvaTro.ImageProcessing
 		Above,
 		[EnumMember]
 		Other,
+		[EnumMember]
+		Lh,
 	}
 
 	[DataContract(Namespace = "http://schemas.syvatro.dk/05/09/Video")]
@@ -78,7 +80,42 @@ namespace SyvaTro.ImageProcessing
 		/// Show entire original image and scale depending on rotation
 		/// </summary>
 		[EnumMember]
-		ShowAll
+		ShowAll,
+		/// <summary>
+		/// Image as delivered by the camera, lens distortion kept
+		/// </summary>
+		[EnumMember]
+		DistortedFullImage,
+		/// <summary>
+		/// Undistorted, original aspect ratio, cropped to the region of interest
+		/// </summary>
+		[EnumMember]
+		OriginalAspectRatioROI,
+		/// <summary>
+		/// Undistorted, original aspect ratio, whole image
+		/// </summary>
+		[EnumMember]
+		OriginalAspectRatioFullImage,
+		/// <summary>
+		/// Undistorted, original aspect ratio, region of interest given from outside
+		/// </summary>
+		[EnumMember]
+		OriginalAspectRatioExternalROI,
+		/// <summary>
+		/// Undistorted and perspective corrected, cropped to the region of interest
+		/// </summary>
+		[EnumMember]
+		PerspectiveCorrectedROI,
+		/// <summary>
+		/// Undistorted and perspective corrected, whole image
+		/// </summary>
+		[EnumMember]
+		PerspectiveCorrectedFullImage,
+		/// <summary>
+		/// Distortion correction switched off
+		/// </summary>
+		[EnumMember]
+		NoDistortion
 	}
 
 	/// <summary>
