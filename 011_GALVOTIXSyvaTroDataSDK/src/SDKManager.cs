@@ -58,7 +58,9 @@ namespace GALVOTIX.SyvaTro.DataSDK
         /// 
         public void Initialize()
         {
-            this.Initialize(52950, new IPEndPoint(IPAddress.Parse("230.1.1.1"), 52951));
+            // Port and announce address come from the settings (default: this machine).
+            Properties.Settings settings = Properties.Settings.Default;
+            this.Initialize(settings.DataPort, new IPEndPoint(IPAddress.Parse(settings.AnnounceAddress), settings.AnnouncePort));
         }
 
         /// 
