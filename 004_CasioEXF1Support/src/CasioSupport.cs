@@ -415,7 +415,7 @@ namespace CasioEXF1Support
                 // The pending value is swapped with zero on each pass. Operations queued while one
                 // runs are handled before the worker ends, and only the most recent one is kept.
                 QueuedOperations operations = (QueuedOperations)Interlocked.Exchange(ref _NextOperation, 0);
-                while (operations != QueuedOperations.None)
+                while (operations != QueuedOperations.NoOperation)
                 {
                     switch (operations)
                     {
