@@ -48,6 +48,24 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         /// <summary>
         /// Specialized OEM
         /// </summary>
-        OEM
+        OEM,
+
+        /// <summary>
+        /// Names the GUI parts (016/017) use, from another version of this enum; added after the
+        /// members above, whose values stay as they were (see coord/enums.md).
+        /// </summary>
+        BASEBALL,
+        ClubFitting,
+        DUAL_BASEBALL,
+        Demo,
+        Direct,
+        Fitting,
+        GOLF,
+        Gaming,
+        GpsValidation,
+        Launch,
+        ShotAnalysis,
+        Teaching,
+        TeachingPractice
     }
 }

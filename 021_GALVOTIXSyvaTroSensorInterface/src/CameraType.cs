@@ -9,6 +9,14 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         Galririo_OV3620,
         OmniVision_OV2610,
         Mightex_MCN_C030,
-        Unknown
+        Unknown,
+
+        /// <summary>
+        /// Names the GUI parts (016/017) use, from another version of this enum; added after the
+        /// members above, whose values stay as they were (see coord/enums.md).
+        /// </summary>
+        CMOSISGV1,
+        DirectX,
+        SECO
     }
 }

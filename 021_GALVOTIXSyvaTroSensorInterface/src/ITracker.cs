@@ -75,7 +75,25 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         /// <summary>
         /// For all states where something really bad happens.
         /// </summary>
-        Error
+        Error,
+
+        /// <summary>
+        /// Names the GUI parts (016/017) use, from another version of this enum; added after the
+        /// members above, whose values stay as they were (see coord/enums.md).
+        /// </summary>
+        Aborted,
+        Busy,
+        Completed,
+        Confirmed,
+        Disconnected,
+        EstablishingCommunication,
+        Initializing,
+        NotResponding,
+        Processing,
+        Ready,
+        SavingData,
+        Stopped,
+        TrackingError
     }
 
     /// <summary>

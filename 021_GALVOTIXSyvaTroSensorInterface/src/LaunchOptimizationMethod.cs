@@ -10,6 +10,15 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         /// </summary>
         Carry,
         Total,
-        Height
+        Height,
+
+        /// <summary>
+        /// Names the GUI parts (016/017) use, from another version of this enum; added after the
+        /// members above, whose values stay as they were (see coord/enums.md).
+        /// </summary>
+        MaxCarry,
+        NoOptimization,
+        OptimalDrag,
+        Optimize
     }
 }

@@ -19,6 +19,35 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         Baseball_Normal = 7,
         Baseball_Reverse = 8,
         Football_Normal = 9,
-        Football_BallLauncher = 10
+        Football_BallLauncher = 10,
+
+        /// <summary>
+        /// Names the GUI parts (016/017) use, from another version of this enum; added after the
+        /// members above, whose values stay as they were (see coord/enums.md).
+        /// </summary>
+        Ball,
+        BallAndClub,
+        BaseballBatting,
+        BaseballPitchingAndBatting,
+        Classic,
+        Club,
+        Combined,
+        Dynamic,
+        Explorer,
+        Fast,
+        High_Spin,
+        Hotshot,
+        Idle,
+        Launch,
+        Normal,
+        Only2D,
+        PTM,
+        Players,
+        Pro,
+        Putting,
+        Radar,
+        Tracking,
+        Trajectory,
+        Undefined
     }
 }

@@ -27,6 +27,13 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
         /// <summary>
         /// An error has occurred
         /// </summary>
-        Error
+        Error,
+
+        /// <summary>
+        /// Names the GUI parts (016/017) use, from another version of this enum; added after the
+        /// members above, whose values stay as they were (see coord/enums.md).
+        /// </summary>
+        NeedsPostSwing,
+        Unconfigured
     }
 }

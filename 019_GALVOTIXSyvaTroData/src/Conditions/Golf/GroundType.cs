@@ -19,6 +19,12 @@ namespace GALVOTIX.SyvaTro.Data.Conditions.Golf
 		/// <summary>
 		/// Hard ground type occurs after severe drought, often also synonymous with "roll" as it increases the roll of any kind of play.
 		/// </summary>
-		HARD
+		HARD,
+		/// <summary>
+		/// The names the GUI (017) uses, the same values as above.
+		/// </summary>
+		Soft = SOFT,
+		Normal = NORMAL,
+		Hard = HARD
 	};
 }
