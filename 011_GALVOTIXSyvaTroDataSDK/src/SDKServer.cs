@@ -112,29 +112,26 @@ namespace GALVOTIX.SyvaTro.DataSDK
         private void OnAccept(IAsyncResult ar)
         {
             TcpListener server = (TcpListener)ar.AsyncState;
-            TcpClient client;
             try
             {
-                client = server.EndAcceptTcpClient(ar);
+                TcpClient client = server.EndAcceptTcpClient(ar);
+
+                // Greeted and listed under one lock, so a client that has its greeting is counted
+                // and gets every packet sent after it. A client that comes in as the server stops
+                // is closed.
+                lock (clients)
+                {
+                    if (listener != server)
+                        client.Close();
+                    else if (Send(client, createXML.ToByteArray(SDKInfo)))
+                        clients.Add(client);
+                }
+                server.BeginAcceptTcpClient(OnAccept, server);
             }
-            catch (ObjectDisposedException)
+            catch (Exception e) when (e is ObjectDisposedException || e is SocketException || e is InvalidOperationException)
             {
                 // The listener was stopped.
-                return;
             }
-            catch (SocketException)
-            {
-                return;
-            }
-
-            // Greeted and listed under one lock, so a client that has its greeting is counted and
-            // gets every packet sent after it.
-            lock (clients)
-            {
-                if (Send(client, createXML.ToByteArray(SDKInfo)))
-                    clients.Add(client);
-            }
-            server.BeginAcceptTcpClient(OnAccept, server);
         }
 
         private void Announce(object state)
