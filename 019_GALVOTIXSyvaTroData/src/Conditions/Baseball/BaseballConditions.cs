@@ -238,12 +238,12 @@ namespace GALVOTIX.SyvaTro.Data.Conditions.Baseball
         [XmlIgnore]
         public IFieldConditions Field 
         {
-            get { return field; }
+            get { return this.field; }
             set
             {
-                if ( !ReferenceEquals( field, value ) )
+                if ( !ReferenceEquals( this.field, value ) )
                 {
-                    field = value;
+                    this.field = value;
                     if ( FieldChanged != null )
                         FieldChanged( this, EventArgs.Empty );
                 }
