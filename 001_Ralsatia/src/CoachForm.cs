@@ -52,7 +52,7 @@ namespace Ralsatia
 			currentSpeech="";
 			currentPicture="";
 
-			pathPrefix=Environment.CurrentDirectory+"\\Assistant\\";
+			pathPrefix=Path.Combine(Environment.CurrentDirectory,"Assistant")+Path.DirectorySeparatorChar;
 
 			rectWorkingArea=SystemInformation.WorkingArea;
 			}
@@ -219,7 +219,7 @@ namespace Ralsatia
 				{
 				if (!String.IsNullOrEmpty(currentPicture))
 					{
-					string path = pathPrefix+"Images\\"+currentPicture;
+					string path = Path.Combine(pathPrefix,"Images",currentPicture);
 					if (File.Exists(path))
 						{
 						// The image is loaded from disk on every paint, and the close button is
