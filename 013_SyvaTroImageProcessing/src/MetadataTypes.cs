@@ -111,7 +111,7 @@ namespace SyvaTro.ImageProcessing
 		public string ToString(bool indent)
 		{
 			StringBuilder sb = new StringBuilder();
-			using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { Indent = indent }))
+			using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { Indent = indent, OmitXmlDeclaration = true }))
 			{
 				new DataContractSerializer(typeof(ImageMetadata)).WriteObject(w, this);
 			}
