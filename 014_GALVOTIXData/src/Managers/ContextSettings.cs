@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using GALVOTIX.SyvaTro.Data.Conditions.Golf;
+
+namespace GALVOTIX.Data
+{
+    /// <summary>
+    /// The screens the program covers: the union of the selected monitors, or a custom view area.
+    /// Kept in the Context's settings (Persist with Context.PersistSettings).
+    /// </summary>
+    public class MonitorSettings
+    {
+        private readonly Context context;
+        private readonly List<int> monitors = new List<int>();
+        private Rectangle customViewArea;
+
+        public MonitorSettings(Context context)
+        {
+            this.context = context;
+            foreach (string s in context.GetString("Monitors", "0").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                monitors.Add(int.Parse(s));
+            AskForMonitorSetup = context.GetBool("AskForMonitorSetup", false);
+            UseCustomViewArea = context.GetBool("UseCustomViewArea", false);
+            customViewArea = new Rectangle(context.GetInt("ViewAreaX", 0), context.GetInt("ViewAreaY", 0),
+                context.GetInt("ViewAreaWidth", 1024), context.GetInt("ViewAreaHeight", 768));
+            UpdateBounds();
+        }
+
+        /// <summary>A copy of other (to restore it when the monitor setup is cancelled).</summary>
+        public MonitorSettings(Context context, MonitorSettings other)
+        {
+            this.context = context;
+            monitors.AddRange(other.monitors);
+            AskForMonitorSetup = other.AskForMonitorSetup;
+            UseCustomViewArea = other.UseCustomViewArea;
+            customViewArea = other.customViewArea;
+            ScreenBounds = other.ScreenBounds;
+        }
+
+        public bool AskForMonitorSetup { get; set; }
+        public bool UseCustomViewArea { get; set; }
+        public Rectangle ScreenBounds { get; private set; }
+
+        public bool MonitorItemSelected(int index)
+        {
+            return monitors.Contains(index);
+        }
+
+        public void AddMonitor(int index)
+        {
+            if (!monitors.Contains(index))
+                monitors.Add(index);
+        }
+
+        public void RemoveMonitor(int index)
+        {
+            monitors.Remove(index);
+        }
+
+        /// <summary>ScreenBounds from the selected monitors (the primary screen when none exists).</summary>
+        public void UpdateBounds()
+        {
+            if (UseCustomViewArea)
+            {
+                ScreenBounds = customViewArea;
+                return;
+            }
+            Screen[] screens = Screen.AllScreens;
+            Rectangle bounds = Rectangle.Empty;
+            foreach (int index in monitors)
+            {
+                if (index < screens.Length)
+                    bounds = bounds.IsEmpty ? screens[index].Bounds : Rectangle.Union(bounds, screens[index].Bounds);
+            }
+            ScreenBounds = bounds.IsEmpty ? Screen.PrimaryScreen.Bounds : bounds;
+        }
+
+        public void PersistSettings()
+        {
+            context.SetString("Monitors", string.Join(",", monitors.ConvertAll(m => m.ToString()).ToArray()));
+            context.Set("AskForMonitorSetup", AskForMonitorSetup);
+            context.Set("UseCustomViewArea", UseCustomViewArea);
+        }
+    }
+
+    /// <summary>Settings of one camera mode (the camera control's values).</summary>
+    public class CameraConfigurationSetting
+    {
+        public string Name { get; set; }
+        public bool AllowManualExposure { get; set; }
+        public bool AutoBrightness { get; set; }
+        public bool AutoContrast { get; set; }
+        public bool AutoExposure { get; set; }
+        public bool AutoGain { get; set; }
+        public bool AutoSaturation { get; set; }
+        public bool AutoWhitebalance { get; set; }
+        public bool AutoGammaCorrection { get; set; }
+        public bool CMosColorCorrection { get; set; }
+        public bool ColorPlus { get; set; }
+        public int Brightness { get; set; }
+        public int Contrast { get; set; }
+        public int Exposure { get; set; }
+        public int Gain { get; set; }
+        public int Saturation { get; set; }
+        public int BlueGain { get; set; }
+        public int RedGain { get; set; }
+        public int GammaCorrection { get; set; }
+
+        public CameraConfigurationSetting(string name, bool allowManualExposure)
+        {
+            Name = name;
+            AllowManualExposure = allowManualExposure;
+            AutoBrightness = AutoContrast = AutoGain = AutoSaturation = AutoWhitebalance = AutoGammaCorrection = true;
+            AutoExposure = !allowManualExposure;
+        }
+    }
+
+    /// <summary>The camera modes and the camera view's aiming lines.</summary>
+    public class CameraSettings
+    {
+        private readonly Context context;
+        private readonly List<CameraConfigurationSetting> configurations = new List<CameraConfigurationSetting>
+        {
+            new CameraConfigurationSetting("INDOOR", true),
+            new CameraConfigurationSetting("OUTDOOR", false),
+        };
+
+        public CameraSettings(Context context)
+        {
+            this.context = context;
+            CurrentCameraSettingIndex = Math.Min(context.GetInt("CurrentCameraSettingIndex", 0), configurations.Count - 1);
+            ShowLineText = context.GetBool("ShowLineText", true);
+            ShowLinesX = context.GetBool("ShowLinesX", true);
+            ShowLinesY = context.GetBool("ShowLinesY", true);
+        }
+
+        public int CurrentCameraSettingIndex { get; set; }
+        public bool ShowLineText { get; set; }
+        public bool ShowLinesX { get; set; }
+        public bool ShowLinesY { get; set; }
+
+        public CameraConfigurationSetting CurrentCameraConfigurationSetting
+        {
+            get { return configurations[CurrentCameraSettingIndex]; }
+        }
+
+        public void Persist()
+        {
+            context.Set("CurrentCameraSettingIndex", CurrentCameraSettingIndex);
+            context.Set("ShowLineText", ShowLineText);
+            context.Set("ShowLinesX", ShowLinesX);
+            context.Set("ShowLinesY", ShowLinesY);
+            context.PersistSettings();
+        }
+    }
+
+    /// <summary>Whether the radar's data files (and XML exports) are saved, and where.</summary>
+    public class RadarConfiguration
+    {
+        private readonly Context context;
+
+        public RadarConfiguration(Context context)
+        {
+            this.context = context;
+            SaveDataFiles = context.GetBool("SaveDataFiles", false);
+            ExportXmlFiles = context.GetBool("ExportXmlFiles", false);
+            DataFileDirectory = context.GetString("DataFileDirectory", System.IO.Path.Combine(context.WorkingFolder, "DataFiles"));
+        }
+
+        public bool SaveDataFiles { get; set; }
+        public bool ExportXmlFiles { get; set; }
+        public string DataFileDirectory { get; set; }
+
+        public void PersistSettings()
+        {
+            context.Set("SaveDataFiles", SaveDataFiles);
+            context.Set("ExportXmlFiles", ExportXmlFiles);
+            context.SetString("DataFileDirectory", DataFileDirectory);
+            context.PersistSettings();
+        }
+    }
+
+    /// <summary>Geometry of the baseball setup (m).</summary>
+    public class BaseballSettings
+    {
+        private readonly Context context;
+
+        public BaseballSettings(Context context)
+        {
+            this.context = context;
+            BatterDistance = (float)context.GetDouble("BatterDistance", 18.44);
+            Pitch2Batter = (float)context.GetDouble("Pitch2Batter", 18.44);
+            RadarHeight = (float)context.GetDouble("RadarHeight", 1.0);
+            RadarOffset = (float)context.GetDouble("RadarOffset", 0.0);
+        }
+
+        public float BatterDistance { get; set; }
+        public float Pitch2Batter { get; set; }
+        public float RadarHeight { get; set; }
+        public float RadarOffset { get; set; }
+
+        public void PersistSettings()
+        {
+            context.Set("BatterDistance", BatterDistance);
+            context.Set("Pitch2Batter", Pitch2Batter);
+            context.Set("RadarHeight", RadarHeight);
+            context.Set("RadarOffset", RadarOffset);
+            context.PersistSettings();
+        }
+    }
+
+    /// <summary>
+    /// The weather of the strokes (or of the normalizer) kept in the settings: temperature (K),
+    /// pressure (Pa), altitude (m), humidity, wind.
+    /// </summary>
+    public class ContextWeatherConditions
+    {
+        private readonly Context context;
+        private readonly string prefix;
+
+        public ContextWeatherConditions(Context context, string prefix, bool isConditionsNormalizer)
+        {
+            this.context = context;
+            this.prefix = prefix;
+            IsConditionsNormalizer = isConditionsNormalizer;
+        }
+
+        public bool IsConditionsNormalizer { get; set; }
+
+        private GolfConditions Conditions
+        {
+            get { return IsConditionsNormalizer ? context.StrokeConditionsGolfNormalizer : context.StrokeConditionsGolf; }
+        }
+
+        internal void ApplyTo(GolfConditions conditions)
+        {
+            conditions.Weather.Temperature = context.GetDouble(prefix + ".Temperature", conditions.Weather.Temperature);
+            conditions.Weather.Pressure = context.GetDouble(prefix + ".Pressure", conditions.Weather.Pressure);
+            conditions.Weather.Altitude = context.GetDouble(prefix + ".Altitude", conditions.Weather.Altitude);
+            conditions.Weather.Humidity = context.GetDouble(prefix + ".Humidity", conditions.Weather.Humidity);
+            conditions.Weather.WindSpeed = context.GetDouble(prefix + ".WindSpeed", conditions.Weather.WindSpeed);
+            conditions.Weather.WindDirection = context.GetDouble(prefix + ".WindDirection", conditions.Weather.WindDirection);
+        }
+
+        public void PersistSettings()
+        {
+            GolfConditions conditions = Conditions;
+            context.Set(prefix + ".Temperature", conditions.Weather.Temperature);
+            context.Set(prefix + ".Pressure", conditions.Weather.Pressure);
+            context.Set(prefix + ".Altitude", conditions.Weather.Altitude);
+            context.Set(prefix + ".Humidity", conditions.Weather.Humidity);
+            context.Set(prefix + ".WindSpeed", conditions.Weather.WindSpeed);
+            context.Set(prefix + ".WindDirection", conditions.Weather.WindDirection);
+            context.PersistSettings();
+        }
+    }
+
+    public enum modesModeDataFieldDataType
+    {
+        Measured,
+        Estimated,
+        Calculated,
+    }
+
+    /// <summary>Which data fields the current measurement mode measures and which it estimates.</summary>
+    public class DataFieldMode
+    {
+        private static readonly string[] flightFields =
+        {
+            "FlatCarryR", "FlatCarryZ", "FlatDistFromPin", "TotalR", "TotalZ", "MaxHeight", "LandingAngle", "FlightTime",
+        };
+
+        private readonly Context context;
+
+        public DataFieldMode(Context context)
+        {
+            this.context = context;
+        }
+
+        /// <summary>The ball flight is estimated in the launch measurement mode (only the launch is measured).</summary>
+        public modesModeDataFieldDataType GetDataTypeForField(string field)
+        {
+            if (context.IsLaunch && Array.IndexOf(flightFields, field) >= 0)
+                return modesModeDataFieldDataType.Estimated;
+            return modesModeDataFieldDataType.Measured;
+        }
+    }
+
+    /// <summary>Settings of the current session type (selectors, normalizing, reports).</summary>
+    public class ApplicationSettings
+    {
+        private readonly Context context;
+
+        public ApplicationSettings(Context context, SessionType sessionType)
+        {
+            this.context = context;
+            SessionType = sessionType;
+        }
+
+        public SessionType SessionType { get; private set; }
+
+        private string Key(string name)
+        {
+            return SessionType + "." + name;
+        }
+
+        public bool AllowNormalizeData
+        {
+            get { return context.GetBool(Key("AllowNormalizeData"), true); }
+            set { context.Set(Key("AllowNormalizeData"), value); }
+        }
+
+        public bool ClubSelectorShowSimple
+        {
+            get { return context.GetBool(Key("ClubSelectorShowSimple"), true); }
+            set { context.Set(Key("ClubSelectorShowSimple"), value); }
+        }
+
+        public bool ClubSelectorShowStrokes
+        {
+            get { return context.GetBool(Key("ClubSelectorShowStrokes"), false); }
+            set { context.Set(Key("ClubSelectorShowStrokes"), value); }
+        }
+
+        public bool BallSelectorShowSimple
+        {
+            get { return context.GetBool(Key("BallSelectorShowSimple"), true); }
+            set { context.Set(Key("BallSelectorShowSimple"), value); }
+        }
+
+        public bool BallSelectorShowStrokes
+        {
+            get { return context.GetBool(Key("BallSelectorShowStrokes"), false); }
+            set { context.Set(Key("BallSelectorShowStrokes"), value); }
+        }
+
+        public bool PlayerSelectorShowStrokes
+        {
+            get { return context.GetBool(Key("PlayerSelectorShowStrokes"), false); }
+            set { context.Set(Key("PlayerSelectorShowStrokes"), value); }
+        }
+
+        /// <summary>The report files offered for the session type.</summary>
+        public string[] Reports
+        {
+            get { return context.GetString(Key("Reports"), "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries); }
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Drawing;
+using GALVOTIX.SyvaTro.Data;
+
+namespace GALVOTIX.Data
+{
+    public delegate void PlayerSettingsChanged(object sender, EventArgs e);
+
+    /// <summary>The kicker's settings for the football calibration.</summary>
+    public class PlayerSettings
+    {
+        public enum ShootingFootEnum
+        {
+            RIGHT,
+            LEFT,
+        }
+
+        private ShootingFootEnum shootingFoot = ShootingFootEnum.RIGHT;
+
+        public event PlayerSettingsChanged OnPlayerSettingsChanged;
+
+        public ShootingFootEnum ShootingFoot
+        {
+            get { return shootingFoot; }
+            set
+            {
+                shootingFoot = value;
+                if (OnPlayerSettingsChanged != null)
+                    OnPlayerSettingsChanged(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    /// <summary>The ball on the ground: Distance (m) from the radar, BallRadium (m), Side (m).</summary>
+    public class BallLocationPoint3D : Point3D
+    {
+        public BallLocationPoint3D(float distance, double ballRadium, float side)
+            : base(distance, ballRadium, side)
+        {
+        }
+
+        public double Distance
+        {
+            get { return X; }
+            set { X = value; }
+        }
+
+        /// <summary>The ball's centre is one radius above the ground.</summary>
+        public double BallRadium
+        {
+            get { return Y; }
+            set { Y = value; }
+        }
+    }
+
+    /// <summary>The radar, at the origin, and the foot the player kicks with (the ball is to that side of the radar line).</summary>
+    public class RadarLocationPoint3D : Point3D
+    {
+        public PlayerSettings.ShootingFootEnum ShootingFoot { get; private set; }
+        public BallLocationPoint3D BallLocation { get; private set; }
+
+        public RadarLocationPoint3D(BallLocationPoint3D ballLocation, PlayerSettings.ShootingFootEnum shootingFoot)
+            : base(0, 0, 0)
+        {
+            BallLocation = ballLocation;
+            ShootingFoot = shootingFoot;
+        }
+
+        public void playerSettings_OnPlayerSettingsChanged(object sender, EventArgs e)
+        {
+            ShootingFoot = ((PlayerSettings)sender).ShootingFoot;
+        }
+    }
+
+    /// <summary>The football calibration: goal size, ball and radar location, the kicker's settings.</summary>
+    public class FootballCalibrationToolset
+    {
+        private readonly Context context;
+
+        public FootballCalibrationToolset(Context context)
+        {
+            this.context = context;
+            GoalSize = new SizeF(7.32f, 2.44f);
+        }
+
+        public SizeF GoalSize { get; set; }
+        public BallLocationPoint3D BallLocationPoint3D { get; set; }
+        public RadarLocationPoint3D RadarLocationPoint3D { get; set; }
+        public PlayerSettings PlayerSettings { get; set; }
+
+        /// <summary>Set once the calibration has been saved (until then the defaults are used).</summary>
+        public bool OnceSaved { get; set; }
+    }
+}
