@@ -756,7 +756,7 @@ namespace GALVOTIX.Graphics.Controls
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private Button button_Ok;
         private Button button_Cancel;
-        private VScrollBar vScrollBar1;
+        public VScrollBar vScrollBar1;
         private System.Windows.Forms.TextBox textBox1;
         
     }

@@ -12,7 +12,7 @@ using GALVOTIX.Data;
 using log4net;
 using GALVOTIX.VMSInterface;
 using GALVOTIX.Graphics.Controls;
-using SyvaTro.Hardware.Camera;
+using GallaLor;
 
 namespace GALVOTIX.Graphics.Controls.Camera
 {
@@ -158,9 +158,9 @@ namespace GALVOTIX.Graphics.Controls.Camera
         }
 
         protected bool bIsGalririo = false;
-        protected GalririoApi galririoCtrl = null;
+        protected GalririoV1Api galririoCtrl = null;
 
-        public GalririoApi GalririoControl
+        public GalririoV1Api GalririoControl
         {
             get
             {
