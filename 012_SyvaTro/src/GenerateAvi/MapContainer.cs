@@ -1,7 +1,6 @@
 using DirectShowLib;
 using Emgu.CV;
 using Emgu.CV.Structure;
-using OpenCVProcessing;
 
 namespace SyvaTro.GenerateAvi
 {

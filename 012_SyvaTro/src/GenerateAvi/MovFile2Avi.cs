@@ -183,13 +183,12 @@ namespace SyvaTro.GenerateAvi
                     var widthstep = _Image.MIplImage.widthStep;
                     IntPtr pb;
                     // The buffer holds rows bottom-up, so rows are copied from the last image row
-                    // upward to give a top-down image. ToInt32 pointer arithmetic assumes a 32-bit
-                    // process.
-                    pb = (IntPtr) (_Image.MIplImage.imageData.ToInt32() + _Image.MIplImage.imageSize - widthstep);
+                    // upward to give a top-down image.
+                    pb = (IntPtr) (_Image.MIplImage.imageData.ToInt64() + _Image.MIplImage.imageSize - widthstep);
                     for (int row = 0; row < _Image.Height; row++)
                     {
-                        CopyMemory(pb, (IntPtr)(l.ToInt32() + widthstep * row), widthstep);
-                        pb = (IntPtr) (pb.ToInt32() - widthstep);
+                        CopyMemory(pb, (IntPtr)(l.ToInt64() + widthstep * row), widthstep);
+                        pb = (IntPtr) (pb.ToInt64() - widthstep);
                     }
                     // Converts the media time back into metadata time, the inverse of the scaling
                     // in Run.

@@ -231,7 +231,7 @@ namespace SyvaTro.GenerateAvi
                                 using (var nextFrame = new Image<Bgr, byte>(_Input.Width, _Input.Height / 2, _Input.Width * 6, (IntPtr)ptr + _Input.Width * 3))
                                 {
                                     CvInvoke.cvRemap(nextFrame.Ptr, tmp.Ptr, maps.Xmap.Ptr, maps.YmapA.Ptr,
-                                                     (int)(INTER.CV_INTER_LINEAR | WARP.CV_WARP_FILL_OUTLIERS), s);
+                                                     (int)INTER.CV_INTER_LINEAR | (int)WARP.CV_WARP_FILL_OUTLIERS, s);
                                 }
                                 
                                 // The median filter runs before sharpening so that noise is not
@@ -247,7 +247,7 @@ namespace SyvaTro.GenerateAvi
                                 using (var nextFrame = new Image<Bgr, byte>(_Input.Width, _Input.Height / 2, _Input.Width * 6, (IntPtr)ptr))
                                 {
                                     CvInvoke.cvRemap(nextFrame.Ptr, tmp.Ptr, maps.Xmap.Ptr, maps.YmapB.Ptr,
-                                                     (int)(INTER.CV_INTER_LINEAR | WARP.CV_WARP_FILL_OUTLIERS), s);
+                                                     (int)INTER.CV_INTER_LINEAR | (int)WARP.CV_WARP_FILL_OUTLIERS, s);
                                 }
                                 CvInvoke.cvSmooth(tmp.Ptr, tmp.Ptr, SMOOTH_TYPE.CV_MEDIAN, 3, 0, 0, 0);
                                 CvInvoke.cvFilter2D(tmp.Ptr, tmp.Ptr, _Kernel.Ptr, _Kernel.Center);

@@ -1072,8 +1072,8 @@ namespace SyvaTro.ImageProcessing_OpenCV
 
             var ix = (int)(point.x + 0.5);
             var iy = (int)(point.y + 0.5);
-            // Index order as passed to CvGetReal2D is (x, y).
-            return new Point2d(openCV.cvlib.CvGetReal2D(ref this._MapX, ix, iy), openCV.cvlib.CvGetReal2D(ref this._MapY, ix, iy));
+            // Index order as passed to CvGetReal2D is (row, column), i.e. (y, x).
+            return new Point2d(openCV.cvlib.CvGetReal2D(ref this._MapX, iy, ix), openCV.cvlib.CvGetReal2D(ref this._MapY, iy, ix));
         }
 
         /// <summary>
