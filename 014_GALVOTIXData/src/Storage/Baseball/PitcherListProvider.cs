@@ -1,7 +1,6 @@
 using System;
 using GALVOTIX.Data.Storage;
 using GALVOTIX.Data.Storage.Baseball.LocalItemsDSTableAdapters;
-using GALVOTIX.Collections.Generic;
 using log4net;
 
 namespace GALVOTIX.Data.Storage.Baseball
