@@ -214,7 +214,7 @@ namespace SyvaTro.DirectShowCIM
                     // the file again. The return skips the default-resolution setup below.
                     if (settings != null)
                     {
-                        _Resolution = settings.Resolution;
+                        _Resolution = (VideoResolution)settings.Resolution;
                         Configuration = settings;
                         return;
                     }
@@ -278,7 +278,7 @@ namespace SyvaTro.DirectShowCIM
                     if (settings != null)
                     {
                         Configuration = settings;
-                        _Resolution = settings.Resolution;
+                        _Resolution = (VideoResolution)settings.Resolution;
                         return;
                     }
                     _Resolution = VideoResolution._1024x768;
@@ -433,12 +433,12 @@ namespace SyvaTro.DirectShowCIM
         /// <summary>
         /// Selected resolution for next grabbed video
         /// </summary>
-        private CameraSettingsInterface.VideoResolution _Resolution = CameraSettingsInterface.VideoResolution.NONE;
+        private CameraSettingsInterface.VideoResolution _Resolution = CameraSettingsInterface.VideoResolution.None;
 
         /// <summary>
         /// Selected resolution for current grabbed video
         /// </summary>
-        private CameraSettingsInterface.VideoResolution _VideoResolution = CameraSettingsInterface.VideoResolution.NONE;
+        private CameraSettingsInterface.VideoResolution _VideoResolution = CameraSettingsInterface.VideoResolution.None;
 
         /// <summary>
         /// Supported resolutions
@@ -1678,7 +1678,7 @@ namespace SyvaTro.DirectShowCIM
                     settings.BlueGain = configuration.BlueGain;
                     // High-speed mode is always reported as off, whatever the device state.
                     settings.HighSpeedMode = false;
-                    settings.Resolution = _Resolution;
+                    settings.Resolution = (GalririoResolution)_Resolution;
                     _LastSettings = DateTime.Now;
                     _logger.Info(_LogPrefix + "Get settings elapsed time {0} ms", sw.ElapsedMilliseconds);
                     return _CachedSettings.Clone();
@@ -1705,7 +1705,7 @@ namespace SyvaTro.DirectShowCIM
                         settings.AutoGamma = configuration.AutoGamma;
                         settings.Gamma = configuration.Gamma;
                         settings.HighSpeedMode = false;
-                        settings.Resolution = _Resolution;
+                        settings.Resolution = (GalririoResolution)_Resolution;
                         _LastSettings = DateTime.Now;
                         _logger.Info(_LogPrefix + "Get settings 2 elapsed time {0} ms", sw.ElapsedMilliseconds);
                     }
@@ -1849,10 +1849,10 @@ namespace SyvaTro.DirectShowCIM
                             }
                             // A new resolution is accepted only when the device listed it during a
                             // graph build. Stop() makes the next start build a graph with it.
-                            if (_SupportedResolutions.ContainsKey(settings.Resolution) && _Resolution != settings.Resolution)
+                            if (_SupportedResolutions.ContainsKey((VideoResolution)settings.Resolution) && _Resolution != (VideoResolution)settings.Resolution)
                             {
-                                _Resolution = settings.Resolution;
-                                settings2.Resolution = _Resolution;
+                                _Resolution = (VideoResolution)settings.Resolution;
+                                settings2.Resolution = (GalririoResolution)_Resolution;
                                 Stop();
                                 save = true;
                             }
@@ -1965,10 +1965,10 @@ namespace SyvaTro.DirectShowCIM
                                 settings2.HighSpeedMode = _GalririoApi2.HighSpeedMode = false;
                                 save = true;
                             }
-                            if (_SupportedResolutions != null && _SupportedResolutions.ContainsKey(settings.Resolution) && _Resolution != settings.Resolution)
+                            if (_SupportedResolutions != null && _SupportedResolutions.ContainsKey((VideoResolution)settings.Resolution) && _Resolution != (VideoResolution)settings.Resolution)
                             {
-                                _Resolution = settings.Resolution;
-                                settings2.Resolution = _Resolution;
+                                _Resolution = (VideoResolution)settings.Resolution;
+                                settings2.Resolution = (GalririoResolution)_Resolution;
                                 Stop();
                                 save = true;
                             }
@@ -2469,7 +2469,7 @@ namespace SyvaTro.DirectShowCIM
                                 if ((DateTime.Now - resetTime).TotalSeconds > prebufferSeconds && prebufferSeconds > 0)
                                 {
                                     _logger.Info("{0}Camera ready to capture", _LogPrefix);
-                                    CIMInterfaceBase.SendCameraStatus(DevicePath, StatusType.Running, "Camera ready");
+                                    CIMInterfaceBase.SendCameraStatus(DevicePath, StatusType.Ready2Capture, "Camera ready");
                                     _CaptureReady = true;
                                 }
                             }
@@ -2509,7 +2509,7 @@ namespace SyvaTro.DirectShowCIM
                                 if (TimeSpan.FromTicks(ticks).TotalSeconds > prebufferSeconds && prebufferSeconds > 0)
                                 {
                                     _logger.Info("{0}Camera ready to capture", _LogPrefix);
-                                    CIMInterfaceBase.SendCameraStatus(DevicePath, StatusType.Running, "Camera ready");
+                                    CIMInterfaceBase.SendCameraStatus(DevicePath, StatusType.Ready2Capture, "Camera ready");
                                     _CaptureReady = true;
                                 }
                                 else if ((DateTime.Now - _CaptureResetTime).TotalSeconds > prebufferSeconds * 3)
@@ -2590,7 +2590,7 @@ namespace SyvaTro.DirectShowCIM
                 if (prebufferSeconds > 0)
                 {
                     _logger.Info("{0}Camera recording stopped", _LogPrefix);
-                    CIMInterfaceBase.SendCameraStatus(DevicePath, StatusType.Idle, "Camera recording stopped");
+                    CIMInterfaceBase.SendCameraStatus(DevicePath, StatusType.CaptureStopped, "Camera recording stopped");
 				}
                 _logger.Info("{0}WorkerThread finished for {1}", _LogPrefix, Name);
             }
@@ -2739,10 +2739,10 @@ namespace SyvaTro.DirectShowCIM
                                     Marshal.PtrToStructure(newMediaType.formatPtr, vih);
                                     Size size = new Size(vih.BmiHeader.Width, vih.BmiHeader.Height);
                                     VideoResolution size2 = CameraSettingsHelper.Size2Resolution(size);
-                                    if (size2 != VideoResolution.NONE && !_SupportedResolutions.ContainsKey(size2))
+                                    if (size2 != VideoResolution.None && !_SupportedResolutions.ContainsKey(size2))
                                     {
                                         _SupportedResolutions[size2] = iFormat;
-                                        if (_VideoResolution == VideoResolution.NONE)
+                                        if (_VideoResolution == VideoResolution.None)
                                         {
                                             _VideoResolution = size2;
                                         }
@@ -2773,7 +2773,7 @@ namespace SyvaTro.DirectShowCIM
                     Marshal.PtrToStructure(mediaType.formatPtr, vih);
                     Size currentSize = new Size(vih.BmiHeader.Width, vih.BmiHeader.Height);
                     VideoResolution myNewType = CameraSettingsHelper.Size2Resolution(currentSize);
-                    if (_VideoResolution == VideoResolution.NONE)
+                    if (_VideoResolution == VideoResolution.None)
                     {
                         _logger.Error("{1}Resolution {0} is not supported", currentSize, _LogPrefix);
                         _VideoResolution = myNewType;
@@ -2783,7 +2783,7 @@ namespace SyvaTro.DirectShowCIM
                     _ImageHeigth = videoSize.Height;
 
                     // Check if we need to download lower resolution
-                    if (_VideoResolution == VideoResolution.NONE)
+                    if (_VideoResolution == VideoResolution.None)
                     {
                         _VideoResolution = myNewType;
                     }
@@ -3066,10 +3066,10 @@ namespace SyvaTro.DirectShowCIM
                                 Marshal.PtrToStructure(newMediaType.formatPtr, vih);
                                 Size size = new Size(vih.BmiHeader.Width, vih.BmiHeader.Height);
                                 VideoResolution size2 = CameraSettingsHelper.Size2Resolution(size);
-                                if (size2 != VideoResolution.NONE && !_SupportedResolutions.ContainsKey(size2))
+                                if (size2 != VideoResolution.None && !_SupportedResolutions.ContainsKey(size2))
                                 {
                                     _SupportedResolutions[size2] = iFormat;
-                                    if (_Resolution == VideoResolution.NONE)
+                                    if (_Resolution == VideoResolution.None)
                                     {
                                         _Resolution = size2;
                                     }
@@ -3112,11 +3112,11 @@ namespace SyvaTro.DirectShowCIM
 
                     Size currentSize = new Size(vih2.BmiHeader.Width, vih2.BmiHeader.Height);
                     VideoResolution myNewType = CameraSettingsHelper.Size2Resolution(currentSize);
-                    if (myNewType == VideoResolution.NONE)
+                    if (myNewType == VideoResolution.None)
                     {
                         _logger.Error("{1}Resolution {0} is not supported", currentSize, _LogPrefix);
                     }
-                    if (_Resolution == VideoResolution.NONE)
+                    if (_Resolution == VideoResolution.None)
                     {
                         _logger.Error("{1}Resolution changed to {0}", currentSize, _LogPrefix);
                         _Resolution = myNewType;

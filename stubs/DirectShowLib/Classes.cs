@@ -41,6 +41,14 @@ namespace DirectShowLib
     public class VideoRendererDefault : DsComClass
     {
     }
+
+    public class StreamBufferSink : DsComClass
+    {
+    }
+
+    public class StreamBufferSource : DsComClass
+    {
+    }
 }
 
 namespace DirectShowLib.SBE
@@ -76,17 +84,17 @@ namespace DirectShowLib.SBE
         int SetRateEx(double dRate, int dwFramesPerSec);
     }
 
-    public class StreamBufferSink : DsComClass
-    {
-    }
-
-    public class StreamBufferSource : DsComClass
-    {
-    }
 }
 
 namespace DirectShowLib.DES
 {
+    /// <summary>
+    /// Nothing of DirectShow Editing Services is called; this type only lets `using
+    /// DirectShowLib.DES;` resolve.
+    /// </summary>
+    public interface IMediaDet
+    {
+    }
 }
 
 namespace DirectShowLib.Utils
