@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using openCV;
+using SyvaTro.ImageProcessing;
+using SyvaTro.ImageProcessing_OpenCV;
+using Xunit;
+
+namespace SyvaTro.ImageProcessing_OpenCV.Tests
+{
+    public class ImageProcessorTests
+    {
+        const int Width = 320, Height = 240;
+        const double Fx = 300, Fy = 300, Cx = 165, Cy = 118, K1 = -0.25, K2 = 0.08, P1 = 0.002, P2 = -0.001;
+
+        /// <summary>Where the test camera (with lens distortion) sees the ray (x, y, 1).</summary>
+        static PointF Distorted(double x, double y)
+        {
+            double r2 = x * x + y * y, radial = 1 + K1 * r2 + K2 * r2 * r2;
+            double xd = x * radial + 2 * P1 * x * y + P2 * (r2 + 2 * x * x);
+            double yd = y * radial + P1 * (r2 + 2 * y * y) + 2 * P2 * x * y;
+            return new PointF((float)(Fx * xd + Cx), (float)(Fy * yd + Cy));
+        }
+
+        [Fact]
+        public void UndistortImagePutsAPointWhereTheCorrectedCameraProjectsIt()
+        {
+            var metadata = new ImageMetadata
+            {
+                FocalLengthVector = new Point2d(Fx, Fy),
+                PrincipalPoint = new Point2d(Cx, Cy),
+                CalibrationParameters = new CalibrationParameters { K1 = K1, K2 = K2, P1 = P1, P2 = P2 },
+                ScaleMode = ScaleMode.PerspectiveCorrectedFullImage
+            };
+            double x = -0.3, y = 0.2;
+            var seen = Distorted(x, y);
+
+            var image = cvlib.CvCreateImage(new CvSize(Width, Height), opencv_const.IPL_DEPTH_8U, 1);
+            for (int v = 0; v < Height; v++)
+                for (int u = 0; u < Width; u++)
+                {
+                    double d2 = (u - seen.X) * (u - seen.X) + (v - seen.Y) * (v - seen.Y);
+                    cvlib.CvSetReal2D(ref image, v, u, 250 * Math.Exp(-d2 / 4.5));
+                }
+
+            using (var processor = new ImageProcessor())
+            {
+                processor.SetCameraProcessingParameters(metadata);
+                Assert.True(processor.UndistortImage(ref image, 1, new Size(Width, Height), Point.Empty));
+
+                // The corrected image has no distortion: its camera projects the ray directly.
+                var corrected = processor.Metadata;
+                Assert.Null(corrected.CalibrationParameters);
+                double u0 = corrected.FocalLengthVector.x * x + corrected.PrincipalPoint.x;
+                double v0 = corrected.FocalLengthVector.y * y + corrected.PrincipalPoint.y;
+
+                double sum = 0, su = 0, sv = 0;
+                for (int v = (int)v0 - 5; v <= (int)v0 + 6; v++)
+                    for (int u = (int)u0 - 5; u <= (int)u0 + 6; u++)
+                    {
+                        double value = cvlib.CvGetReal2D(ref image, v, u);
+                        sum += value;
+                        su += value * u;
+                        sv += value * v;
+                    }
+                Assert.True(sum > 250, "the point is not near where it should be");
+                Assert.InRange(su / sum, u0 - 1, u0 + 1);
+                Assert.InRange(sv / sum, v0 - 1, v0 + 1);
+            }
+            cvlib.CvReleaseImage(ref image);
+        }
+    }
+}
