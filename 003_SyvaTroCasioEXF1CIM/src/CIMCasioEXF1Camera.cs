@@ -310,17 +310,17 @@ namespace SyvaTro.CasioEXF1CIM
                 case StatusEventArgs.StatusTypes.Error:
                     CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.Error, e.Message);
                     break;
-                case StatusEventArgs.StatusTypes.Capturing:
-                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.Capturing, e.Message);
+                case StatusEventArgs.StatusTypes.Ready2Capture:
+                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.Ready2Capture, e.Message);
                     break;
-                case StatusEventArgs.StatusTypes.ClosingStreams:
-                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.ClosingStreams, e.Message);
+                case StatusEventArgs.StatusTypes.CaptureStopped:
+                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.CaptureStopped, e.Message);
                     break;
-                case StatusEventArgs.StatusTypes.OpeningPreviewStream:
-                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.StreamPreview, e.Message);
+                case StatusEventArgs.StatusTypes.UserActionNeeded:
+                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.UserActionRequired, e.Message);
                     break;
-                case StatusEventArgs.StatusTypes.OpeningVideoStream:
-                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.StreamVideo, e.Message);
+                case StatusEventArgs.StatusTypes.Fatal:
+                    CIMInterfaceBase.SendCameraStatus(e.CameraId, StatusType.Fatal, e.Message);
                     break;
                 default:
                     break;
@@ -336,7 +336,7 @@ namespace SyvaTro.CasioEXF1CIM
             entry.Buffer.Seek(0, SeekOrigin.Begin);
             e.ImageFile.WriteTo(entry.Buffer);
             e.ImageFile.Seek(0, SeekOrigin.Begin);
-            entry.ImageType = ImageEntry.ImageTypes.ImagePreview;
+            entry.ImageType = ImageEntry.ImageTypes.Jpeg;
             _ImageCache.EnqueueImage(entry);
         }
 
@@ -347,7 +347,7 @@ namespace SyvaTro.CasioEXF1CIM
             entry.Buffer.Seek(0, SeekOrigin.Begin);
             e.ImageFile.WriteTo(entry.Buffer);
             e.ImageFile.Seek(0, SeekOrigin.Begin);
-            entry.ImageType = ImageEntry.ImageTypes.ImagePreview;
+            entry.ImageType = ImageEntry.ImageTypes.Jpeg;
             // The mask depends on the current frame rate, so it is read per frame from the device
             // settings.
             entry.MaskRectangle = CasioEXF1Settings.GetImageMaskRectangle(Settings.FrameRate);
@@ -436,14 +436,14 @@ namespace SyvaTro.CasioEXF1CIM
 
         public MemoryStream GetLastJpeg()
         {
-            if ((_TheCamera.OperationState == CasioSupport.OperationStates.Initial))
+            if ((_TheCamera.OperationState == CasioSupport.OperationStates.Stopped))
             {
                 // From the initial state, streaming is started with up to five seconds wait so a
                 // preview can be returned.
                 Start(0, 5000);
             }
-            if ((_TheCamera.OperationState != CasioSupport.OperationStates.Streaming) && 
-                (_TheCamera.OperationState != CasioSupport.OperationStates.Connected))
+            if ((_TheCamera.OperationState != CasioSupport.OperationStates.HSPreview) && 
+                (_TheCamera.OperationState != CasioSupport.OperationStates.Normal))
             {
                 throw new InvalidOperationException("Camera not in right state");
             }
