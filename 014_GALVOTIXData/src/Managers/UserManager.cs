@@ -145,7 +145,7 @@ namespace GALVOTIX.Data
             if (user == null)
             {
                 TMOItemsDS.UsersDataTable users = new TMOItemsDS.UsersDataTable();
-                user = users.NewUser();
+                user = new PlayerListProvider().NewPlayer(users);
                 user.Guid = Guid.Empty;
                 user.Name = "GUEST";
                 users.AddUser(user);
