@@ -363,7 +363,7 @@ namespace SyvaTro.MightexCIM
                     result = true;
                     if (stopping)
                     {
-                        SendCameraStatus(cameraID, StatusType.INFO, "Capture stopped");
+                        SendCameraStatus(cameraID, StatusType.Info, "Capture stopped");
                     }
                 }
             }

@@ -1,0 +1,25 @@
+using System;
+using System.ServiceModel;
+using System.Windows.Forms;
+
+namespace SyvaTro.MightexCIM
+{
+    /// <summary>
+    /// The MightexCIM camera server: hosts CIMInterface over WCF (endpoints in App.config) while
+    /// the host form runs, and stops the cameras on the way out.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            using (ServiceHost host = new ServiceHost(typeof(CIMInterface)))
+            {
+                host.Open();
+                Application.Run(new TheForm());
+                CIMMightexCamera.UnInitialize();
+                host.Close();
+            }
+        }
+    }
+}
