@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using SyvaTro.GenerateAvi;
 using SyvaTro.ImageProcessing;
+using SyvaTro.ImageProcessing_OpenCV;
 using SyvaTro.Video;
 using Xunit;
 
@@ -59,10 +60,12 @@ namespace SyvaTro.GenerateAvi.Tests
         }
 
         /// <summary>Converts the clip as the video service does; returns the JPEG frames of the AVI.</summary>
-        List<byte[]> Convert(string tmFile, out VideoMetadata metadata)
+        List<byte[]> Convert(string tmFile, out VideoMetadata metadata, IImageProcessor processor = null)
         {
             metadata = new VideoMetadata { ImpactTime = Start.AddSeconds(1) };
             var generator = TmAviFactory.FromTMFile(tmFile, Path.Combine(_Folder, "clip"), 90, ref metadata);
+            if (processor != null)
+                generator.RegisterImageProcess(processor);
             generator.Initialize();
             generator.Run();
             generator.Stop();
@@ -84,7 +87,10 @@ namespace SyvaTro.GenerateAvi.Tests
                 frames.Add(Enumerable.Repeat((byte)(i * 8), Width * Height * 3).ToArray());
             VideoMetadata metadata;
 
-            var jpegs = Convert(WriteTmClip("image/rgb", frames, 25), out metadata);
+            // A calibrated camera's processor sees every frame (the service registers it), copying it in and out.
+            var processor = new ImageProcessor(new ImageMetadata { FocalLengthVector = new Point2d(100, 100), PrincipalPoint = new Point2d(32, 24) });
+
+            var jpegs = Convert(WriteTmClip("image/rgb", frames, 25), out metadata, processor);
 
             Assert.Equal(30, jpegs.Count);
             using (var first = new Bitmap(new MemoryStream(jpegs[29])))
