@@ -39,7 +39,7 @@ namespace SyvaTro.GenerateAvi.Tests
         }
 
         /// <summary>A TM clip as the camera servers save it: a file header, then header and data per frame.</summary>
-        string WriteTmClip(string contentType, IList<byte[]> frames, double fps)
+        string WriteTmClip(string contentType, IList<byte[]> frames, double fps, string frameHeader = "")
         {
             var path = Path.Combine(_Folder, "clip.tm");
             var end = Start.AddSeconds(frames.Count / fps);
@@ -52,7 +52,7 @@ namespace SyvaTro.GenerateAvi.Tests
                 {
                     WriteHeader(file, "--myboundary\r\nContent-Type: " + contentType + "\r\nContent-length: " + frames[i].Length + "\r\n" +
                                       "Frame-number: " + i + "\r\nTime-Stamp: " + Start.AddSeconds(i / fps).ToString("o") + "\r\n" +
-                                      "Image-Size: " + new Size(Width, Height) + "\r\n");
+                                      "Image-Size: " + new Size(Width, Height) + "\r\n" + frameHeader);
                     file.Write(frames[i], 0, frames[i].Length);
                 }
             }
@@ -100,6 +100,18 @@ namespace SyvaTro.GenerateAvi.Tests
             }
             Assert.Equal(25, metadata.VideoFramesPrSecond);
             Assert.Equal(TimeSpan.FromSeconds(1).Ticks, metadata.ImpactOffset);
+        }
+
+        [Fact]
+        public void InterlacedClipGivesAFramePerField()
+        {
+            var frames = new[] { new byte[Width * Height * 3], new byte[Width * Height * 3] };
+            VideoMetadata metadata;
+
+            var jpegs = Convert(WriteTmClip("image/rgb", frames, 25, "Interlaced-Image: True\r\n"), out metadata);
+
+            Assert.Equal(4, jpegs.Count);
+            Assert.Equal(50, metadata.VideoFramesPrSecond);
         }
 
         [Fact]
