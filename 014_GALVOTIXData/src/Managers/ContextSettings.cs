@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using GALVOTIX.SyvaTro.Data;
+using GALVOTIX.SyvaTro.Data.Conditions;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 
 namespace GALVOTIX.Data
@@ -215,7 +217,7 @@ namespace GALVOTIX.Data
     /// The weather of the strokes (or of the normalizer) kept in the settings: temperature (K),
     /// pressure (Pa), altitude (m), humidity, wind.
     /// </summary>
-    public class ContextWeatherConditions
+    public class ContextWeatherConditions : IWeatherConditions
     {
         private readonly Context context;
         private readonly string prefix;
@@ -232,6 +234,78 @@ namespace GALVOTIX.Data
         private GolfConditions Conditions
         {
             get { return IsConditionsNormalizer ? context.StrokeConditionsGolfNormalizer : context.StrokeConditionsGolf; }
+        }
+
+        // IWeatherConditions: the weather of the conditions this object stands for.
+        public double AirDensity
+        {
+            get { return Conditions.Weather.AirDensity; }
+            set { Conditions.Weather.AirDensity = value; }
+        }
+
+        public double AirViscosity
+        {
+            get { return Conditions.Weather.AirViscosity; }
+            set { Conditions.Weather.AirViscosity = value; }
+        }
+
+        public double Altitude
+        {
+            get { return Conditions.Weather.Altitude; }
+            set { Conditions.Weather.Altitude = value; }
+        }
+
+        public double Humidity
+        {
+            get { return Conditions.Weather.Humidity; }
+            set { Conditions.Weather.Humidity = value; }
+        }
+
+        public double Latitude
+        {
+            get { return Conditions.Weather.Latitude; }
+            set { Conditions.Weather.Latitude = value; }
+        }
+
+        public double Longitude
+        {
+            get { return Conditions.Weather.Longitude; }
+            set { Conditions.Weather.Longitude = value; }
+        }
+
+        public double Pressure
+        {
+            get { return Conditions.Weather.Pressure; }
+            set { Conditions.Weather.Pressure = value; }
+        }
+
+        public double Temperature
+        {
+            get { return Conditions.Weather.Temperature; }
+            set { Conditions.Weather.Temperature = value; }
+        }
+
+        public double WindDirection
+        {
+            get { return Conditions.Weather.WindDirection; }
+            set { Conditions.Weather.WindDirection = value; }
+        }
+
+        public double WindSpeed
+        {
+            get { return Conditions.Weather.WindSpeed; }
+            set { Conditions.Weather.WindSpeed = value; }
+        }
+
+        public bool DensityViscosityCalculated
+        {
+            get { return Conditions.Weather.DensityViscosityCalculated; }
+            set { Conditions.Weather.DensityViscosityCalculated = value; }
+        }
+
+        public Vector3D WindVelocity
+        {
+            get { return Conditions.Weather.WindVelocity; }
         }
 
         internal void ApplyTo(GolfConditions conditions)

@@ -72,6 +72,25 @@ namespace GALVOTIX.Data
         }
     }
 
+    /// <summary>The camera lines of the football calibration: the user (aiming) line placed in the camera view.</summary>
+    public class FootballCalibrationCalculation
+    {
+        private readonly Context context;
+
+        public FootballCalibrationCalculation(Context context)
+        {
+            this.context = context;
+        }
+
+        public Point UserLine { get; set; }
+
+        /// <summary>Keeps the user line as the context's camera line.</summary>
+        public void UpdateCameraLines()
+        {
+            context.UserLinePoint = UserLine;
+        }
+    }
+
     /// <summary>The football calibration: goal size, ball and radar location, the kicker's settings.</summary>
     public class FootballCalibrationToolset
     {
@@ -81,7 +100,10 @@ namespace GALVOTIX.Data
         {
             this.context = context;
             GoalSize = new SizeF(7.32f, 2.44f);
+            FootballCalibrationCalculation = new FootballCalibrationCalculation(context);
         }
+
+        public FootballCalibrationCalculation FootballCalibrationCalculation { get; private set; }
 
         public SizeF GoalSize { get; set; }
         public BallLocationPoint3D BallLocationPoint3D { get; set; }

@@ -19,6 +19,11 @@ namespace GALVOTIX.Data
         public Point3DT(Point3D point, double t) : this(point.X, point.Y, point.Z, t)
         {
         }
+
+        public Point3D ToPoint3D()
+        {
+            return new Point3D(X, Y, Z);
+        }
     }
 
     /// <summary>Which ball position a trajectory view marks.</summary>
@@ -58,6 +63,16 @@ namespace GALVOTIX.Data
         Rear,
         ForFrontOrFromView,
         PositionY,
+    }
+
+    /// <summary>Which line the camera view lets the user place.</summary>
+    public enum UserLineType
+    {
+        Vertical,
+        Ball,
+        Goal,
+        Direction,
+        Flat,
     }
 
     /// <summary>The grid a trajectory view draws.</summary>
