@@ -32,6 +32,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn EventSettingsColumn { get { return Columns["EventSettings"]; } }
             public EventTableRow NewEventTableRow() { return (EventTableRow)NewRow(); }
             public void AddEventTableRow(EventTableRow row) { Rows.Add(row); }
+            public void RemoveEventTableRow(EventTableRow row) { Rows.Remove(row); }
             public EventTableRow FindByEventGuid(System.Guid key) { return (EventTableRow)Rows.Find(key); }
         }
 
@@ -72,6 +73,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn GroupNameColumn { get { return Columns["GroupName"]; } }
             public EventGroupRow NewEventGroupRow() { return (EventGroupRow)NewRow(); }
             public void AddEventGroupRow(EventGroupRow row) { Rows.Add(row); }
+            public void RemoveEventGroupRow(EventGroupRow row) { Rows.Remove(row); }
             public EventGroupRow FindByGroupGuid(System.Guid key) { return (EventGroupRow)Rows.Find(key); }
         }
 
@@ -90,6 +92,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn EventGroupGuidColumn { get { return Columns["EventGroupGuid"]; } }
             public EventEventGroupRow NewEventEventGroupRow() { return (EventEventGroupRow)NewRow(); }
             public void AddEventEventGroupRow(EventEventGroupRow row) { Rows.Add(row); }
+            public void RemoveEventEventGroupRow(EventEventGroupRow row) { Rows.Remove(row); }
             public EventEventGroupRow FindByEventEventGroupGuid(System.Guid key) { return (EventEventGroupRow)Rows.Find(key); }
         }
 
@@ -109,6 +112,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn PlayerGuidColumn { get { return Columns["PlayerGuid"]; } }
             public EventPlayerRow NewEventPlayerRow() { return (EventPlayerRow)NewRow(); }
             public void AddEventPlayerRow(EventPlayerRow row) { Rows.Add(row); }
+            public void RemoveEventPlayerRow(EventPlayerRow row) { Rows.Remove(row); }
             public EventPlayerRow FindByEventPlayerGuid(System.Guid key) { return (EventPlayerRow)Rows.Find(key); }
         }
 
@@ -128,6 +132,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn EventEventGroupGuidColumn { get { return Columns["EventEventGroupGuid"]; } }
             public EventPlayerEventEventGroupRow NewEventPlayerEventEventGroupRow() { return (EventPlayerEventEventGroupRow)NewRow(); }
             public void AddEventPlayerEventEventGroupRow(EventPlayerEventEventGroupRow row) { Rows.Add(row); }
+            public void RemoveEventPlayerEventEventGroupRow(EventPlayerEventEventGroupRow row) { Rows.Remove(row); }
             public EventPlayerEventEventGroupRow FindByEventPlayerEventEventGroupGuid(System.Guid key) { return (EventPlayerEventEventGroupRow)Rows.Find(key); }
         }
 

@@ -68,7 +68,10 @@ CREATE TABLE Balls (
 CREATE TABLE BallTemplates (
     TemplateGuid UNIQUEIDENTIFIER PRIMARY KEY,
     TemplateName NVARCHAR(4000),
-    UserGuid UNIQUEIDENTIFIER,
+    IdentifierData_UserGuid UNIQUEIDENTIFIER,
+    rowguid UNIQUEIDENTIFIER,
+    UserDeleted BIT,
+    IsGeneric BIT,
     Brand NVARCHAR(4000),
     Model NVARCHAR(4000),
     Category NVARCHAR(4000),
@@ -95,6 +98,7 @@ CREATE TABLE Clubs (
     _SelectorHeader NVARCHAR(4000),
     _Head_TemplateGuid UNIQUEIDENTIFIER,
     _Shaft_TemplateGuid UNIQUEIDENTIFIER,
+    IsPermanentClub BIT DEFAULT 0,
     _HeadType NVARCHAR(4000),
     _HeadCategory NVARCHAR(4000),
     _HeadBrand NVARCHAR(4000),
@@ -135,8 +139,10 @@ CREATE TABLE Clubs (
 CREATE TABLE ClubHeadTemplates (
     TemplateGuid UNIQUEIDENTIFIER PRIMARY KEY,
     TemplateName NVARCHAR(4000),
-    UserGuid UNIQUEIDENTIFIER,
-    Visibility BIT,
+    IdentifierData_UserGuid UNIQUEIDENTIFIER,
+    rowguid UNIQUEIDENTIFIER,
+    UserDeleted BIT,
+    IsGeneric BIT,
     HeadType NVARCHAR(4000),
     HeadCategory NVARCHAR(4000),
     HeadBrand NVARCHAR(4000),
@@ -160,8 +166,10 @@ CREATE TABLE ClubHeadTemplates (
 CREATE TABLE ClubShaftTemplates (
     TemplateGuid UNIQUEIDENTIFIER PRIMARY KEY,
     TemplateName NVARCHAR(4000),
-    UserGuid UNIQUEIDENTIFIER,
-    Visibility BIT,
+    IdentifierData_UserGuid UNIQUEIDENTIFIER,
+    rowguid UNIQUEIDENTIFIER,
+    UserDeleted BIT,
+    IsGeneric BIT,
     ShaftType NVARCHAR(4000),
     ShaftCategory NVARCHAR(4000),
     ShaftBrand NVARCHAR(4000),
@@ -175,14 +183,12 @@ CREATE TABLE ClubShaftTemplates (
     ShaftDeflectionPointFromTip FLOAT
 );
 CREATE TABLE ClubHeadTemplatesHelper (
-    HelperGuid UNIQUEIDENTIFIER PRIMARY KEY,
-    TemplateGuid UNIQUEIDENTIFIER,
-    UserGuid UNIQUEIDENTIFIER
+    TemplateGuid UNIQUEIDENTIFIER PRIMARY KEY,
+    Visibility BIT
 );
 CREATE TABLE ClubShaftTemplatesHelper (
-    HelperGuid UNIQUEIDENTIFIER PRIMARY KEY,
-    TemplateGuid UNIQUEIDENTIFIER,
-    UserGuid UNIQUEIDENTIFIER
+    TemplateGuid UNIQUEIDENTIFIER PRIMARY KEY,
+    Visibility BIT
 );
 CREATE TABLE EventTable (
     EventGuid UNIQUEIDENTIFIER PRIMARY KEY,
@@ -262,7 +268,7 @@ CREATE TABLE SubscriptionsInfo (
     LastSyncDate DATETIME
 );
 CREATE TABLE Pitchers (
-    _IdentifierData_PitcherGuid UNIQUEIDENTIFIER PRIMARY KEY,
+    _PitcherGuid UNIQUEIDENTIFIER PRIMARY KEY,
     _Name NVARCHAR(4000),
     _Email NVARCHAR(4000),
     _IdentifierData_UserGuid UNIQUEIDENTIFIER,
@@ -282,7 +288,7 @@ CREATE TABLE Pitchers (
     _Weight FLOAT
 );
 CREATE TABLE Batters (
-    _IdentifierData_BatterGuid UNIQUEIDENTIFIER PRIMARY KEY,
+    _BatterGuid UNIQUEIDENTIFIER PRIMARY KEY,
     _Name NVARCHAR(4000),
     _Email NVARCHAR(4000),
     _IdentifierData_UserGuid UNIQUEIDENTIFIER,
@@ -304,7 +310,7 @@ CREATE TABLE Batters (
     _StrikeZoneUpperHeight FLOAT
 );
 CREATE TABLE Bats (
-    _IdentifierData_BatGuid UNIQUEIDENTIFIER PRIMARY KEY,
+    _BatGuid UNIQUEIDENTIFIER PRIMARY KEY,
     _Name NVARCHAR(4000),
     _IdentifierData_UserGuid UNIQUEIDENTIFIER,
     _IsGeneric BIT,
@@ -321,7 +327,7 @@ CREATE TABLE Bats (
     _EndLoaded BIT
 );
 CREATE TABLE BaseballBalls (
-    _IdentifierData_BallGuid UNIQUEIDENTIFIER PRIMARY KEY,
+    _BaseballBallGuid UNIQUEIDENTIFIER PRIMARY KEY,
     _Name NVARCHAR(4000),
     _IdentifierData_UserGuid UNIQUEIDENTIFIER,
     _IsGeneric BIT,
@@ -340,5 +346,11 @@ CREATE TABLE BaseballBalls (
     _CorNormal FLOAT,
     _CorTangential FLOAT
 );
-CREATE VIEW ClubHeadTemplatesView AS SELECT * FROM ClubHeadTemplates;
-CREATE VIEW ClubShaftTemplatesView AS SELECT * FROM ClubShaftTemplates;
+CREATE VIEW ClubHeadTemplatesView AS SELECT ClubHeadTemplates.*, ClubHeadTemplatesHelper.Visibility FROM ClubHeadTemplates LEFT JOIN ClubHeadTemplatesHelper ON ClubHeadTemplatesHelper.TemplateGuid = ClubHeadTemplates.TemplateGuid;
+CREATE VIEW ClubShaftTemplatesView AS SELECT ClubShaftTemplates.*, ClubShaftTemplatesHelper.Visibility FROM ClubShaftTemplates LEFT JOIN ClubShaftTemplatesHelper ON ClubShaftTemplatesHelper.TemplateGuid = ClubShaftTemplates.TemplateGuid;
+-- The shared (generic) rows that the program selects when nobody is chosen: the empty Guid owns and names them.
+INSERT INTO Users (_IdentifierData_UserGuid, _Name, _IdentifierData_UserEmail, _IdentifierData_GroupGuid, _IdentifierData_GroupName, _IsGeneric, _UserDeleted, _Dexterity) VALUES ('00000000-0000-0000-0000-000000000000', 'Generic', '', '00000000-0000-0000-0000-000000000000', '', 1, 0, 1);
+INSERT INTO Pitchers (_PitcherGuid, _Name, _Email, _IdentifierData_UserGuid, _IdentifierData_GroupGuid, _IdentifierData_GroupName, _IsGeneric, _UserDeleted, _Dexterity) VALUES ('00000000-0000-0000-0000-000000000000', 'Generic', '', '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', '', 1, 0, 1);
+INSERT INTO Batters (_BatterGuid, _Name, _Email, _IdentifierData_UserGuid, _IdentifierData_GroupGuid, _IdentifierData_GroupName, _IsGeneric, _UserDeleted, _Dexterity) VALUES ('00000000-0000-0000-0000-000000000000', 'Generic', '', '00000000-0000-0000-0000-000000000000', '00000000-0000-0000-0000-000000000000', '', 1, 0, 1);
+INSERT INTO Bats (_BatGuid, _Name, _IdentifierData_UserGuid, _IsGeneric, _UserDeleted) VALUES ('00000000-0000-0000-0000-000000000000', 'Generic', '00000000-0000-0000-0000-000000000000', 1, 0);
+INSERT INTO BaseballBalls (_BaseballBallGuid, _Name, _IdentifierData_UserGuid, _IsGeneric, _UserDeleted) VALUES ('00000000-0000-0000-0000-000000000000', 'Generic', '00000000-0000-0000-0000-000000000000', 1, 0);

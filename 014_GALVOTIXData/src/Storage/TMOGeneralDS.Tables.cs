@@ -28,6 +28,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn StrokeXmlColumn { get { return Columns["StrokeXml"]; } }
             public StrokesSynchRow NewStrokesSynchRow() { return (StrokesSynchRow)NewRow(); }
             public void AddStrokesSynchRow(StrokesSynchRow row) { Rows.Add(row); }
+            public void RemoveStrokesSynchRow(StrokesSynchRow row) { Rows.Remove(row); }
             public StrokesSynchRow FindByIdentifierData_StrokeGuid(System.Guid key) { return (StrokesSynchRow)Rows.Find(key); }
         }
 
@@ -61,6 +62,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn PasswordColumn { get { return Columns["Password"]; } }
             public TMOCredential NewTMOCredential() { return (TMOCredential)NewRow(); }
             public void AddTMOCredential(TMOCredential row) { Rows.Add(row); }
+            public void RemoveTMOCredential(TMOCredential row) { Rows.Remove(row); }
             public TMOCredential FindByCredentialGuid(System.Guid key) { return (TMOCredential)Rows.Find(key); }
         }
 
@@ -79,6 +81,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn SettingValueColumn { get { return Columns["SettingValue"]; } }
             public SynchSettingsRow NewSynchSettingsRow() { return (SynchSettingsRow)NewRow(); }
             public void AddSynchSettingsRow(SynchSettingsRow row) { Rows.Add(row); }
+            public void RemoveSynchSettingsRow(SynchSettingsRow row) { Rows.Remove(row); }
             public SynchSettingsRow FindBySettingName(string key) { return (SynchSettingsRow)Rows.Find(key); }
         }
 

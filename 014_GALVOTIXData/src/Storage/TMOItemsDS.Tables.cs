@@ -45,10 +45,11 @@ namespace GALVOTIX.Data.Storage
             public DataColumn _DynamicLoftVariationColumn { get { return Columns["_DynamicLoftVariation"]; } }
             public User NewUser() { return (User)NewRow(); }
             public void AddUser(User row) { Rows.Add(row); }
-            public User FindByIdentifierData_UserGuid(System.Guid key) { return (User)Rows.Find(key); }
+            public void RemoveUser(User row) { Rows.Remove(row); }
+            public User FindBy_IdentifierData_UserGuid(System.Guid key) { return (User)Rows.Find(key); }
         }
 
-        public partial class User : DataRow, GALVOTIX.SyvaTro.Data.Conditions.IUserConditions
+        public partial class User : DataRow, GALVOTIX.SyvaTro.Data.Conditions.Golf.IPlayerConditions
         {
             internal User(DataRowBuilder rb) : base(rb) { }
             public System.Guid Guid { get { return this.Get<System.Guid>("_IdentifierData_UserGuid"); } set { this["_IdentifierData_UserGuid"] = value; } }
@@ -97,15 +98,25 @@ namespace GALVOTIX.Data.Storage
             public string _PlayerInterview { get { return this.Get<string>("_PlayerInterview"); } set { this["_PlayerInterview"] = value; } }
             public string PlayerInterview { get { return this.Get<string>("_PlayerInterview"); } set { this["_PlayerInterview"] = value; } }
             public double _SwingFactorMean { get { return this.Get<double>("_SwingFactorMean"); } set { this["_SwingFactorMean"] = value; } }
+            public double SwingFactorMean { get { return this.Get<double>("_SwingFactorMean"); } set { this["_SwingFactorMean"] = value; } }
             public double _SwingFactorVariation { get { return this.Get<double>("_SwingFactorVariation"); } set { this["_SwingFactorVariation"] = value; } }
+            public double SwingFactorVariation { get { return this.Get<double>("_SwingFactorVariation"); } set { this["_SwingFactorVariation"] = value; } }
             public double _HAOAMean { get { return this.Get<double>("_HAOAMean"); } set { this["_HAOAMean"] = value; } }
+            public double HAOAMean { get { return this.Get<double>("_HAOAMean"); } set { this["_HAOAMean"] = value; } }
             public double _HAOAVariation { get { return this.Get<double>("_HAOAVariation"); } set { this["_HAOAVariation"] = value; } }
+            public double HAOAVariation { get { return this.Get<double>("_HAOAVariation"); } set { this["_HAOAVariation"] = value; } }
             public double _VAOAMean { get { return this.Get<double>("_VAOAMean"); } set { this["_VAOAMean"] = value; } }
+            public double VAOAMean { get { return this.Get<double>("_VAOAMean"); } set { this["_VAOAMean"] = value; } }
             public double _VAOAVariation { get { return this.Get<double>("_VAOAVariation"); } set { this["_VAOAVariation"] = value; } }
+            public double VAOAVariation { get { return this.Get<double>("_VAOAVariation"); } set { this["_VAOAVariation"] = value; } }
             public double _FaceAngleMean { get { return this.Get<double>("_FaceAngleMean"); } set { this["_FaceAngleMean"] = value; } }
+            public double FaceAngleMean { get { return this.Get<double>("_FaceAngleMean"); } set { this["_FaceAngleMean"] = value; } }
             public double _FaceAngleVariation { get { return this.Get<double>("_FaceAngleVariation"); } set { this["_FaceAngleVariation"] = value; } }
+            public double FaceAngleVariation { get { return this.Get<double>("_FaceAngleVariation"); } set { this["_FaceAngleVariation"] = value; } }
             public double _DynamicLoftMean { get { return this.Get<double>("_DynamicLoftMean"); } set { this["_DynamicLoftMean"] = value; } }
+            public double DynamicLoftMean { get { return this.Get<double>("_DynamicLoftMean"); } set { this["_DynamicLoftMean"] = value; } }
             public double _DynamicLoftVariation { get { return this.Get<double>("_DynamicLoftVariation"); } set { this["_DynamicLoftVariation"] = value; } }
+            public double DynamicLoftVariation { get { return this.Get<double>("_DynamicLoftVariation"); } set { this["_DynamicLoftVariation"] = value; } }
             uint GALVOTIX.SyvaTro.Data.Conditions.IUserConditions.ExternalID { get { return IsNull("_ExternalID") ? 0u : (uint)this.Get<long>("_ExternalID"); } set { this["_ExternalID"] = (long)value; } }
         }
 
@@ -117,7 +128,8 @@ namespace GALVOTIX.Data.Storage
             public DataColumn _IdentifierData_PlayerGuidColumn { get { return Columns["_IdentifierData_PlayerGuid"]; } }
             public IsUsersPlayerRow NewIsUsersPlayerRow() { return (IsUsersPlayerRow)NewRow(); }
             public void AddIsUsersPlayerRow(IsUsersPlayerRow row) { Rows.Add(row); }
-            public IsUsersPlayerRow FindByIsUsersPlayerGuid(System.Guid key) { return (IsUsersPlayerRow)Rows.Find(key); }
+            public void RemoveIsUsersPlayerRow(IsUsersPlayerRow row) { Rows.Remove(row); }
+            public IsUsersPlayerRow FindBy_IsUsersPlayerGuid(System.Guid key) { return (IsUsersPlayerRow)Rows.Find(key); }
         }
 
         public partial class IsUsersPlayerRow : DataRow
@@ -155,7 +167,8 @@ namespace GALVOTIX.Data.Storage
             public DataColumn _MassColumn { get { return Columns["_Mass"]; } }
             public Ball NewBall() { return (Ball)NewRow(); }
             public void AddBall(Ball row) { Rows.Add(row); }
-            public Ball FindByIdentifierData_BallGuid(System.Guid key) { return (Ball)Rows.Find(key); }
+            public void RemoveBall(Ball row) { Rows.Remove(row); }
+            public Ball FindBy_IdentifierData_BallGuid(System.Guid key) { return (Ball)Rows.Find(key); }
         }
 
         public partial class Ball : DataRow, GALVOTIX.SyvaTro.Data.Conditions.Golf.IBallConditions
@@ -210,7 +223,10 @@ namespace GALVOTIX.Data.Storage
             public BallTemplatesDataTable() : base("BallTemplates") { }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
             public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
+            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
+            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
+            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
+            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
             public DataColumn BrandColumn { get { return Columns["Brand"]; } }
             public DataColumn ModelColumn { get { return Columns["Model"]; } }
             public DataColumn CategoryColumn { get { return Columns["Category"]; } }
@@ -225,6 +241,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn MassColumn { get { return Columns["Mass"]; } }
             public BallTemplatesRow NewBallTemplatesRow() { return (BallTemplatesRow)NewRow(); }
             public void AddBallTemplatesRow(BallTemplatesRow row) { Rows.Add(row); }
+            public void RemoveBallTemplatesRow(BallTemplatesRow row) { Rows.Remove(row); }
             public BallTemplatesRow FindByTemplateGuid(System.Guid key) { return (BallTemplatesRow)Rows.Find(key); }
         }
 
@@ -233,7 +250,10 @@ namespace GALVOTIX.Data.Storage
             internal BallTemplatesRow(DataRowBuilder rb) : base(rb) { }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
             public string TemplateName { get { return this.Get<string>("TemplateName"); } set { this["TemplateName"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
+            public System.Guid IdentifierData_UserGuid { get { return this.Get<System.Guid>("IdentifierData_UserGuid"); } set { this["IdentifierData_UserGuid"] = value; } }
+            public System.Guid rowguid { get { return this.Get<System.Guid>("rowguid"); } set { this["rowguid"] = value; } }
+            public bool UserDeleted { get { return this.Get<bool>("UserDeleted"); } set { this["UserDeleted"] = value; } }
+            public bool IsGeneric { get { return this.Get<bool>("IsGeneric"); } set { this["IsGeneric"] = value; } }
             public string Brand { get { return this.Get<string>("Brand"); } set { this["Brand"] = value; } }
             public string Model { get { return this.Get<string>("Model"); } set { this["Model"] = value; } }
             public string Category { get { return this.Get<string>("Category"); } set { this["Category"] = value; } }
@@ -263,6 +283,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
             public DataColumn _Head_TemplateGuidColumn { get { return Columns["_Head_TemplateGuid"]; } }
             public DataColumn _Shaft_TemplateGuidColumn { get { return Columns["_Shaft_TemplateGuid"]; } }
+            public DataColumn IsPermanentClubColumn { get { return Columns["IsPermanentClub"]; } }
             public DataColumn _HeadTypeColumn { get { return Columns["_HeadType"]; } }
             public DataColumn _HeadCategoryColumn { get { return Columns["_HeadCategory"]; } }
             public DataColumn _HeadBrandColumn { get { return Columns["_HeadBrand"]; } }
@@ -301,7 +322,8 @@ namespace GALVOTIX.Data.Storage
             public DataColumn _ClubFaceAngleColumn { get { return Columns["_ClubFaceAngle"]; } }
             public Club NewClub() { return (Club)NewRow(); }
             public void AddClub(Club row) { Rows.Add(row); }
-            public Club FindByIdentifierData_ClubGuid(System.Guid key) { return (Club)Rows.Find(key); }
+            public void RemoveClub(Club row) { Rows.Remove(row); }
+            public Club FindBy_IdentifierData_ClubGuid(System.Guid key) { return (Club)Rows.Find(key); }
         }
 
         public partial class Club : GALVOTIX.SyvaTro.Data.Conditions.Golf.IClubConditions, GALVOTIX.SyvaTro.Data.Conditions.Golf.IClubHeadConditions, GALVOTIX.SyvaTro.Data.Conditions.Golf.IClubShaftConditions
@@ -323,6 +345,7 @@ namespace GALVOTIX.Data.Storage
             public System.Guid _Head_TemplateGuid { get { return this.Get<System.Guid>("_Head_TemplateGuid"); } set { this["_Head_TemplateGuid"] = value; } }
             public System.Guid Head_TemplateGuid { get { return this.Get<System.Guid>("_Head_TemplateGuid"); } set { this["_Head_TemplateGuid"] = value; } }
             public System.Guid Shaft_TemplateGuid { get { return this.Get<System.Guid>("_Shaft_TemplateGuid"); } set { this["_Shaft_TemplateGuid"] = value; } }
+            public bool IsPermanentClub { get { return this.Get<bool>("IsPermanentClub"); } set { this["IsPermanentClub"] = value; } }
             public string _HeadType { get { return this.Get<string>("_HeadType"); } set { this["_HeadType"] = value; } }
             public string HeadType { get { return this.Get<string>("_HeadType"); } set { this["_HeadType"] = value; } }
             public string _HeadCategory { get { return this.Get<string>("_HeadCategory"); } set { this["_HeadCategory"] = value; } }
@@ -395,8 +418,10 @@ namespace GALVOTIX.Data.Storage
             public ClubHeadTemplatesDataTable() : base("ClubHeadTemplates") { }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
             public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
+            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
+            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
+            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
+            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
             public DataColumn HeadTypeColumn { get { return Columns["HeadType"]; } }
             public DataColumn HeadCategoryColumn { get { return Columns["HeadCategory"]; } }
             public DataColumn HeadBrandColumn { get { return Columns["HeadBrand"]; } }
@@ -418,6 +443,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn HeadHorizontalCOGColumn { get { return Columns["HeadHorizontalCOG"]; } }
             public ClubHeadTemplatesRow NewClubHeadTemplatesRow() { return (ClubHeadTemplatesRow)NewRow(); }
             public void AddClubHeadTemplatesRow(ClubHeadTemplatesRow row) { Rows.Add(row); }
+            public void RemoveClubHeadTemplatesRow(ClubHeadTemplatesRow row) { Rows.Remove(row); }
             public ClubHeadTemplatesRow FindByTemplateGuid(System.Guid key) { return (ClubHeadTemplatesRow)Rows.Find(key); }
         }
 
@@ -426,8 +452,10 @@ namespace GALVOTIX.Data.Storage
             internal ClubHeadTemplatesRow(DataRowBuilder rb) : base(rb) { }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
             public string TemplateName { get { return this.Get<string>("TemplateName"); } set { this["TemplateName"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
-            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
+            public System.Guid IdentifierData_UserGuid { get { return this.Get<System.Guid>("IdentifierData_UserGuid"); } set { this["IdentifierData_UserGuid"] = value; } }
+            public System.Guid rowguid { get { return this.Get<System.Guid>("rowguid"); } set { this["rowguid"] = value; } }
+            public bool UserDeleted { get { return this.Get<bool>("UserDeleted"); } set { this["UserDeleted"] = value; } }
+            public bool IsGeneric { get { return this.Get<bool>("IsGeneric"); } set { this["IsGeneric"] = value; } }
             public string HeadType { get { return this.Get<string>("HeadType"); } set { this["HeadType"] = value; } }
             public string HeadCategory { get { return this.Get<string>("HeadCategory"); } set { this["HeadCategory"] = value; } }
             public string HeadBrand { get { return this.Get<string>("HeadBrand"); } set { this["HeadBrand"] = value; } }
@@ -454,8 +482,10 @@ namespace GALVOTIX.Data.Storage
             public ClubShaftTemplatesDataTable() : base("ClubShaftTemplates") { }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
             public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
+            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
+            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
+            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
+            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
             public DataColumn ShaftTypeColumn { get { return Columns["ShaftType"]; } }
             public DataColumn ShaftCategoryColumn { get { return Columns["ShaftCategory"]; } }
             public DataColumn ShaftBrandColumn { get { return Columns["ShaftBrand"]; } }
@@ -469,6 +499,7 @@ namespace GALVOTIX.Data.Storage
             public DataColumn ShaftDeflectionPointFromTipColumn { get { return Columns["ShaftDeflectionPointFromTip"]; } }
             public ClubShaftTemplatesRow NewClubShaftTemplatesRow() { return (ClubShaftTemplatesRow)NewRow(); }
             public void AddClubShaftTemplatesRow(ClubShaftTemplatesRow row) { Rows.Add(row); }
+            public void RemoveClubShaftTemplatesRow(ClubShaftTemplatesRow row) { Rows.Remove(row); }
             public ClubShaftTemplatesRow FindByTemplateGuid(System.Guid key) { return (ClubShaftTemplatesRow)Rows.Find(key); }
         }
 
@@ -477,8 +508,10 @@ namespace GALVOTIX.Data.Storage
             internal ClubShaftTemplatesRow(DataRowBuilder rb) : base(rb) { }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
             public string TemplateName { get { return this.Get<string>("TemplateName"); } set { this["TemplateName"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
-            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
+            public System.Guid IdentifierData_UserGuid { get { return this.Get<System.Guid>("IdentifierData_UserGuid"); } set { this["IdentifierData_UserGuid"] = value; } }
+            public System.Guid rowguid { get { return this.Get<System.Guid>("rowguid"); } set { this["rowguid"] = value; } }
+            public bool UserDeleted { get { return this.Get<bool>("UserDeleted"); } set { this["UserDeleted"] = value; } }
+            public bool IsGeneric { get { return this.Get<bool>("IsGeneric"); } set { this["IsGeneric"] = value; } }
             public string ShaftType { get { return this.Get<string>("ShaftType"); } set { this["ShaftType"] = value; } }
             public string ShaftCategory { get { return this.Get<string>("ShaftCategory"); } set { this["ShaftCategory"] = value; } }
             public string ShaftBrand { get { return this.Get<string>("ShaftBrand"); } set { this["ShaftBrand"] = value; } }
@@ -497,8 +530,10 @@ namespace GALVOTIX.Data.Storage
             public ClubHeadTemplatesViewDataTable() : base("ClubHeadTemplatesView") { }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
             public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
+            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
+            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
+            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
+            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
             public DataColumn HeadTypeColumn { get { return Columns["HeadType"]; } }
             public DataColumn HeadCategoryColumn { get { return Columns["HeadCategory"]; } }
             public DataColumn HeadBrandColumn { get { return Columns["HeadBrand"]; } }
@@ -518,8 +553,10 @@ namespace GALVOTIX.Data.Storage
             public DataColumn HeadCORtangentialColumn { get { return Columns["HeadCORtangential"]; } }
             public DataColumn HeadVerticalCOGColumn { get { return Columns["HeadVerticalCOG"]; } }
             public DataColumn HeadHorizontalCOGColumn { get { return Columns["HeadHorizontalCOG"]; } }
+            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubHeadTemplatesViewRow NewClubHeadTemplatesViewRow() { return (ClubHeadTemplatesViewRow)NewRow(); }
             public void AddClubHeadTemplatesViewRow(ClubHeadTemplatesViewRow row) { Rows.Add(row); }
+            public void RemoveClubHeadTemplatesViewRow(ClubHeadTemplatesViewRow row) { Rows.Remove(row); }
             public ClubHeadTemplatesViewRow FindByTemplateGuid(System.Guid key) { return (ClubHeadTemplatesViewRow)Rows.Find(key); }
         }
 
@@ -528,8 +565,10 @@ namespace GALVOTIX.Data.Storage
             internal ClubHeadTemplatesViewRow(DataRowBuilder rb) : base(rb) { }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
             public string TemplateName { get { return this.Get<string>("TemplateName"); } set { this["TemplateName"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
-            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
+            public System.Guid IdentifierData_UserGuid { get { return this.Get<System.Guid>("IdentifierData_UserGuid"); } set { this["IdentifierData_UserGuid"] = value; } }
+            public System.Guid rowguid { get { return this.Get<System.Guid>("rowguid"); } set { this["rowguid"] = value; } }
+            public bool UserDeleted { get { return this.Get<bool>("UserDeleted"); } set { this["UserDeleted"] = value; } }
+            public bool IsGeneric { get { return this.Get<bool>("IsGeneric"); } set { this["IsGeneric"] = value; } }
             public string HeadType { get { return this.Get<string>("HeadType"); } set { this["HeadType"] = value; } }
             public string HeadCategory { get { return this.Get<string>("HeadCategory"); } set { this["HeadCategory"] = value; } }
             public string HeadBrand { get { return this.Get<string>("HeadBrand"); } set { this["HeadBrand"] = value; } }
@@ -549,6 +588,9 @@ namespace GALVOTIX.Data.Storage
             public double HeadCORtangential { get { return this.Get<double>("HeadCORtangential"); } set { this["HeadCORtangential"] = value; } }
             public double HeadVerticalCOG { get { return this.Get<double>("HeadVerticalCOG"); } set { this["HeadVerticalCOG"] = value; } }
             public double HeadHorizontalCOG { get { return this.Get<double>("HeadHorizontalCOG"); } set { this["HeadHorizontalCOG"] = value; } }
+            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
+            public bool IsVisibilityNull() { return IsNull("Visibility"); }
+            public void SetVisibilityNull() { this["Visibility"] = System.Convert.DBNull; }
         }
 
         public partial class ClubShaftTemplatesViewDataTable : TypedTable<ClubShaftTemplatesViewRow>
@@ -556,8 +598,10 @@ namespace GALVOTIX.Data.Storage
             public ClubShaftTemplatesViewDataTable() : base("ClubShaftTemplatesView") { }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
             public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
+            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
+            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
+            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
+            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
             public DataColumn ShaftTypeColumn { get { return Columns["ShaftType"]; } }
             public DataColumn ShaftCategoryColumn { get { return Columns["ShaftCategory"]; } }
             public DataColumn ShaftBrandColumn { get { return Columns["ShaftBrand"]; } }
@@ -569,8 +613,10 @@ namespace GALVOTIX.Data.Storage
             public DataColumn ShaftTorqueColumn { get { return Columns["ShaftTorque"]; } }
             public DataColumn ShaftTipDeflectionColumn { get { return Columns["ShaftTipDeflection"]; } }
             public DataColumn ShaftDeflectionPointFromTipColumn { get { return Columns["ShaftDeflectionPointFromTip"]; } }
+            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubShaftTemplatesViewRow NewClubShaftTemplatesViewRow() { return (ClubShaftTemplatesViewRow)NewRow(); }
             public void AddClubShaftTemplatesViewRow(ClubShaftTemplatesViewRow row) { Rows.Add(row); }
+            public void RemoveClubShaftTemplatesViewRow(ClubShaftTemplatesViewRow row) { Rows.Remove(row); }
             public ClubShaftTemplatesViewRow FindByTemplateGuid(System.Guid key) { return (ClubShaftTemplatesViewRow)Rows.Find(key); }
         }
 
@@ -579,8 +625,10 @@ namespace GALVOTIX.Data.Storage
             internal ClubShaftTemplatesViewRow(DataRowBuilder rb) : base(rb) { }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
             public string TemplateName { get { return this.Get<string>("TemplateName"); } set { this["TemplateName"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
-            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
+            public System.Guid IdentifierData_UserGuid { get { return this.Get<System.Guid>("IdentifierData_UserGuid"); } set { this["IdentifierData_UserGuid"] = value; } }
+            public System.Guid rowguid { get { return this.Get<System.Guid>("rowguid"); } set { this["rowguid"] = value; } }
+            public bool UserDeleted { get { return this.Get<bool>("UserDeleted"); } set { this["UserDeleted"] = value; } }
+            public bool IsGeneric { get { return this.Get<bool>("IsGeneric"); } set { this["IsGeneric"] = value; } }
             public string ShaftType { get { return this.Get<string>("ShaftType"); } set { this["ShaftType"] = value; } }
             public string ShaftCategory { get { return this.Get<string>("ShaftCategory"); } set { this["ShaftCategory"] = value; } }
             public string ShaftBrand { get { return this.Get<string>("ShaftBrand"); } set { this["ShaftBrand"] = value; } }
@@ -592,44 +640,45 @@ namespace GALVOTIX.Data.Storage
             public double ShaftTorque { get { return this.Get<double>("ShaftTorque"); } set { this["ShaftTorque"] = value; } }
             public double ShaftTipDeflection { get { return this.Get<double>("ShaftTipDeflection"); } set { this["ShaftTipDeflection"] = value; } }
             public double ShaftDeflectionPointFromTip { get { return this.Get<double>("ShaftDeflectionPointFromTip"); } set { this["ShaftDeflectionPointFromTip"] = value; } }
+            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
+            public bool IsVisibilityNull() { return IsNull("Visibility"); }
+            public void SetVisibilityNull() { this["Visibility"] = System.Convert.DBNull; }
         }
 
         public partial class ClubHeadTemplatesHelperDataTable : TypedTable<ClubHeadTemplatesHelperRow>
         {
             public ClubHeadTemplatesHelperDataTable() : base("ClubHeadTemplatesHelper") { }
-            public DataColumn HelperGuidColumn { get { return Columns["HelperGuid"]; } }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
+            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubHeadTemplatesHelperRow NewClubHeadTemplatesHelperRow() { return (ClubHeadTemplatesHelperRow)NewRow(); }
             public void AddClubHeadTemplatesHelperRow(ClubHeadTemplatesHelperRow row) { Rows.Add(row); }
-            public ClubHeadTemplatesHelperRow FindByHelperGuid(System.Guid key) { return (ClubHeadTemplatesHelperRow)Rows.Find(key); }
+            public void RemoveClubHeadTemplatesHelperRow(ClubHeadTemplatesHelperRow row) { Rows.Remove(row); }
+            public ClubHeadTemplatesHelperRow FindByTemplateGuid(System.Guid key) { return (ClubHeadTemplatesHelperRow)Rows.Find(key); }
         }
 
         public partial class ClubHeadTemplatesHelperRow : DataRow
         {
             internal ClubHeadTemplatesHelperRow(DataRowBuilder rb) : base(rb) { }
-            public System.Guid HelperGuid { get { return this.Get<System.Guid>("HelperGuid"); } set { this["HelperGuid"] = value; } }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
+            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
         }
 
         public partial class ClubShaftTemplatesHelperDataTable : TypedTable<ClubShaftTemplatesHelperRow>
         {
             public ClubShaftTemplatesHelperDataTable() : base("ClubShaftTemplatesHelper") { }
-            public DataColumn HelperGuidColumn { get { return Columns["HelperGuid"]; } }
             public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
+            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubShaftTemplatesHelperRow NewClubShaftTemplatesHelperRow() { return (ClubShaftTemplatesHelperRow)NewRow(); }
             public void AddClubShaftTemplatesHelperRow(ClubShaftTemplatesHelperRow row) { Rows.Add(row); }
-            public ClubShaftTemplatesHelperRow FindByHelperGuid(System.Guid key) { return (ClubShaftTemplatesHelperRow)Rows.Find(key); }
+            public void RemoveClubShaftTemplatesHelperRow(ClubShaftTemplatesHelperRow row) { Rows.Remove(row); }
+            public ClubShaftTemplatesHelperRow FindByTemplateGuid(System.Guid key) { return (ClubShaftTemplatesHelperRow)Rows.Find(key); }
         }
 
         public partial class ClubShaftTemplatesHelperRow : DataRow
         {
             internal ClubShaftTemplatesHelperRow(DataRowBuilder rb) : base(rb) { }
-            public System.Guid HelperGuid { get { return this.Get<System.Guid>("HelperGuid"); } set { this["HelperGuid"] = value; } }
             public System.Guid TemplateGuid { get { return this.Get<System.Guid>("TemplateGuid"); } set { this["TemplateGuid"] = value; } }
-            public System.Guid UserGuid { get { return this.Get<System.Guid>("UserGuid"); } set { this["UserGuid"] = value; } }
+            public bool Visibility { get { return this.Get<bool>("Visibility"); } set { this["Visibility"] = value; } }
         }
     }
 }

@@ -43,7 +43,7 @@ namespace GALVOTIX.Data.Storage
         public DataTable GetColumnsValuesFromTemplate(string columnName, string tableName, Guid userGuid, string filter)
         {
             return TMOGeneralDS.Instance.GetData("SELECT DISTINCT " + columnName + " FROM " + tableName
-                + " WHERE (UserGuid = @p0 OR UserGuid = @p1) " + filter + " ORDER BY " + columnName, userGuid, Guid.Empty);
+                + " WHERE (IdentifierData_UserGuid = @p0 OR IdentifierData_UserGuid = @p1) " + filter + " ORDER BY " + columnName, userGuid, Guid.Empty);
         }
     }
 }
@@ -130,7 +130,7 @@ namespace GALVOTIX.Data.Storage.TMOItemsDSTableAdapters
     {
         public TMOItemsDS.ClubHeadTemplatesViewDataTable GetData(Guid userGuid)
         {
-            return Select("UserGuid = @p0", userGuid);
+            return Select("IdentifierData_UserGuid = @p0", userGuid);
         }
     }
 
@@ -138,33 +138,35 @@ namespace GALVOTIX.Data.Storage.TMOItemsDSTableAdapters
     {
         public TMOItemsDS.ClubShaftTemplatesViewDataTable GetData(Guid userGuid)
         {
-            return Select("UserGuid = @p0", userGuid);
+            return Select("IdentifierData_UserGuid = @p0", userGuid);
         }
     }
 
+    /// <summary>The head templates the user has hidden (Visibility false); a visible template has no row.</summary>
     public class ClubHeadTemplatesHelperTableAdapter : TableAdapterBase<TMOItemsDS.ClubHeadTemplatesHelperDataTable>
     {
-        public int Insert(Guid templateGuid, Guid userGuid)
+        public int Insert(Guid templateGuid, bool visibility)
         {
-            return Execute("INSERT INTO ClubHeadTemplatesHelper (HelperGuid, TemplateGuid, UserGuid) VALUES (@p0, @p1, @p2)", Guid.NewGuid(), templateGuid, userGuid);
+            return Execute("INSERT INTO ClubHeadTemplatesHelper (TemplateGuid, Visibility) VALUES (@p0, @p1)", templateGuid, visibility);
         }
 
-        public int Delete(Guid templateGuid, Guid userGuid)
+        public int Delete(Guid templateGuid)
         {
-            return Execute("DELETE FROM ClubHeadTemplatesHelper WHERE TemplateGuid = @p0 AND UserGuid = @p1", templateGuid, userGuid);
+            return Execute("DELETE FROM ClubHeadTemplatesHelper WHERE TemplateGuid = @p0", templateGuid);
         }
     }
 
+    /// <summary>The shaft templates the user has hidden (Visibility false); a visible template has no row.</summary>
     public class ClubShaftTemplatesHelperTableAdapter : TableAdapterBase<TMOItemsDS.ClubShaftTemplatesHelperDataTable>
     {
-        public int Insert(Guid templateGuid, Guid userGuid)
+        public int Insert(Guid templateGuid, bool visibility)
         {
-            return Execute("INSERT INTO ClubShaftTemplatesHelper (HelperGuid, TemplateGuid, UserGuid) VALUES (@p0, @p1, @p2)", Guid.NewGuid(), templateGuid, userGuid);
+            return Execute("INSERT INTO ClubShaftTemplatesHelper (TemplateGuid, Visibility) VALUES (@p0, @p1)", templateGuid, visibility);
         }
 
-        public int Delete(Guid templateGuid, Guid userGuid)
+        public int Delete(Guid templateGuid)
         {
-            return Execute("DELETE FROM ClubShaftTemplatesHelper WHERE TemplateGuid = @p0 AND UserGuid = @p1", templateGuid, userGuid);
+            return Execute("DELETE FROM ClubShaftTemplatesHelper WHERE TemplateGuid = @p0", templateGuid);
         }
     }
 }

@@ -29,21 +29,38 @@ namespace GALVOTIX.Data.Storage
             foreach (string statement in Statements())
             {
                 Match table = Regex.Match(statement, @"^CREATE TABLE (\w+) \((.*)\)$", RegexOptions.Singleline);
-                Match view = Regex.Match(statement, @"^CREATE VIEW (\w+) AS SELECT \* FROM (\w+)$");
+                Match view = Regex.Match(statement, @"^CREATE VIEW (\w+) AS SELECT (.*?) FROM ");
                 if (table.Success)
                 {
                     List<DataColumn> columns = new List<DataColumn>();
-                    foreach (Match c in Regex.Matches(table.Groups[2].Value, @"^\s*(\w+) (\w+)[^,\n]*?( PRIMARY KEY)?,?\s*$", RegexOptions.Multiline))
+                    foreach (Match c in Regex.Matches(table.Groups[2].Value, @"^\s*(\w+) (\w+)[^,\n]*?( PRIMARY KEY)?( DEFAULT (\w+))?,?\s*$", RegexOptions.Multiline))
                     {
                         DataColumn column = new DataColumn(c.Groups[1].Value, ClrType(c.Groups[2].Value));
                         column.Unique = c.Groups[3].Success;
+                        if (c.Groups[5].Success)
+                        {
+                            column.DefaultValue = column.DataType == typeof(bool) ? (object)(c.Groups[5].Value == "1") : Convert.ChangeType(c.Groups[5].Value, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                        }
                         columns.Add(column);
                     }
                     tables[table.Groups[1].Value] = columns;
                 }
                 else if (view.Success)
                 {
-                    tables[view.Groups[1].Value] = tables[view.Groups[2].Value];
+                    // The select list names whole tables (T.*) and single columns (T.Column).
+                    List<DataColumn> columns = new List<DataColumn>();
+                    foreach (Match item in Regex.Matches(view.Groups[2].Value, @"(\w+)\.(\w+|\*)"))
+                    {
+                        foreach (DataColumn c in tables[item.Groups[1].Value])
+                        {
+                            if (item.Groups[2].Value == "*" || item.Groups[2].Value == c.ColumnName)
+                            {
+                                DataColumn column = new DataColumn(c.ColumnName, c.DataType) { Unique = item.Groups[2].Value == "*" && c.Unique };
+                                columns.Add(column);
+                            }
+                        }
+                    }
+                    tables[view.Groups[1].Value] = columns;
                 }
             }
         }
@@ -77,6 +94,7 @@ namespace GALVOTIX.Data.Storage
             foreach (DataColumn c in tables[table.TableName])
             {
                 DataColumn column = table.Columns.Add(c.ColumnName, c.DataType);
+                column.DefaultValue = c.DefaultValue;
                 if (c.Unique) table.PrimaryKey = new DataColumn[] { column };
             }
         }

@@ -16,6 +16,7 @@ namespace GALVOTIX.Data.Synch
             public DataColumn LastSyncDateColumn { get { return Columns["LastSyncDate"]; } }
             public SubscriptionsInfoRow NewSubscriptionsInfoRow() { return (SubscriptionsInfoRow)NewRow(); }
             public void AddSubscriptionsInfoRow(SubscriptionsInfoRow row) { Rows.Add(row); }
+            public void RemoveSubscriptionsInfoRow(SubscriptionsInfoRow row) { Rows.Remove(row); }
             public SubscriptionsInfoRow FindBySubscriptionGuid(System.Guid key) { return (SubscriptionsInfoRow)Rows.Find(key); }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using GALVOTIX.Data.Storage.Baseball;
 using GALVOTIX.Data.SQLCE;
 using GALVOTIX.Data.Storage;
 using GALVOTIX.Data.Storage.TMOItemsDSTableAdapters;
@@ -20,12 +22,14 @@ namespace GALVOTIX.Data.Tests.Storage
                 ConnectionManager.Instance.Connect(path);
                 Assert.Equal(ConnectionState.Open, ConnectionManager.Instance.State);
                 Assert.Equal(path, SyvaTroClientHelper.Instance.DataBaseFilePath);
-                // Every table of the schema is there, empty.
-                foreach (string table in new[] { "Users", "Balls", "Clubs", "IsUsersPlayer", "ClubHeadTemplatesView", "EventTable",
-                    "EventPlayerEventEventGroup", "StrokesSynch", "TMOCredentials", "SubscriptionsInfo", "Pitchers", "BaseballBalls" })
+                // The tables of the schema are there, empty but for the shared rows of the empty Guid.
+                foreach (string table in new[] { "Balls", "Clubs", "IsUsersPlayer", "ClubHeadTemplatesView", "EventTable",
+                    "EventPlayerEventEventGroup", "StrokesSynch", "TMOCredentials", "SubscriptionsInfo" })
                 {
                     Assert.Equal(0, TMOGeneralDS.Instance.GetData("SELECT * FROM " + table).Rows.Count);
                 }
+                Assert.Equal("Generic", ((UsersTableAdapter)StorageTableAdaptersFactory.CreateTableAdapter(typeof(UsersTableAdapter))).GetUser(Guid.Empty).Single().Name);
+                Assert.Equal(Guid.Empty, new PitcherListProvider().GetList(Guid.NewGuid(), true).Single().Guid);
                 ConnectionManager.Instance.Disconnect();
                 Assert.Equal(ConnectionState.Closed, ConnectionManager.Instance.State);
             }

@@ -65,7 +65,7 @@ namespace GALVOTIX.Data.Tests.Storage
                 TMOItemsDS.ClubsDataTable read = provider.GetList(Owner, true);
 
                 Assert.Equal(2, read.Count);
-                TMOItemsDS.Club own = read.FindByIdentifierData_ClubGuid(club.Guid);
+                TMOItemsDS.Club own = read.FindBy_IdentifierData_ClubGuid(club.Guid);
                 Assert.Equal("Driver", own.Name);
                 Assert.Equal(0.995, own.ClubLenght);
                 Assert.Equal(9.5, own.Head.HeadModelLoft);

@@ -9,7 +9,7 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class PitchersDataTable : TypedTable<Pitcher>
         {
             public PitchersDataTable() : base("Pitchers") { }
-            public DataColumn _IdentifierData_PitcherGuidColumn { get { return Columns["_IdentifierData_PitcherGuid"]; } }
+            public DataColumn _PitcherGuidColumn { get { return Columns["_PitcherGuid"]; } }
             public DataColumn _NameColumn { get { return Columns["_Name"]; } }
             public DataColumn _EmailColumn { get { return Columns["_Email"]; } }
             public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
@@ -29,14 +29,15 @@ namespace GALVOTIX.Data.Storage.Baseball
             public DataColumn _WeightColumn { get { return Columns["_Weight"]; } }
             public Pitcher NewPitcher() { return (Pitcher)NewRow(); }
             public void AddPitcher(Pitcher row) { Rows.Add(row); }
-            public Pitcher FindByIdentifierData_PitcherGuid(System.Guid key) { return (Pitcher)Rows.Find(key); }
+            public void RemovePitcher(Pitcher row) { Rows.Remove(row); }
+            public Pitcher FindBy_PitcherGuid(System.Guid key) { return (Pitcher)Rows.Find(key); }
         }
 
         public partial class Pitcher : DataRow, GALVOTIX.SyvaTro.Data.Conditions.Baseball.IPitcherConditions
         {
             internal Pitcher(DataRowBuilder rb) : base(rb) { }
-            public System.Guid Guid { get { return this.Get<System.Guid>("_IdentifierData_PitcherGuid"); } set { this["_IdentifierData_PitcherGuid"] = value; } }
-            public System.Guid _IdentifierData_PitcherGuid { get { return this.Get<System.Guid>("_IdentifierData_PitcherGuid"); } set { this["_IdentifierData_PitcherGuid"] = value; } }
+            public System.Guid Guid { get { return this.Get<System.Guid>("_PitcherGuid"); } set { this["_PitcherGuid"] = value; } }
+            public System.Guid _PitcherGuid { get { return this.Get<System.Guid>("_PitcherGuid"); } set { this["_PitcherGuid"] = value; } }
             public string Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public string _Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public string Email { get { return this.Get<string>("_Email"); } set { this["_Email"] = value; } }
@@ -73,7 +74,7 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class BattersDataTable : TypedTable<Batter>
         {
             public BattersDataTable() : base("Batters") { }
-            public DataColumn _IdentifierData_BatterGuidColumn { get { return Columns["_IdentifierData_BatterGuid"]; } }
+            public DataColumn _BatterGuidColumn { get { return Columns["_BatterGuid"]; } }
             public DataColumn _NameColumn { get { return Columns["_Name"]; } }
             public DataColumn _EmailColumn { get { return Columns["_Email"]; } }
             public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
@@ -95,14 +96,15 @@ namespace GALVOTIX.Data.Storage.Baseball
             public DataColumn _StrikeZoneUpperHeightColumn { get { return Columns["_StrikeZoneUpperHeight"]; } }
             public Batter NewBatter() { return (Batter)NewRow(); }
             public void AddBatter(Batter row) { Rows.Add(row); }
-            public Batter FindByIdentifierData_BatterGuid(System.Guid key) { return (Batter)Rows.Find(key); }
+            public void RemoveBatter(Batter row) { Rows.Remove(row); }
+            public Batter FindBy_BatterGuid(System.Guid key) { return (Batter)Rows.Find(key); }
         }
 
         public partial class Batter : DataRow, GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBatterConditions
         {
             internal Batter(DataRowBuilder rb) : base(rb) { }
-            public System.Guid Guid { get { return this.Get<System.Guid>("_IdentifierData_BatterGuid"); } set { this["_IdentifierData_BatterGuid"] = value; } }
-            public System.Guid _IdentifierData_BatterGuid { get { return this.Get<System.Guid>("_IdentifierData_BatterGuid"); } set { this["_IdentifierData_BatterGuid"] = value; } }
+            public System.Guid Guid { get { return this.Get<System.Guid>("_BatterGuid"); } set { this["_BatterGuid"] = value; } }
+            public System.Guid _BatterGuid { get { return this.Get<System.Guid>("_BatterGuid"); } set { this["_BatterGuid"] = value; } }
             public string Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public string _Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public string Email { get { return this.Get<string>("_Email"); } set { this["_Email"] = value; } }
@@ -143,7 +145,7 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class BatsDataTable : TypedTable<Bat>
         {
             public BatsDataTable() : base("Bats") { }
-            public DataColumn _IdentifierData_BatGuidColumn { get { return Columns["_IdentifierData_BatGuid"]; } }
+            public DataColumn _BatGuidColumn { get { return Columns["_BatGuid"]; } }
             public DataColumn _NameColumn { get { return Columns["_Name"]; } }
             public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
             public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
@@ -160,14 +162,15 @@ namespace GALVOTIX.Data.Storage.Baseball
             public DataColumn _EndLoadedColumn { get { return Columns["_EndLoaded"]; } }
             public Bat NewBat() { return (Bat)NewRow(); }
             public void AddBat(Bat row) { Rows.Add(row); }
-            public Bat FindByIdentifierData_BatGuid(System.Guid key) { return (Bat)Rows.Find(key); }
+            public void RemoveBat(Bat row) { Rows.Remove(row); }
+            public Bat FindBy_BatGuid(System.Guid key) { return (Bat)Rows.Find(key); }
         }
 
         public partial class Bat : DataRow, GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBatConditions
         {
             internal Bat(DataRowBuilder rb) : base(rb) { }
-            public System.Guid Guid { get { return this.Get<System.Guid>("_IdentifierData_BatGuid"); } set { this["_IdentifierData_BatGuid"] = value; } }
-            public System.Guid _IdentifierData_BatGuid { get { return this.Get<System.Guid>("_IdentifierData_BatGuid"); } set { this["_IdentifierData_BatGuid"] = value; } }
+            public System.Guid Guid { get { return this.Get<System.Guid>("_BatGuid"); } set { this["_BatGuid"] = value; } }
+            public System.Guid _BatGuid { get { return this.Get<System.Guid>("_BatGuid"); } set { this["_BatGuid"] = value; } }
             public string Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public string _Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public System.Guid _IdentifierData_UserGuid { get { return this.Get<System.Guid>("_IdentifierData_UserGuid"); } set { this["_IdentifierData_UserGuid"] = value; } }
@@ -199,7 +202,7 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class BaseballBallsDataTable : TypedTable<BaseballBall>
         {
             public BaseballBallsDataTable() : base("BaseballBalls") { }
-            public DataColumn _IdentifierData_BallGuidColumn { get { return Columns["_IdentifierData_BallGuid"]; } }
+            public DataColumn _BaseballBallGuidColumn { get { return Columns["_BaseballBallGuid"]; } }
             public DataColumn _NameColumn { get { return Columns["_Name"]; } }
             public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
             public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
@@ -219,14 +222,15 @@ namespace GALVOTIX.Data.Storage.Baseball
             public DataColumn _CorTangentialColumn { get { return Columns["_CorTangential"]; } }
             public BaseballBall NewBaseballBall() { return (BaseballBall)NewRow(); }
             public void AddBaseballBall(BaseballBall row) { Rows.Add(row); }
-            public BaseballBall FindByIdentifierData_BallGuid(System.Guid key) { return (BaseballBall)Rows.Find(key); }
+            public void RemoveBaseballBall(BaseballBall row) { Rows.Remove(row); }
+            public BaseballBall FindBy_BaseballBallGuid(System.Guid key) { return (BaseballBall)Rows.Find(key); }
         }
 
         public partial class BaseballBall : DataRow, GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBallConditions
         {
             internal BaseballBall(DataRowBuilder rb) : base(rb) { }
-            public System.Guid Guid { get { return this.Get<System.Guid>("_IdentifierData_BallGuid"); } set { this["_IdentifierData_BallGuid"] = value; } }
-            public System.Guid _IdentifierData_BallGuid { get { return this.Get<System.Guid>("_IdentifierData_BallGuid"); } set { this["_IdentifierData_BallGuid"] = value; } }
+            public System.Guid Guid { get { return this.Get<System.Guid>("_BaseballBallGuid"); } set { this["_BaseballBallGuid"] = value; } }
+            public System.Guid _BaseballBallGuid { get { return this.Get<System.Guid>("_BaseballBallGuid"); } set { this["_BaseballBallGuid"] = value; } }
             public string Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public string _Name { get { return this.Get<string>("_Name"); } set { this["_Name"] = value; } }
             public System.Guid _IdentifierData_UserGuid { get { return this.Get<System.Guid>("_IdentifierData_UserGuid"); } set { this["_IdentifierData_UserGuid"] = value; } }
