@@ -180,7 +180,7 @@ namespace SyvaTro.CIMCasioEXF1
         private static void StartCIMProcess()
         {
             // The helper executable is expected next to this service's own executable.
-            string CimDirPath = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string CimDirPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             string CimPath = CimDirPath + "\\CasioEXF1CIM.exe";
             _Process = Process.Start(CimPath);
             // The helper's priority is applied right after start.

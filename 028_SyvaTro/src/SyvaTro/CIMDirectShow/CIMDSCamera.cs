@@ -216,7 +216,7 @@ private static CimDSService _DSService = null;
         static void StartCIMProcess()
         {
             // The helper executable is expected in the same folder as this service's executable.
-            string currentFolder = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string currentFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             string exe = currentFolder + "\\DirectShowCIM.exe";
             _Process = Process.Start(exe);
             // The helper runs at real-time priority.
@@ -280,7 +280,7 @@ private static CimDSService _DSService = null;
 
         #endregion
 
-        internal override SyvaTro.CameraSettingsInterface.CameraSettings GetCameraSettings()
+        internal override CameraSettingsInterface.CameraSettings GetCameraSettings()
         {
             using (CIMInterfaceClient c = new CIMInterfaceClient(_CimInterfaceName))
             {
@@ -288,7 +288,7 @@ private static CimDSService _DSService = null;
             }
         }
 
-        internal override void SetCameraSettings(SyvaTro.CameraSettingsInterface.CameraSettings cameraSettings)
+        internal override void SetCameraSettings(CameraSettingsInterface.CameraSettings cameraSettings)
         {
             using (CIMInterfaceClient c = new CIMInterfaceClient(_CimInterfaceName))
             {

@@ -3,6 +3,7 @@ using System.ServiceModel;
 
 using NLog;
 using VMS.DirectShowCIM;
+using StatusType = VMS.DirectShowCIM.StatusType;
 using SyvaTro.VMSInterface;
 
 namespace SyvaTro.CIMDirectShow

@@ -10,7 +10,7 @@ using VMS.MightexCIM;
 
 using SyvaTro.CIM;
 using SyvaTro.VMSInterface;
-using SyvaTro.CameraSettingsInterface;
+using CameraSettingsInterface;
 
 namespace SyvaTro.CIMMightex
 {
@@ -173,7 +173,7 @@ namespace SyvaTro.CIMMightex
 
         internal static void StartCIMProcess()
         {
-            string currentFolder = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string currentFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             string exe = currentFolder + "\\MightexCIM.exe";
             _Process = Process.Start(exe);
             _Process.PriorityClass = ProcessPriorityClass.RealTime;
@@ -241,7 +241,7 @@ namespace SyvaTro.CIMMightex
 
         #endregion
 
-        internal override SyvaTro.CameraSettingsInterface.CameraSettings GetCameraSettings()
+        internal override CameraSettingsInterface.CameraSettings GetCameraSettings()
         {
             using (CIMInterfaceClient c = new CIMInterfaceClient())
             {
@@ -249,7 +249,7 @@ namespace SyvaTro.CIMMightex
             }
         }
 
-        internal override void SetCameraSettings(SyvaTro.CameraSettingsInterface.CameraSettings cameraSettings)
+        internal override void SetCameraSettings(CameraSettingsInterface.CameraSettings cameraSettings)
         {
             using (CIMInterfaceClient c = new CIMInterfaceClient())
             {

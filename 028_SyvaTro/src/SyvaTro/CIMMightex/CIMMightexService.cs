@@ -3,6 +3,7 @@ using System.ServiceModel;
 
 using NLog;
 using VMS.MightexCIM;
+using StatusType = VMS.MightexCIM.StatusType;
 using SyvaTro.VMSInterface;
 
 namespace SyvaTro.CIMMightex

@@ -11,7 +11,7 @@ namespace SyvaTro.CameraManager
     /// <summary>
     /// A class representing a single camera
     /// </summary>
-    class Camera : SyvaTro.VMSInterface.ICamera
+    class Camera : ICamera
     {
         #region *** constants ***
 
@@ -62,7 +62,7 @@ namespace SyvaTro.CameraManager
         /// <summary>
         /// Used when not using image processor impl
         /// </summary>
-        openCV.IplImage _Image = null;
+        openCV.IplImage _Image = new openCV.IplImage();
         /// <summary>
         /// Lock on _Image and _ImageProcessor (meaning they will not be dropped while locked)
         /// </summary>

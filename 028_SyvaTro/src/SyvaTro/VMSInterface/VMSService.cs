@@ -31,13 +31,13 @@ namespace SyvaTro.VMSInterface
       ConcurrencyMode = ConcurrencyMode.Reentrant,
       InstanceContextMode = InstanceContextMode.Single, 
       IncludeExceptionDetailInFaults = true)]
-    internal class VMSService : GALVOTIX.VMSInterface.IVideoManagement, IVideo, IVideoEx
+    internal partial class VMSService : GALVOTIX.VMSInterface.IVideoManagement, IVideo, IVideoEx
     {
         #region Fields
 
         static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
-        static readonly ICameraManager _cameraManager = new CameraManager();
+        static readonly ICameraManager _cameraManager = new CameraManager.CameraManager();
         static DateTime _LastRefresh = DateTime.MinValue;
         /// <summary>
         /// This is a named system semaphore with a count of one. Only one refresh can run at a

@@ -93,7 +93,7 @@ namespace SyvaTro.VMSInterface
                     RenameLog(logpath, "DirectShowCIM");
                     RenameLog(logpath, "CasioEXF1");
                     RenameLog(logpath, "VideoManagementService");
-                    CameraManager.VideoDatabase.CleanTempFiles();
+                    VideoDatabase.CleanTempFiles();
                     VMS.CheckComRegistrations.CheckRegistrations();
                 }
                 catch { } // If this doesn't work it's really not needed.
@@ -159,7 +159,7 @@ namespace SyvaTro.VMSInterface
 
                 // Setup cleanuptimers
                 _CleanupTimer = new System.Timers.Timer();
-                _CleanupTimer.Elapsed += new System.Timers.ElapsedEventHandler(CameraManager.VideoDatabase.CheckCleanup);
+                _CleanupTimer.Elapsed += new System.Timers.ElapsedEventHandler(VideoDatabase.CheckCleanup);
                 _CleanupTimer.Interval = 10;
                 _CleanupTimer.AutoReset = false;
                 _CleanupTimer.Start();
@@ -192,7 +192,7 @@ namespace SyvaTro.VMSInterface
             // another cleanup during shutdown.
             if (_CleanupTimer != null)
             {
-                _CleanupTimer.Elapsed -= new System.Timers.ElapsedEventHandler(CameraManager.VideoDatabase.CheckCleanup);
+                _CleanupTimer.Elapsed -= new System.Timers.ElapsedEventHandler(VideoDatabase.CheckCleanup);
                 _CleanupTimer.Close();
                 _CleanupTimer = null;
             }

@@ -8,7 +8,7 @@ namespace VMS.DirectShowCIM
     /// Session-bound duplex contract. SessionMode.Required means each proxy keeps one session, so
     /// the callback channel stays tied to that client until Release or the channel closes.
     /// </summary>
-    [ServiceContract(Namespace = "http://schemas.syvatro.dk/02/10/CIMInteraface", ConfigurationName = "DirectShowCIM.ICIMInterfaceEx",
+    [ServiceContract(Namespace = "http://schemas.syvatro.example/02/10/CIMInteraface", ConfigurationName = "DirectShowCIM.ICIMInterfaceEx",
         CallbackContract = typeof(ICIMInterfaceExCallback), SessionMode = SessionMode.Required)]
     public interface ICIMInterfaceEx
     {
@@ -30,10 +30,10 @@ namespace VMS.DirectShowCIM
         /// One-way, so the service never waits for the client to handle a status. The Action string
         /// must match the service exactly or the message is not dispatched.
         /// </summary>
-        [OperationContract(IsOneWay = true, Action = "http://schemas.syvatro.dk/02/10/CIMInteraface/ICIMInterfaceEx/CameraStatus")]
+        [OperationContract(IsOneWay = true, Action = "http://schemas.syvatro.example/02/10/CIMInteraface/ICIMInterfaceEx/CameraStatus")]
         void CameraStatus(string cameraID, StatusType status, string message);
 
-        [OperationContract(IsOneWay = true, Action = "http://schemas.syvatro.dk/02/10/CIMInteraface/ICIMInterfaceEx/CameraListChanged")]
+        [OperationContract(IsOneWay = true, Action = "http://schemas.syvatro.example/02/10/CIMInteraface/ICIMInterfaceEx/CameraListChanged")]
         void CameraListChanged();
 
         #endregion

@@ -6,7 +6,7 @@ namespace VMS.DirectShowCIM
     /// <summary>
     /// Service Contract for the CIM service.
     /// </summary>
-    [ServiceContract(Namespace = "http://schemas.syvatro.dk/02/10/CIMInteraface", ConfigurationName = "DirectShowCIM.ICIMInterface")]
+    [ServiceContract(Namespace = "http://schemas.syvatro.example/02/10/CIMInteraface", ConfigurationName = "DirectShowCIM.ICIMInterface")]
     public interface ICIMInterface
     {
         ///<summary>

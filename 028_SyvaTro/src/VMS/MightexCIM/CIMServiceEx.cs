@@ -8,7 +8,7 @@ namespace VMS.MightexCIM
     /// Same namespace and actions as the DirectShow contract, so one client callback can serve
     /// either service. Only ConfigurationName differs, selecting the endpoint in configuration.
     /// </summary>
-    [ServiceContract(Namespace = "http://schemas.syvatro.dk/02/10/CIMInteraface", ConfigurationName = "MightexCIM.ICIMInterfaceEx",
+    [ServiceContract(Namespace = "http://schemas.syvatro.example/02/10/CIMInteraface", ConfigurationName = "MightexCIM.ICIMInterfaceEx",
         CallbackContract = typeof(ICIMInterfaceExCallback), SessionMode = SessionMode.Required)]
     public interface ICIMInterfaceEx
     {
@@ -30,10 +30,10 @@ namespace VMS.MightexCIM
         /// Action must stay identical to the DirectShow callback, or a shared client stops
         /// receiving status messages from this service.
         /// </summary>
-        [OperationContract(IsOneWay=true, Action = "http://schemas.syvatro.dk/02/10/CIMInteraface/ICIMInterfaceEx/CameraStatus")]
+        [OperationContract(IsOneWay=true, Action = "http://schemas.syvatro.example/02/10/CIMInteraface/ICIMInterfaceEx/CameraStatus")]
         void CameraStatus(string cameraID, StatusType status, string message);
 
-        [OperationContract(IsOneWay=true, Action = "http://schemas.syvatro.dk/02/10/CIMInteraface/ICIMInterfaceEx/CameraListChanged")]
+        [OperationContract(IsOneWay=true, Action = "http://schemas.syvatro.example/02/10/CIMInteraface/ICIMInterfaceEx/CameraListChanged")]
         void CameraListChanged();
 
         #endregion

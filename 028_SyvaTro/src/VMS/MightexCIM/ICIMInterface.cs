@@ -6,7 +6,7 @@ namespace VMS.MightexCIM
     /// <summary>
     /// Service Contract for the CIM service.
     /// </summary>
-    [ServiceContract(Namespace = "http://schemas.syvatro.dk/02/10/CIMInteraface", ConfigurationName = "MightexCIM.ICIMInterface")]
+    [ServiceContract(Namespace = "http://schemas.syvatro.example/02/10/CIMInteraface", ConfigurationName = "MightexCIM.ICIMInterface")]
 	public interface ICIMInterface
 	{
         ///<summary>

@@ -1,0 +1,111 @@
+using System.ServiceModel;
+
+namespace VMS.DirectShowCIM
+{
+    /// <summary>
+    /// Client of the DirectShowCIM camera server; the endpoint comes from the configuration.
+    /// </summary>
+    public class CIMInterfaceClient : ClientBase<ICIMInterface>
+    {
+        public CIMInterfaceClient()
+        {
+        }
+
+        public CIMInterfaceClient(string endpointConfigurationName) : base(endpointConfigurationName)
+        {
+        }
+
+        public bool IsReady()
+        {
+            return base.Channel.IsReady();
+        }
+
+        public string CameraListXmlPart(int indent)
+        {
+            return base.Channel.CameraListXmlPart(indent);
+        }
+
+        public CameraDescriptor[] GetCameraList()
+        {
+            return base.Channel.GetCameraList();
+        }
+
+        public string[] CameraList()
+        {
+            return base.Channel.CameraList();
+        }
+
+        public CameraSettingsInterface.CameraSettings GetCameraSettings(string cameraID)
+        {
+            return base.Channel.GetCameraSettings(cameraID);
+        }
+
+        public void SetCameraSettings(string cameraID, CameraSettingsInterface.CameraSettings cameraSettings)
+        {
+            base.Channel.SetCameraSettings(cameraID, cameraSettings);
+        }
+
+        public System.IO.Stream GetLastFrameRaw(string cameraID)
+        {
+            return base.Channel.GetLastFrameRaw(cameraID);
+        }
+
+        public bool StartStreaming(string cameraID)
+        {
+            return base.Channel.StartStreaming(cameraID);
+        }
+
+        public bool StartBuffering(string cameraID, int prebufferSeconds)
+        {
+            return base.Channel.StartBuffering(cameraID, prebufferSeconds);
+        }
+
+        public bool StopStreaming(string cameraID)
+        {
+            return base.Channel.StopStreaming(cameraID);
+        }
+
+        public bool SaveStreamedData(string cameraID, string fileName, System.DateTime startTime, System.DateTime impactTime, double durationSeconds, string finishedSemaphoreName, string targetFileName)
+        {
+            return base.Channel.SaveStreamedData(cameraID, fileName, startTime, impactTime, durationSeconds, finishedSemaphoreName, targetFileName);
+        }
+
+        public void StopDataSaving(string cameraID)
+        {
+            base.Channel.StopDataSaving(cameraID);
+        }
+
+        public void ShutDown()
+        {
+            base.Channel.ShutDown();
+        }
+    }
+
+    /// <summary>
+    /// Session with the DirectShowCIM camera server over which it calls back with camera status.
+    /// </summary>
+    public class CIMInterfaceExClient : DuplexClientBase<ICIMInterfaceEx>
+    {
+        public CIMInterfaceExClient(InstanceContext callbackInstance) : base(callbackInstance)
+        {
+        }
+
+        public void Register()
+        {
+            base.Channel.Register();
+        }
+    }
+
+    /// <summary>
+    /// A camera as the camera server describes it (CIMInterface.CameraDescriptor on the wire).
+    /// </summary>
+    [System.Runtime.Serialization.DataContract(Name = "CameraDescriptor", Namespace = "http://schemas.datacontract.org/2004/07/CIMInterface")]
+    public class CameraDescriptor
+    {
+        [System.Runtime.Serialization.DataMember]
+        public string Name { get; set; }
+
+        [System.Runtime.Serialization.DataMember(EmitDefaultValue = false)]
+        public string HardwareId { get; set; }
+    }
+}
