@@ -1,0 +1,427 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using System.Xml;
+using GALVOTIX.SyvaTro.Data;
+using GALVOTIX.SyvaTro.Data.Conditions;
+using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
+using GALVOTIX.SyvaTro.Data.Conditions.Football;
+using GALVOTIX.SyvaTro.Data.Conditions.Golf;
+using GALVOTIX.SyvaTro.Data.Stroke;
+using GALVOTIX.SyvaTro.Data.Stroke.Baseball;
+using GALVOTIX.SyvaTro.Data.Stroke.Golf;
+using GALVOTIX.SyvaTro.Sensor.Interface;
+
+namespace GALVOTIX.Data
+{
+    /// <summary>
+    /// One measured shot: the radar's final data (golf or baseball), the conditions it was taken
+    /// under, and the values derived from them by field name (see StrokeFields).
+    /// </summary>
+    [Serializable]
+    public class Stroke : IDisposable
+    {
+        public enum StrokeStorageState
+        {
+            NEW,
+            Unchanged,
+            Changed,
+            UpdatePlayer,
+            Deleted
+        }
+
+        private Guid strokeGuid;
+        private GolfStroke strokeDataGolf;
+        private BaseballStroke strokeDataBaseball;
+        private Conditions conditions;
+        private MeasurementMode measurementMode;
+        private ApplicationMode applicationMode;
+        private Point3D targetPoint = new Point3D();
+        [NonSerialized]
+        private BallLocationPoint3D ballLocationPoint;
+        [NonSerialized]
+        private RadarLocationPoint3D radarLocationPoint3D;
+        [NonSerialized]
+        private StrokeSeries strokeSeries;
+        [NonSerialized]
+        private Stroke normalized;
+
+        public StrokeStorageState StorageState { get; set; }
+        public bool ScoringValid { get; set; }
+        public bool IsHistorical { get; set; }
+        public bool IsVisible { get; set; }
+        public bool IsNormalized { get; set; }
+        public double HCP { get; set; }
+
+        public Stroke()
+        {
+            IsVisible = true;
+            ScoringValid = true;
+            StorageState = StrokeStorageState.NEW;
+        }
+
+        public static Stroke NewStroke()
+        {
+            Stroke stroke = new Stroke();
+            stroke.strokeGuid = Guid.NewGuid();
+            return stroke;
+        }
+
+        /// <summary>
+        /// Takes the radar's final data and a copy of the conditions in force. Golf data goes with
+        /// golf conditions, baseball data with baseball conditions; the conditions given are
+        /// copied, so later changes to them leave the stroke alone.
+        /// </summary>
+        public void InitStroke(IFinalData data, IConditions currentConditions, ApplicationMode mode)
+        {
+            applicationMode = mode;
+            strokeDataGolf = data as GolfStroke;
+            strokeDataBaseball = data as BaseballStroke;
+            // A stroke from the radar is known by the radar's id of its data.
+            if (data != null && data.DataGuid != Guid.Empty)
+                strokeGuid = data.DataGuid;
+            if (strokeGuid == Guid.Empty)
+                strokeGuid = Guid.NewGuid();
+
+            if (currentConditions is IGolfConditions)
+                conditions = new GolfConditions((IGolfConditions)currentConditions);
+            else if (currentConditions is IBaseballConditions)
+                conditions = new BaseballConditions((IBaseballConditions)currentConditions);
+            else if (currentConditions is FootballConditions)
+                conditions = (Conditions)currentConditions;
+            else if (strokeDataBaseball != null)
+                conditions = new BaseballConditions();
+            else
+                conditions = new GolfConditions();
+            conditions.DateTime = DateTime.Now;
+            conditions.ApplicationMode = mode.ToString();
+            conditions.UseInStatistics = true;
+            if (conditions is GolfConditions && ((GolfConditions)conditions).Tracking != null)
+            {
+                Vector3D target = ((GolfConditions)conditions).Tracking.TargetPosition;
+                targetPoint = new Point3D(target.X, target.Y, target.Z);
+            }
+        }
+
+        #region Identity
+        public Guid StrokeGuid { get { return strokeGuid; } set { strokeGuid = value; } }
+
+        public Guid GetGUID()
+        {
+            return strokeGuid;
+        }
+
+        public IFinalData StrokeData
+        {
+            get { return strokeDataGolf != null ? (IFinalData)strokeDataGolf : strokeDataBaseball; }
+        }
+
+        public Guid SessionGuid
+        {
+            get { return conditions == null ? Guid.Empty : conditions.SessionGuid; }
+            set { if (conditions != null) conditions.SessionGuid = value; }
+        }
+
+        public MeasurementMode MeasurementMode { get { return measurementMode; } set { measurementMode = value; } }
+        public ApplicationMode ApplicationMode { get { return applicationMode; } set { applicationMode = value; } }
+
+        public StrokeSeries StrokeSeries { get { return strokeSeries; } set { strokeSeries = value; } }
+
+        /// <summary>The normalized copy of this stroke (set by the manager), or this stroke.</summary>
+        public Stroke Normalized { get { return normalized ?? this; } set { normalized = value; } }
+
+        public string Date { get { return conditions == null ? string.Empty : conditions.DateTime.ToShortDateString(); } }
+        public string Time { get { return conditions == null ? string.Empty : conditions.DateTime.ToShortTimeString(); } }
+        #endregion
+
+        #region Data and conditions
+        public GolfStroke StrokeDataGolf { get { return strokeDataGolf; } }
+        public BaseballStroke StrokeDataBaseball { get { return strokeDataBaseball; } }
+
+        public Conditions StrokeConditions { get { return conditions; } }
+        public GolfConditions StrokeConditionsGolf { get { return conditions as GolfConditions; } }
+        public BaseballConditions StrokeConditionsBaseball { get { return conditions as BaseballConditions; } }
+        public FootballConditions StrokeConditionsFootball { get { return conditions as FootballConditions; } }
+
+        public GALVOTIX.SyvaTro.Data.Conditions.Golf.ITrackingConditions GolfTrackingConditions
+        {
+            get { return StrokeConditionsGolf == null ? null : StrokeConditionsGolf.Tracking; }
+        }
+
+        public void SetConditions(Conditions newConditions)
+        {
+            conditions = newConditions;
+        }
+
+        private IUserConditions Player
+        {
+            get
+            {
+                if (StrokeConditionsGolf != null)
+                    return StrokeConditionsGolf.Player;
+                if (StrokeConditionsBaseball != null)
+                    return StrokeConditionsBaseball.Pitcher;
+                return null;
+            }
+        }
+
+        public Guid PlayerGuid { get { return Player == null ? Guid.Empty : Player.Guid; } }
+        public string PlayerName { get { return Player == null ? string.Empty : Player.Name; } }
+        public Guid GroupGuid { get { return Player == null ? Guid.Empty : Player.GroupGuid; } }
+        public string GroupName { get { return Player == null ? string.Empty : Player.GroupName; } }
+        public Guid ClubGuid { get { return StrokeConditionsGolf == null ? Guid.Empty : StrokeConditionsGolf.Club.Guid; } }
+        public Guid BallGuid { get { return StrokeConditionsGolf == null ? Guid.Empty : StrokeConditionsGolf.Ball.Guid; } }
+        public Guid PitcherGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Pitcher.Guid; } }
+        public Guid BatterGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Batter.Guid; } }
+        public Guid BaseballBatGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Bat.Guid; } }
+        public Guid BaseballBallGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Ball.Guid; } }
+        #endregion
+
+        #region Points
+        public Point3D TargetPoint { get { return targetPoint; } set { targetPoint = value; } }
+        /// <summary>Football: where the ball lay and where the radar stood (not stored with the stroke).</summary>
+        public BallLocationPoint3D BallLocationPoint { get { return ballLocationPoint; } set { ballLocationPoint = value; } }
+        public RadarLocationPoint3D RadarLocationPoint3D { get { return radarLocationPoint3D; } set { radarLocationPoint3D = value; } }
+
+        private static Point3DT ToPoint(BallPosition position)
+        {
+            if (position == null)
+                return new Point3DT(new Point3D(), 0);
+            return new Point3DT(new Point3D(position.Position.X, position.Position.Y, position.Position.Z), position.Time);
+        }
+
+        public Point3DT FlatCarryPoint { get { return ToPoint(strokeDataGolf == null ? null : strokeDataGolf.FlatData); } }
+        public Point3DT ActualCarryPoint { get { return ToPoint(strokeDataGolf == null ? null : strokeDataGolf.ActualData); } }
+        public Point3DT TotalCarryPoint { get { return ToPoint(strokeDataGolf == null ? null : strokeDataGolf.TotalData); } }
+        public Point3DT ScoringPoint { get { return FlatCarryPoint; } }
+
+        /// <summary>The farthest point of the ball flight along X (the flat landing or the total).</summary>
+        public Point3D MaxXPoint
+        {
+            get
+            {
+                Point3DT flat = FlatCarryPoint;
+                Point3DT total = TotalCarryPoint;
+                Point3DT far = total.X > flat.X ? total : flat;
+                return new Point3D(far.X, far.Y, far.Z);
+            }
+        }
+
+        public double FlatCarryR { get { return GetValueAsDouble("FlatCarryR"); } }
+        public double FlatDistFromPin { get { return GetValueAsDouble("FlatDistFromPin"); } }
+
+        public bool IsTrajectoryPartEstimated(TrajectoryBallPosition part)
+        {
+            if (strokeDataGolf == null)
+                return false;
+            switch (part)
+            {
+                case TrajectoryBallPosition.Actual:
+                    return strokeDataGolf.ActualData.IsEstimated;
+                case TrajectoryBallPosition.Total:
+                    return strokeDataGolf.TotalData.IsEstimated;
+                default:
+                    return strokeDataGolf.FlatData.IsEstimated;
+            }
+        }
+        #endregion
+
+        #region Values by field name
+        /// <summary>The value of a field (StrokeFields, else a public property of the stroke); NaN when it has none.</summary>
+        public double GetValueAsDouble(string fieldName)
+        {
+            StrokeFields.Field field = StrokeFields.Get(fieldName);
+            if (field != null)
+            {
+                double? value = field.Value(this);
+                return value.HasValue ? value.Value : double.NaN;
+            }
+            object property = GetProperty(fieldName);
+            if (property is IConvertible && !(property is string))
+                return Convert.ToDouble(property, CultureInfo.InvariantCulture);
+            return double.NaN;
+        }
+
+        public bool GetValueAsBool(string fieldName)
+        {
+            object property = GetProperty(fieldName);
+            if (property is bool)
+                return (bool)property;
+            return IsValid(fieldName);
+        }
+
+        public object GetValue(string fieldName)
+        {
+            StrokeFields.Field field = StrokeFields.Get(fieldName);
+            if (field != null)
+            {
+                double? value = field.Value(this);
+                return value.HasValue ? (object)value.Value : null;
+            }
+            return GetProperty(fieldName);
+        }
+
+        public bool IsValid(string fieldName)
+        {
+            StrokeFields.Field field = StrokeFields.Get(fieldName);
+            if (field != null)
+                return field.Value(this).HasValue;
+            return GetProperty(fieldName) != null;
+        }
+
+        public bool IsEstimated(string fieldName)
+        {
+            StrokeFields.Field field = StrokeFields.Get(fieldName);
+            return field != null && field.Estimated != null && field.Estimated(this);
+        }
+
+        private object GetProperty(string name)
+        {
+            PropertyInfo property = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            if (property == null || property.GetIndexParameters().Length != 0)
+                return null;
+            return property.GetValue(this, null);
+        }
+        #endregion
+
+        #region Output
+        public static string GetCSVHeader()
+        {
+            StringBuilder sb = new StringBuilder("StrokeGuid;SessionGuid;DateTime;PlayerName;");
+            foreach (string name in StrokeFields.Names)
+                sb.Append(name).Append(';');
+            return sb.ToString();
+        }
+
+        public string GetAsCSV()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append(strokeGuid).Append(';').Append(SessionGuid).Append(';');
+            sb.Append(conditions == null ? string.Empty : conditions.DateTime.ToString("s", CultureInfo.InvariantCulture)).Append(';');
+            sb.Append(PlayerName).Append(';');
+            foreach (string name in StrokeFields.Names)
+            {
+                double value = GetValueAsDouble(name);
+                if (!double.IsNaN(value))
+                    sb.Append(value.ToString(CultureInfo.InvariantCulture));
+                sb.Append(';');
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// The stroke as XML. With withData the whole stroke (data and conditions) is kept as
+        /// base64 in a Data element, so FromXml can read it back; fields adds the derived values.
+        /// </summary>
+        public string GetAsXML(bool withData, string rootName, bool fields)
+        {
+            StringBuilder sb = new StringBuilder();
+            XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true };
+            using (XmlWriter writer = XmlWriter.Create(sb, settings))
+            {
+                writer.WriteStartElement(string.IsNullOrEmpty(rootName) ? "Stroke" : rootName);
+                writer.WriteAttributeString("StrokeGuid", strokeGuid.ToString());
+                writer.WriteAttributeString("SessionGuid", SessionGuid.ToString());
+                writer.WriteAttributeString("MeasurementMode", measurementMode.ToString());
+                writer.WriteAttributeString("ApplicationMode", applicationMode.ToString());
+                if (fields)
+                {
+                    foreach (string name in StrokeFields.Names)
+                    {
+                        double value = GetValueAsDouble(name);
+                        if (!double.IsNaN(value))
+                            writer.WriteElementString(name, value.ToString(CultureInfo.InvariantCulture));
+                    }
+                }
+                if (withData)
+                {
+                    using (MemoryStream stream = new MemoryStream())
+                    {
+                        new BinaryFormatter().Serialize(stream, this);
+                        writer.WriteElementString("Data", Convert.ToBase64String(stream.ToArray()));
+                    }
+                }
+                writer.WriteEndElement();
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>Reads a stroke written by GetAsXML with its data.</summary>
+        public static Stroke FromXml(string xml)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml);
+            XmlNode data = doc.DocumentElement.SelectSingleNode("Data");
+            if (data == null)
+                return null;
+            using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(data.InnerText)))
+            {
+                Stroke stroke = (Stroke)new BinaryFormatter().Deserialize(stream);
+                stroke.StorageState = StrokeStorageState.Unchanged;
+                return stroke;
+            }
+        }
+
+        /// <summary>
+        /// The stroke in the 3.1 layout: one element per 3.1 field, named by its dotted 3.1 name
+        /// (the names of the CSV31HEADERS setting), values in SI units.
+        /// </summary>
+        public string GetAsXml31()
+        {
+            StringBuilder sb = new StringBuilder();
+            XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true };
+            using (XmlWriter writer = XmlWriter.Create(sb, settings))
+            {
+                writer.WriteStartElement("Stroke");
+                writer.WriteElementString("IdentifierData.sGUID", strokeGuid.ToString());
+                writer.WriteElementString("IdentifierData.SessionGuid", SessionGuid.ToString());
+                if (conditions != null)
+                {
+                    writer.WriteElementString("IdentifierData.SessionType", conditions.SessionType ?? string.Empty);
+                    writer.WriteElementString("IdentifierData.sequenceNo", conditions.SequenceNumber.ToString(CultureInfo.InvariantCulture));
+                    writer.WriteElementString("IdentifierData.bUseInStat", conditions.UseInStatistics ? "1" : "0");
+                    writer.WriteElementString("IdentifierData.dateTimeInfo.year", conditions.DateTime.Year.ToString(CultureInfo.InvariantCulture));
+                    writer.WriteElementString("IdentifierData.dateTimeInfo.month", conditions.DateTime.Month.ToString(CultureInfo.InvariantCulture));
+                    writer.WriteElementString("IdentifierData.dateTimeInfo.day", conditions.DateTime.Day.ToString(CultureInfo.InvariantCulture));
+                    writer.WriteElementString("IdentifierData.dateTimeInfo.hour", conditions.DateTime.Hour.ToString(CultureInfo.InvariantCulture));
+                    writer.WriteElementString("IdentifierData.dateTimeInfo.minute", conditions.DateTime.Minute.ToString(CultureInfo.InvariantCulture));
+                    writer.WriteElementString("IdentifierData.dateTimeInfo.second", conditions.DateTime.Second.ToString(CultureInfo.InvariantCulture));
+                }
+                writer.WriteElementString("IdentifierData.PlayerName", PlayerName ?? string.Empty);
+                if (StrokeConditionsGolf != null)
+                    writer.WriteElementString("IdentifierData.ClubName", StrokeConditionsGolf.Club.Name ?? string.Empty);
+                foreach (string name in StrokeFields.Names)
+                {
+                    StrokeFields.Field field = StrokeFields.Get(name);
+                    double value = GetValueAsDouble(name);
+                    if (field.Name31 == null || double.IsNaN(value))
+                        continue;
+                    writer.WriteElementString(field.Name31, value.ToString(CultureInfo.InvariantCulture));
+                }
+                writer.WriteEndElement();
+            }
+            return sb.ToString();
+        }
+        #endregion
+
+        public override bool Equals(object obj)
+        {
+            Stroke other = obj as Stroke;
+            return other != null && other.strokeGuid == strokeGuid;
+        }
+
+        public override int GetHashCode()
+        {
+            return strokeGuid.GetHashCode();
+        }
+
+        public void Dispose()
+        {
+            strokeSeries = null;
+            normalized = null;
+        }
+    }
+}
