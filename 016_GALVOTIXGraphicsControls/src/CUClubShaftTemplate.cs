@@ -196,7 +196,7 @@ namespace GALVOTIX.Graphics.Controls
             this.cbModel.BorderInteriorColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(0)))));
             this.cbModel.BorderType = GALVOTIX.Graphics.Controls.BorderType.full;
             this.cbModel.FitToFont = true;
-            this.cbModel.FloatingPanelLines = ((uint)(10u));
+            this.cbModel.FloatingPanelLines = 10;
             this.cbModel.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
             this.cbModel.Hidden = false;
             this.cbModel.HighLightColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(113)))), ((int)(((byte)(0)))));
@@ -326,7 +326,7 @@ namespace GALVOTIX.Graphics.Controls
             this.cbBrand.BorderInteriorColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(0)))));
             this.cbBrand.BorderType = GALVOTIX.Graphics.Controls.BorderType.full;
             this.cbBrand.FitToFont = true;
-            this.cbBrand.FloatingPanelLines = ((uint)(10u));
+            this.cbBrand.FloatingPanelLines = 10;
             this.cbBrand.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
             this.cbBrand.Hidden = false;
             this.cbBrand.HighLightColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(113)))), ((int)(((byte)(0)))));
@@ -466,7 +466,7 @@ namespace GALVOTIX.Graphics.Controls
             this.cbFlex.BorderInteriorColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(0)))));
             this.cbFlex.BorderType = GALVOTIX.Graphics.Controls.BorderType.full;
             this.cbFlex.FitToFont = true;
-            this.cbFlex.FloatingPanelLines = ((uint)(10u));
+            this.cbFlex.FloatingPanelLines = 10;
             this.cbFlex.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
             this.cbFlex.Hidden = false;
             this.cbFlex.HighLightColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(113)))), ((int)(((byte)(0)))));

@@ -3,7 +3,7 @@
 using System;
 using System.Windows.Forms;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.Storage.TMOItemsDS;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using PropertyGrid=System.Windows.Forms.PropertyGrid;
 
 #endregion

@@ -78,6 +78,28 @@ namespace GALVOTIX.Graphics.Controls
             }
         }
 
+        /// <summary>
+        /// Holds the grid's layout while its data source or columns are replaced.
+        /// </summary>
+        public void BeginEdit()
+        {
+            DataGridView.SuspendLayout();
+        }
+
+        public void EndEdit()
+        {
+            DataGridView.ResumeLayout();
+            Refresh();
+        }
+
+        /// <summary>
+        /// Rows were added by code: the scroll bars follow the new row count.
+        /// </summary>
+        public void BindingCompleted()
+        {
+            Refresh();
+        }
+
         public override void Refresh()
         {
             base.Refresh();

@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GALVOTIX.Data.Storage;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Storage.EventDS;
-using GALVOTIX.Data.Storage.TMOItemsDS;
+using static GALVOTIX.Data.Storage.EventDS;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using Keys = System.Windows.Forms.Keys;
 
 namespace GALVOTIX.Graphics.Controls

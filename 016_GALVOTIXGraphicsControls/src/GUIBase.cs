@@ -35,7 +35,7 @@ namespace GALVOTIX.Graphics.Controls
       /// used for debugging purpose only
       /// writes content to a textbox
       /// </summary>      
-      private TextBox txtLog;
+      private System.Windows.Forms.TextBox txtLog;
       private ChangedBorderInteriorColor ae;
 
       public event ChangedBorderInteriorColor changedBorderInteriorColor
@@ -462,13 +462,13 @@ namespace GALVOTIX.Graphics.Controls
       public void SetLoggingDevice(object logDevice)
       {
          if (txtLog == null)
-            txtLog = new TextBox();
+            txtLog = new System.Windows.Forms.TextBox();
 
          // Only a device whose type name is exactly TextBox is taken; a class derived from TextBox
          // has another name and is ignored, and a null device throws.
          if (txtLog.GetType().Name == logDevice.GetType().Name)
          {
-            txtLog = (TextBox)logDevice;
+            txtLog = (System.Windows.Forms.TextBox)logDevice;
          }
       }
 
@@ -561,7 +561,7 @@ namespace GALVOTIX.Graphics.Controls
          GALVOTIXTypes.DrawFocused(bFocused, g, rectClient);
       }
 
-      public static void DrawRectangleF(Graphics graphics, Pen pen, RectangleF rectF)
+      public static void DrawRectangleF(System.Drawing.Graphics graphics, Pen pen, RectangleF rectF)
       {
          GraphicsPath p = new GraphicsPath();
          PointF[] pts = new PointF[]{

@@ -73,7 +73,7 @@ namespace GALVOTIX.Data
             set { showText = value; }
         }
 
-        public void Draw(Graphics graphics)
+        public void Draw(System.Drawing.Graphics graphics)
         {
             if (!visible) return;
 
@@ -92,7 +92,7 @@ namespace GALVOTIX.Data
         /// <summary>
         /// One line in this overlay's pens, whatever Visible and the Show flags say.
         /// </summary>
-        public void DrawSingleLine(Graphics graphics, Point pt1, Point pt2)
+        public void DrawSingleLine(System.Drawing.Graphics graphics, Point pt1, Point pt2)
         {
             graphics.DrawLine(penBackground, pt1, pt2);
             graphics.DrawLine(penForeground, pt1, pt2);
@@ -121,7 +121,7 @@ namespace GALVOTIX.Data
             set { visible = value; }
         }
 
-        public void Draw(Graphics graphics)
+        public void Draw(System.Drawing.Graphics graphics)
         {
             if (!visible) return;
 

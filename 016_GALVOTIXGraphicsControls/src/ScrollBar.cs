@@ -8,7 +8,6 @@ using GALVOTIX.Data;
 
 namespace GALVOTIX.Graphics.Controls
 {
-	public delegate void ChangedEventHandler(object sender, EventArgs e);
 	
 	/// <summary>
 	/// The base for custom-drawn scroll bars. Subclasses lay out the two arrow rectangles and the

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Drawing.Drawing2D;
 using GALVOTIX.Data;
 using GALVOTIX.SyvaTro.Sensor.Interface;
-using GALVOTIX.SyvaTro.Sensor.Interface.Data;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;

@@ -11,8 +11,6 @@ using GALVOTIX.SyvaTro.Data.Conditions;
 
 namespace GALVOTIX.Graphics.Controls
 {
-    public delegate void ActualSelectedStrokeChanged(int selectedStroke, Stroke stroke);
-    public delegate void EditStrokeButtonPressed(int strokeToEdit, Stroke stroke);
     /// <summary>
     /// Shows approach strokes with club, notes button, carry, side, distance to pin and points, an
     /// average row, and the total score and handicap.

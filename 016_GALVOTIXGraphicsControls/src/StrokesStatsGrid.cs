@@ -540,7 +540,7 @@ namespace GALVOTIX.Graphics.Controls
 				this.strokesBS.Clear();
 			}
 			
-			GUIBase.log.Debug("UpdateGrid()");
+			log.Debug("UpdateGrid()");
 
             this.SetCurrentPage(storedCurrentPage);
 		}
@@ -595,11 +595,11 @@ namespace GALVOTIX.Graphics.Controls
 			}
 			catch (InvalidOperationException iox)
 			{
-				ErrorManager.LogDebug(GUIBase.log, "SetCurrentPage", iox);
+				ErrorManager.LogDebug(log, "SetCurrentPage", iox);
 			}
 			catch (Exception x)
 			{
-				ErrorManager.LogDebug(GUIBase.log, "SetCurrentPage", x);
+				ErrorManager.LogDebug(log, "SetCurrentPage", x);
 			}
 		}
 		#endregion SetCurrentPage
@@ -1320,7 +1320,7 @@ namespace GALVOTIX.Graphics.Controls
         #region pager_OnPageChanged
         private void pager_OnPageChanged(PagerGALVOTIX.Page oldPage, PagerGALVOTIX.Page newPage)
 		{
-			GUIBase.log.Debug("pager_OnPageChanged");
+			log.Debug("pager_OnPageChanged");
 			SetCurrentPage(newPage);
 		}
 		#endregion pager_OnPageChanged
@@ -1549,7 +1549,7 @@ namespace GALVOTIX.Graphics.Controls
 					}
 					catch (Exception ex)
 					{
-						ErrorManager.LogDebug(GUIBase.log, "dgFixed_CellPainting:DeleteImage", ex);
+						ErrorManager.LogDebug(log, "dgFixed_CellPainting:DeleteImage", ex);
 					}
 				}
 				else if (e.ColumnIndex == 2 && e.Value != null)
@@ -1578,7 +1578,7 @@ namespace GALVOTIX.Graphics.Controls
 					}
 					catch (Exception ex)
 					{
-						ErrorManager.LogDebug(GUIBase.log, "dgFixed_CellPainting:NoteImage", ex);
+						ErrorManager.LogDebug(log, "dgFixed_CellPainting:NoteImage", ex);
 					}
 				}
 

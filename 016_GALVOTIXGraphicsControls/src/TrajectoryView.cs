@@ -12,7 +12,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using GALVOTIX.SyvaTro.Data.Stroke;
 using GALVOTIX.SyvaTro.Data;
-using GALVOTIX.SyvaTro.Data.Stroke.Rhythm;
 
 namespace GALVOTIX.Graphics.Controls
 {

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.Storage.EventDS;
-using GALVOTIX.Data.Storage.TMOItemsDS;
+using static GALVOTIX.Data.Storage.EventDS;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using GALVOTIX.SyvaTro.Data.Conditions;
 
 namespace GALVOTIX.Graphics.Controls.EventControls
