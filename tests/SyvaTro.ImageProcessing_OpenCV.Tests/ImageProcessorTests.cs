@@ -68,5 +68,41 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
             }
             cvlib.CvReleaseImage(ref image);
         }
+
+        [Fact]
+        public void TwoPointCalibrateFindsTheCameraPositionAndTargetAngle()
+        {
+            var metadata = new ImageMetadata
+            {
+                FocalLengthVector = new Point2d(800, 800),
+                PrincipalPoint = new Point2d(320, 240),
+                RadarLevelAngles = new Angles2d(0.02, 0.01),
+                ScaleMode = ScaleMode.PerspectiveCorrectedFullImage
+            };
+            var refpts = new[] { new Point3d(new[] { 1.0, 0.2, 2.0 }), new Point3d(new[] { -1.0, -0.3, 3.0 }) };
+            // The reference points as a camera at (10, 0.5, -0.4) turned by target angle 0.05 sees them.
+            var truth = new TwoPointCalibrationResult(new Point3d(new[] { 10.0, 0.5, -0.4 }), 0.05, true);
+            var rotation = MatrixHelper.GetRotationMatrix(new[] { 0.01, truth.TargetAngle, 0.02 });
+            var uv = new Point2d[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var p = MatrixHelper.Add(MatrixHelper.Multiply(rotation, new[] { refpts[i].x, -refpts[i].y, -refpts[i].z }),
+                                         new[] { truth.Position.z, truth.Position.y, truth.Position.x });
+                uv[i] = new Point2d(800 * p[0] / p[2] + 320, 800 * p[1] / p[2] + 240);
+            }
+            var guess = new TwoPointCalibrationResult(new Point3d(new[] { 9.8, 0.4, -0.3 }), 0.0, false);
+
+            using (var processor = new ImageProcessor())
+            {
+                processor.SetCameraProcessingParameters(metadata);
+                // The start point receives the best fit (the strict stop limits are seldom met in float precision).
+                processor.TwoPointCalibrate(guess, refpts, uv);
+            }
+
+            Assert.Equal(truth.Position.x, guess.Position.x, 2);
+            Assert.Equal(truth.Position.y, guess.Position.y, 2);
+            Assert.Equal(truth.Position.z, guess.Position.z, 2);
+            Assert.Equal(truth.TargetAngle, guess.TargetAngle, 3);
+        }
     }
 }
