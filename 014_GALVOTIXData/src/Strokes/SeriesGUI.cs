@@ -6,8 +6,6 @@ namespace GALVOTIX.Data
     /// <summary>How a series is drawn: its colour and the colours of its landing points.</summary>
     public class SeriesGUI
     {
-        private static readonly Color[] palette = { Color.Orange, Color.DeepSkyBlue, Color.LimeGreen, Color.Magenta, Color.Yellow, Color.Red, Color.White, Color.Cyan };
-
         public SeriesGUI()
             : this(Color.Orange)
         {
@@ -19,12 +17,6 @@ namespace GALVOTIX.Data
             ActualColor = color;
             FlatColor = ControlPaint.Light(color);
             TotalColor = ControlPaint.Dark(color);
-        }
-
-        /// <summary>The colour of the index-th series.</summary>
-        public static SeriesGUI ForIndex(int index)
-        {
-            return new SeriesGUI(palette[index % palette.Length]);
         }
 
         public Color ForeColor { get; set; }
@@ -41,6 +33,18 @@ namespace GALVOTIX.Data
         public override int GetHashCode()
         {
             return ForeColor.GetHashCode();
+        }
+    }
+
+    /// <summary>The colours the series take in turn.</summary>
+    public static class SeriesGUIList
+    {
+        private static readonly Color[] palette = { Color.Orange, Color.DeepSkyBlue, Color.LimeGreen, Color.Magenta, Color.Yellow, Color.Red, Color.White, Color.Cyan };
+
+        /// <summary>The look of the index-th series.</summary>
+        public static SeriesGUI GetSeriesGUI(int index)
+        {
+            return new SeriesGUI(palette[index % palette.Length]);
         }
     }
 }

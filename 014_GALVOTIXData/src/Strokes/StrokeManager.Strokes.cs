@@ -298,7 +298,7 @@ namespace GALVOTIX.Data
             StrokeSeries series = seriesList.Find(s => s.Strokes.Count > 0 && SeriesKey(s.Strokes[0]) == key);
             if (series == null)
             {
-                series = new StrokeSeries { SeriesGUI = SeriesGUI.ForIndex(seriesList.Count) };
+                series = new StrokeSeries { SeriesGUI = SeriesGUIList.GetSeriesGUI(seriesList.Count) };
                 seriesList.Add(series);
             }
             series.Strokes.Add(stroke);
@@ -328,7 +328,7 @@ namespace GALVOTIX.Data
                 if (series == null)
                 {
                     if (!old.TryGetValue(key, out series) || seriesList.Contains(series))
-                        series = new StrokeSeries { SeriesGUI = SeriesGUI.ForIndex(seriesList.Count) };
+                        series = new StrokeSeries { SeriesGUI = SeriesGUIList.GetSeriesGUI(seriesList.Count) };
                     seriesList.Add(series);
                 }
                 series.Strokes.Add(stroke);

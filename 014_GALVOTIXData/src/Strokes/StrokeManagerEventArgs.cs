@@ -65,4 +65,26 @@ namespace GALVOTIX.Data
 
         public LaunchDataBase LaunchData { get; private set; }
     }
+
+    public class SeriesDataEventArgs : EventArgs
+    {
+        public SeriesDataEventArgs(StrokeSeries series)
+        {
+            Series = series;
+        }
+
+        public StrokeSeries Series { get; private set; }
+    }
+
+    /// <summary>What a view or game gets from the live form of the StrokeManager's events.</summary>
+    public interface IStrokeData
+    {
+        void OnNewStroke(Stroke stroke);
+        void OnLiveData(LiveDataEventArgs e);
+        void OnMessage(RadarMessageEventArgs e);
+        void OnStrokeDeleted(Stroke stroke);
+        void OnLaunchData(LaunchDataBase launchData);
+        void OnTrackingStart();
+        void OnTrackingDone();
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GALVOTIX.SyvaTro.Data.Conditions;
 using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
@@ -40,13 +41,62 @@ namespace GALVOTIX.Data
 
         public Conditions StrokeConditions { get { return First == null ? null : First.StrokeConditions; } }
         public Guid SessionGuid { get { return First == null ? Guid.Empty : First.SessionGuid; } }
-        public IPlayerConditions GolfPlayer { get { return First == null || First.StrokeConditionsGolf == null ? null : First.StrokeConditionsGolf.Player; } }
-        public IClubConditions GolfClub { get { return First == null || First.StrokeConditionsGolf == null ? null : First.StrokeConditionsGolf.Club; } }
-        public GALVOTIX.SyvaTro.Data.Conditions.Golf.IBallConditions GolfBall { get { return First == null || First.StrokeConditionsGolf == null ? null : First.StrokeConditionsGolf.Ball; } }
-        public IPitcherConditions Pitcher { get { return First == null || First.StrokeConditionsBaseball == null ? null : First.StrokeConditionsBaseball.Pitcher; } }
-        public IBatterConditions Batter { get { return First == null || First.StrokeConditionsBaseball == null ? null : First.StrokeConditionsBaseball.Batter; } }
-        public IBatConditions BaseballBat { get { return First == null || First.StrokeConditionsBaseball == null ? null : First.StrokeConditionsBaseball.Bat; } }
-        public GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBallConditions BaseballBall { get { return First == null || First.StrokeConditionsBaseball == null ? null : First.StrokeConditionsBaseball.Ball; } }
+
+        private GolfConditions FirstGolf { get { return First == null ? null : First.StrokeConditionsGolf; } }
+        private BaseballConditions FirstBaseball { get { return First == null ? null : First.StrokeConditionsBaseball; } }
+
+        // The items of the series: set for a series of its own (a selector's new series), else
+        // those of its first stroke.
+        private IPlayerConditions golfPlayer;
+        private IClubConditions golfClub;
+        private GALVOTIX.SyvaTro.Data.Conditions.Golf.IBallConditions golfBall;
+        private IPitcherConditions pitcher;
+        private IBatterConditions batter;
+        private IBatConditions baseballBat;
+        private GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBallConditions baseballBall;
+
+        public IPlayerConditions GolfPlayer
+        {
+            get { return golfPlayer ?? (FirstGolf == null ? null : FirstGolf.Player); }
+            set { golfPlayer = value; }
+        }
+
+        public IClubConditions GolfClub
+        {
+            get { return golfClub ?? (FirstGolf == null ? null : FirstGolf.Club); }
+            set { golfClub = value; }
+        }
+
+        public GALVOTIX.SyvaTro.Data.Conditions.Golf.IBallConditions GolfBall
+        {
+            get { return golfBall ?? (FirstGolf == null ? null : FirstGolf.Ball); }
+            set { golfBall = value; }
+        }
+
+        public IPitcherConditions Pitcher
+        {
+            get { return pitcher ?? (FirstBaseball == null ? null : FirstBaseball.Pitcher); }
+            set { pitcher = value; }
+        }
+
+        public IBatterConditions Batter
+        {
+            get { return batter ?? (FirstBaseball == null ? null : FirstBaseball.Batter); }
+            set { batter = value; }
+        }
+
+        public IBatConditions BaseballBat
+        {
+            get { return baseballBat ?? (FirstBaseball == null ? null : FirstBaseball.Bat); }
+            set { baseballBat = value; }
+        }
+
+        public GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBallConditions BaseballBall
+        {
+            get { return baseballBall ?? (FirstBaseball == null ? null : FirstBaseball.Ball); }
+            set { baseballBall = value; }
+        }
+
         public bool IsHistorical { get { return strokes.Count > 0 && strokes.TrueForAll(s => s.IsHistorical); } }
         public string Date { get { return First == null ? string.Empty : First.Date; } }
         public string Time { get { return First == null ? string.Empty : First.Time; } }
@@ -117,6 +167,20 @@ namespace GALVOTIX.Data
             return double.IsNaN(stdDev) ? (object)"---" : stdDev;
         }
 
+        /// <summary>The smallest value of a field, or "---" without values.</summary>
+        public object Min(string field, StrokeDataType type)
+        {
+            List<double> values = Values(field, type);
+            return values.Count == 0 ? (object)"---" : values.Min();
+        }
+
+        /// <summary>The largest value of a field, or "---" without values.</summary>
+        public object Max(string field, StrokeDataType type)
+        {
+            List<double> values = Values(field, type);
+            return values.Count == 0 ? (object)"---" : values.Max();
+        }
+
         public EstimatedFieldDataType IsEstimated(string field)
         {
             int estimated = strokes.FindAll(s => s.IsEstimated(field)).Count;
@@ -139,6 +203,18 @@ namespace GALVOTIX.Data
             return other != null && SameGuid(Pitcher, other.Pitcher) && SameGuid(Batter, other.Batter)
                 && (BaseballBat == null ? other.BaseballBat == null : other.BaseballBat != null && BaseballBat.Guid == other.BaseballBat.Guid)
                 && (BaseballBall == null ? other.BaseballBall == null : other.BaseballBall != null && BaseballBall.Guid == other.BaseballBall.Guid);
+        }
+
+        /// <summary>The same series: the same one, or one of the same golf or baseball items.</summary>
+        public bool EqualSeries(StrokeSeries other)
+        {
+            if (other == null)
+                return false;
+            if (ReferenceEquals(this, other) || ID == other.ID)
+                return true;
+            if (GolfPlayer != null || GolfClub != null || GolfBall != null)
+                return EqualItems(other);
+            return EqualItemsBaseball(other);
         }
 
         private static bool SameGuid(IUserConditions a, IUserConditions b)
