@@ -517,5 +517,12 @@ namespace GallaLor {
 				HighSpeedMode = value.HighSpeedMode;
 			}
 		}
+
+		/// <summary>
+		/// The V1 library holds no handle between calls, so there is nothing to release; kept for
+		/// callers written against SyvaTro.Hardware.Camera's GalririoApi.
+		/// </summary>
+		public void Dispose() {
+		}
 	}
 }
