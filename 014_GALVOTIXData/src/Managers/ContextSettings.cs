@@ -106,9 +106,9 @@ namespace GALVOTIX.Data
         public int Exposure { get; set; }
         public int Gain { get; set; }
         public int Saturation { get; set; }
-        public int BlueGain { get; set; }
-        public int RedGain { get; set; }
-        public int GammaCorrection { get; set; }
+        public double BlueGain { get; set; }
+        public double RedGain { get; set; }
+        public double GammaCorrection { get; set; }
 
         public CameraConfigurationSetting(string name, bool allowManualExposure)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using GALVOTIX.SyvaTro.Data;
 
 namespace GALVOTIX.Data
@@ -31,8 +32,8 @@ namespace GALVOTIX.Data
         }
     }
 
-    /// <summary>The ball on the ground: Distance (m) from the radar, BallRadium (m), Side (m).</summary>
-    public class BallLocationPoint3D : Point3D
+    /// <summary>The ball on the ground: Distance (m) from the radar, BallRadium (m), Side (m); drawn in the trajectory views.</summary>
+    public class BallLocationPoint3D : Point3D, ITrajectoryViewObject
     {
         public BallLocationPoint3D(float distance, double ballRadium, float side)
             : base(distance, ballRadium, side)
@@ -51,10 +52,37 @@ namespace GALVOTIX.Data
             get { return Y; }
             set { Y = value; }
         }
+
+        public bool Visible { get; set; } = true;
+
+        public void Draw(Graphics graphics, TrajectoryViewObjectParameters parameters)
+        {
+            if (!Visible)
+                return;
+            float radius = Math.Max((float)BallRadium * parameters.TrajectoryMatrix.ScaleX, 3f);
+            PointF centre = TrajectoryViewPoint.ToView(this, parameters);
+            graphics.FillEllipse(Brushes.White, centre.X - radius, centre.Y - radius, 2 * radius, 2 * radius);
+        }
+    }
+
+    /// <summary>A point of the trajectory coordinates (m) in the pixels of a trajectory view.</summary>
+    internal static class TrajectoryViewPoint
+    {
+        public static PointF ToView(Point3D point, TrajectoryViewObjectParameters parameters)
+        {
+            PointF[] points =
+            {
+                parameters.TrajectoryPerspective == TrajectoryPerspective.SideView
+                    ? new PointF((float)point.X, (float)point.Y)
+                    : new PointF((float)point.X, (float)point.Z)
+            };
+            parameters.TrajectoryMatrix.MatrixTotal.TransformPoints(points);
+            return points[0];
+        }
     }
 
     /// <summary>The radar, at the origin, and the foot the player kicks with (the ball is to that side of the radar line).</summary>
-    public class RadarLocationPoint3D : Point3D
+    public class RadarLocationPoint3D : Point3D, ITrajectoryViewObject
     {
         public PlayerSettings.ShootingFootEnum ShootingFoot { get; private set; }
         public BallLocationPoint3D BallLocation { get; private set; }
@@ -69,6 +97,22 @@ namespace GALVOTIX.Data
         public void playerSettings_OnPlayerSettingsChanged(object sender, EventArgs e)
         {
             ShootingFoot = ((PlayerSettings)sender).ShootingFoot;
+        }
+
+        /// <summary>The standard setback: the radar stands the ball's distance behind it, on the radar line (distance, side).</summary>
+        public PointF GetSetbackPoint()
+        {
+            return new PointF((float)BallLocation.Distance, 0f);
+        }
+
+        public bool Visible { get; set; } = true;
+
+        public void Draw(Graphics graphics, TrajectoryViewObjectParameters parameters)
+        {
+            if (!Visible)
+                return;
+            PointF centre = TrajectoryViewPoint.ToView(this, parameters);
+            graphics.FillRectangle(Brushes.Orange, centre.X - 4, centre.Y - 4, 8, 8);
         }
     }
 

@@ -24,6 +24,18 @@ namespace GALVOTIX.Data
         {
             return new Point3D(X, Y, Z);
         }
+
+        /// <summary>The point in the side view (distance, height).</summary>
+        public PointF GetPointXY()
+        {
+            return new PointF((float)X, (float)Y);
+        }
+
+        /// <summary>The point in the top view (distance, side).</summary>
+        public PointF GetPointXZ()
+        {
+            return new PointF((float)X, (float)Z);
+        }
     }
 
     /// <summary>Which ball position a trajectory view marks.</summary>
@@ -203,12 +215,14 @@ namespace GALVOTIX.Data
     public class ThemeStyle
     {
         public Font Font;
+        public Font ComboFieldFont;
         public Color fontColor;
         public Color fontBorderColor;
 
         public ThemeStyle(Font font, Color fontColor, Color fontBorderColor)
         {
             Font = font;
+            ComboFieldFont = new Font(font.FontFamily, 20f, font.Style);
             this.fontColor = fontColor;
             this.fontBorderColor = fontBorderColor;
         }

@@ -102,7 +102,7 @@ namespace GALVOTIX.Data
         public BenchmarkingSelection BenchmarkingSettings { get; set; }
         public DataFieldNotesHelper DataFieldNotesHelper { get; private set; }
 
-        public TMOItemsDS.UsersDataTable PlayerList { get; private set; }
+        public TMOItemsDS.UsersDataTable PlayerList { get; set; }
         public TMOItemsDS.ClubsDataTable ClubList { get; private set; }
         public TMOItemsDS.BallsDataTable BallList { get; private set; }
         public LocalItemsDS.PitchersDataTable PitcherList { get; private set; }
