@@ -133,6 +133,24 @@ namespace GALVOTIX.Data
         /// <summary>The normalized copy of this stroke (set by the manager), or this stroke.</summary>
         public Stroke Normalized { get { return normalized ?? this; } set { normalized = value; } }
 
+        /// <summary>The session type the stroke was taken in.</summary>
+        public SessionType SessionType
+        {
+            get
+            {
+                SessionType type;
+                if (conditions != null && Enum.TryParse(conditions.SessionType, out type))
+                    return type;
+                return SessionType.Undefined;
+            }
+            set { if (conditions != null) conditions.SessionType = value.ToString(); }
+        }
+
+        public DateTime GetDateTime()
+        {
+            return conditions == null ? DateTime.MinValue : conditions.DateTime;
+        }
+
         public string Date { get { return conditions == null ? string.Empty : conditions.DateTime.ToShortDateString(); } }
         public string Time { get { return conditions == null ? string.Empty : conditions.DateTime.ToShortTimeString(); } }
         #endregion

@@ -373,7 +373,7 @@ namespace GALVOTIX.Data
                 stroke.InitStroke(finalData, conditions, Context.Instance.ApplicationMode);
                 stroke.MeasurementMode = Context.Instance.MeasurementMode;
                 stroke.SessionGuid = sessionGuid;
-                stroke.StrokeConditions.SessionType = sessionType.ToString();
+                stroke.SessionType = sessionType;
                 stroke.StrokeConditions.SequenceNumber = strokesList.Count + 1;
                 if (Context.Instance.TargetPosition != null)
                     stroke.TargetPoint = Context.Instance.TargetPosition;
