@@ -416,10 +416,77 @@ namespace GALVOTIX.Data
             set { context.Set(Key("PlayerSelectorShowStrokes"), value); }
         }
 
-        /// <summary>The report files offered for the session type.</summary>
-        public string[] Reports
+        /// <summary>The reports offered for the session type (the default report when the settings name none).</summary>
+        public List<ApplicationReportSettings> Reports
         {
-            get { return context.GetString(Key("Reports"), "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries); }
+            get
+            {
+                List<ApplicationReportSettings> reports = new List<ApplicationReportSettings>();
+                foreach (string report in context.GetString(Key("Reports"), "SESSION=default.rpt").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string[] nameAndFile = report.Split('=');
+                    reports.Add(new ApplicationReportSettings(nameAndFile[0], nameAndFile[nameAndFile.Length - 1]));
+                }
+                return reports;
+            }
+        }
+    }
+
+    /// <summary>A report of a session type: its name, its report file (under Reports) and the parts it can show.</summary>
+    public interface IApplicationReportSettings
+    {
+        string Name { get; }
+        string FilePath { get; }
+        bool AllowOptimalData { get; }
+        bool PartSelectionsEnabled { get; }
+        bool PartSelectionsSummaryAllowed { get; }
+        bool PartSelectionsTrajectoryAllowed { get; }
+        bool PartSelectionsDispersionAllowed { get; }
+        bool PartSelectionsShotDetailsAllowed { get; }
+        bool PartSelectionsNotesAllowed { get; }
+        bool PartSelectionsSummaryChecked { get; }
+        bool PartSelectionsTrajectoryChecked { get; }
+        bool PartSelectionsDispersionChecked { get; }
+        bool PartSelectionsShotDetailsChecked { get; }
+        bool PartSelectionsNotesChecked { get; }
+    }
+
+    /// <summary>A report with every part allowed and chosen.</summary>
+    public class ApplicationReportSettings : IApplicationReportSettings
+    {
+        public ApplicationReportSettings(string name, string filePath)
+        {
+            Name = name;
+            FilePath = filePath;
+        }
+
+        public string Name { get; private set; }
+        public string FilePath { get; private set; }
+        public bool AllowOptimalData { get { return true; } }
+        public bool PartSelectionsEnabled { get { return true; } }
+        public bool PartSelectionsSummaryAllowed { get { return true; } }
+        public bool PartSelectionsTrajectoryAllowed { get { return true; } }
+        public bool PartSelectionsDispersionAllowed { get { return true; } }
+        public bool PartSelectionsShotDetailsAllowed { get { return true; } }
+        public bool PartSelectionsNotesAllowed { get { return true; } }
+        public bool PartSelectionsSummaryChecked { get { return true; } }
+        public bool PartSelectionsTrajectoryChecked { get { return true; } }
+        public bool PartSelectionsDispersionChecked { get { return true; } }
+        public bool PartSelectionsShotDetailsChecked { get { return true; } }
+        public bool PartSelectionsNotesChecked { get { return true; } }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
+    /// <summary>Thrown when a session type has no report.</summary>
+    public class ApplicationReportDoesNotExistException : Exception
+    {
+        public ApplicationReportDoesNotExistException()
+            : base("There is no report for this application.")
+        {
         }
     }
 }
