@@ -769,7 +769,12 @@ namespace GALVOTIX.Graphics.Controls
         public enum ComboBoxMode
         {
             ChoiceMode = 0,
-            TextMode = 1
+            TextMode = 1,
+            // Names the forms use: a list to pick from, or text to type (with the list to help).
+            DropDownList = ChoiceMode, DropDownLists = ChoiceMode, Static = ChoiceMode, Select = ChoiceMode,
+            SELECT = ChoiceMode, List = ChoiceMode, LIST = ChoiceMode, DynamicList = ChoiceMode, Data = ChoiceMode,
+            DropDown = TextMode, Dropdown = TextMode, ComboBox = TextMode, Editbox = TextMode, Normal = TextMode,
+            DropDownWithFilteredList = TextMode, Grow = TextMode, QuickTrajectories = TextMode
         } ;
 
         #endregion

@@ -4,8 +4,9 @@ using System.Drawing;
 namespace GALVOTIX.Graphics.Controls
 {
     /// <summary>
-    /// Sides of a control's border, combined as flags (Border tests each side with &amp;).
-    /// The capitalised names are the ones the forms use for the same values.
+    /// Sides of a control's border, combined as flags (Border tests each side with &amp;). The
+    /// other names are those the forms use; a border draws sides only, so a style name stands for
+    /// all four sides.
     /// </summary>
     [Flags]
     public enum BorderType
@@ -17,12 +18,24 @@ namespace GALVOTIX.Graphics.Controls
         bottom = 8,
         full = left | top | right | bottom,
 
-        None = none,
-        Left = left,
-        Top = top,
-        Right = right,
-        Bottom = bottom,
-        All = full
+        None = none, NONE = none, NoBorder = none,
+        Left = left, LeftBorder = left, LeftLine = left, BorderLeft = left, DottedLeft = left,
+        Top = top, TopBorder = top, TopLine = top, BorderTop = top, DottedTop = top,
+        Right = right, RightBorder = right, RightLine = right, BorderRight = right, DottedRight = right,
+        Bottom = bottom, BottomBorder = bottom, BottomLine = bottom, DottedBottom = bottom, Line = bottom,
+        TopLeft = top | left, CornerTopLeft = top | left,
+        TopRight = top | right, CornerTopRight = top | right,
+        BottomLeft = bottom | left, CornerBottomLeft = bottom | left, BottomLeftInternal = bottom | left,
+        BottomRight = bottom | right, CornerBottomRight = bottom | right, BOTTOM_RIGHT_ROUNDED = bottom | right,
+        LeftAndRight = left | right,
+        All = full, ALL = full, Full = full, ALL_AROUND = full, AllSides = full, FULL_BORDER = full, FullBorder = full,
+        FullRight = full, Both = full, TopLeftBottomRight = full, SolidTopLeftBottomRight = full,
+        LeftUpperRightLower = full, TopSidesBottom = full,
+        Box = full, BoundingBox = full, Frame = full, Rectangle = full, RoundedRectangle = full, Rounded = full,
+        ROUNDED = full, ROUNDED_FULL = full, ROUNDED_AND_FILLED = full, Single = full, Thin = full, Etched = full,
+        Flat = full, ThreeDBox = full, ThreeDGroove = full, RaisedBorder = full, RaisedOuter = full, Inset = full,
+        Outline = full, Outside = full, Shadow = full, Colored = full, Complex = full, Dotted = full, Interior = full,
+        Shrunk = full, BorderDouble = full
     }
 
     /// <summary>
@@ -68,7 +81,13 @@ namespace GALVOTIX.Graphics.Controls
         Batter,
         Bat,
         BaseballBall,
-        Event
+        Event,
+        Unknown,
+
+        PLAYER = Player,
+        CLUB = Club,
+        PITCHER = Pitcher,
+        BASEBALLBALL = BaseballBall
     }
 
     /// <summary>
@@ -80,7 +99,9 @@ namespace GALVOTIX.Graphics.Controls
         ADVANCED,
 
         Simple = SIMPLE,
-        Advanced = ADVANCED
+        Advanced = ADVANCED,
+        COMPLEX = ADVANCED,
+        EXTENDED = ADVANCED
     }
 
     /// <summary>
@@ -98,7 +119,9 @@ namespace GALVOTIX.Graphics.Controls
     public enum ScoreViewMarkerType
     {
         ARROW,
-        ARROW_BALL
+        ARROW_BALL,
+
+        FilledIndicator = ARROW_BALL
     }
 
     public enum ScoreInterpolationType

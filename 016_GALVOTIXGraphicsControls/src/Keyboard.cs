@@ -13,10 +13,18 @@ namespace GALVOTIX.Graphics.Controls
     /// </summary>
     public class Keyboard : GUIBase
     {
+        /// <summary>
+        /// The full keyboard or the number pad; the other names are those the forms use.
+        /// </summary>
         public enum KeyboardType
         {
             Standard,
-            Numpad
+            Numpad,
+
+            Normal = Standard, Full = Standard, FullKeyboard = Standard, MainKeyboard = Standard, QWERTY = Standard,
+            Qwerty = Standard, Alpha = Standard, Alphabetic = Standard, ALPHANUMERIC = Standard, Simple = Standard,
+            mixed = Standard,
+            Numeric = Numpad
         }
 
         private const string BACK = "Back";

@@ -11,7 +11,12 @@ namespace GALVOTIX.Data
     public enum TrajectoryMode2D
     {
         Accumulated,
-        Single
+        Single,
+
+        Normal = Accumulated, MultiLine = Accumulated, DISTRIBUTION = Accumulated, Trajectory = Accumulated,
+        Mode2D = Accumulated, Side = Accumulated, Flat = Accumulated, SPLIT = Accumulated, TARGET = Accumulated,
+        Zoomed = Accumulated, View3D = Accumulated, Post = Accumulated,
+        RealTime = Single
     }
 }
 

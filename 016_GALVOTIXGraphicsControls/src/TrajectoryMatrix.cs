@@ -14,14 +14,10 @@ namespace GALVOTIX.Data
         SideView,
         TopView,
 
-        Side = SideView,
-        SIDE = SideView,
-        SIDE_Y = SideView,
-        sideView = SideView,
-        Front = TopView,
-        TOP = TopView,
-        TOP_XY = TopView,
-        topView = TopView
+        Side = SideView, SIDE = SideView, SIDE_Y = SideView, sideView = SideView, Horizontal = SideView,
+        Left = SideView, Right = SideView, Flat = SideView,
+        Top = TopView, TOP = TopView, TOP_XY = TopView, topView = TopView, TrueTopView = TopView, Front = TopView,
+        Rear = TopView, Cockpit = TopView, GolfRange = TopView, Vertical = TopView, None = TopView
     }
 
     /// <summary>
@@ -30,7 +26,12 @@ namespace GALVOTIX.Data
     public enum TrajectoryAlignment
     {
         None,
-        Center
+        Center,
+
+        Normal = None, Left = None, LEFT = None, Start = None, Tee = None, TeeingArea = None, Players = None,
+        Bottom = None,
+        Centre = Center, BallCenter = Center, BallPositionCentered = Center, Aligned = Center, Target = Center,
+        ViewLookingToTarget = Center
     }
 
     /// <summary>
