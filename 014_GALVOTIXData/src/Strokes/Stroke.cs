@@ -72,8 +72,7 @@ namespace GALVOTIX.Data
 
         /// <summary>
         /// Takes the radar's final data and a copy of the conditions in force. Golf data goes with
-        /// golf conditions, baseball data with baseball conditions; the conditions given are
-        /// copied, so later changes to them leave the stroke alone.
+        /// golf conditions, baseball data with baseball conditions.
         /// </summary>
         public void InitStroke(IFinalData data, IConditions currentConditions, ApplicationMode mode)
         {
@@ -86,10 +85,27 @@ namespace GALVOTIX.Data
             if (strokeGuid == Guid.Empty)
                 strokeGuid = Guid.NewGuid();
 
+            // The player, club and ball (pitcher, batter, bat, ball) stay the user's own items;
+            // the rest is copied.
             if (currentConditions is IGolfConditions)
-                conditions = new GolfConditions((IGolfConditions)currentConditions);
+            {
+                IGolfConditions golf = (IGolfConditions)currentConditions;
+                GolfConditions copy = new GolfConditions(golf);
+                copy.Player = golf.Player;
+                copy.Club = golf.Club;
+                copy.Ball = golf.Ball;
+                conditions = copy;
+            }
             else if (currentConditions is IBaseballConditions)
-                conditions = new BaseballConditions((IBaseballConditions)currentConditions);
+            {
+                IBaseballConditions baseball = (IBaseballConditions)currentConditions;
+                BaseballConditions copy = new BaseballConditions(baseball);
+                copy.Pitcher = baseball.Pitcher;
+                copy.Batter = baseball.Batter;
+                copy.Bat = baseball.Bat;
+                copy.Ball = baseball.Ball;
+                conditions = copy;
+            }
             else if (currentConditions is FootballConditions)
                 conditions = (Conditions)currentConditions;
             else if (strokeDataBaseball != null)

@@ -75,7 +75,10 @@ namespace GALVOTIX.Data
             get { return currentBaseballConditions ?? (currentBaseballConditions = new BaseballConditions()); }
         }
 
-        /// <summary>Takes the conditions for the next strokes from the context (players, clubs, balls, course, weather).</summary>
+        /// <summary>
+        /// Takes the conditions for the next strokes: course, weather and tracking from the
+        /// context, the player, club and ball (pitcher, batter, bat and ball) the user has chosen.
+        /// </summary>
         public void UpdateStrokeConditions()
         {
             UpdateStrokeConditions(false);
@@ -88,8 +91,29 @@ namespace GALVOTIX.Data
         public void UpdateStrokeConditions(bool newSeries)
         {
             Context context = Context.Instance;
-            if (context.StrokeConditionsGolf != null)
-                currentGolfConditions = new GolfConditions(context.StrokeConditionsGolf);
+            GolfConditions golf = context.StrokeConditionsGolf != null ? new GolfConditions(context.StrokeConditionsGolf) : new GolfConditions();
+            BaseballConditions baseball = new BaseballConditions();
+            baseball.Weather = golf.Weather;
+            UserManager users = context.UserManager;
+            if (users != null)
+            {
+                if (users.CurrentPlayer != null)
+                    golf.Player = users.CurrentPlayer;
+                if (users.CurrentClub != null)
+                    golf.Club = users.CurrentClub;
+                if (users.CurrentBall != null)
+                    golf.Ball = users.CurrentBall;
+                if (users.CurrentPitcher != null)
+                    baseball.Pitcher = users.CurrentPitcher;
+                if (users.CurrentBatter != null)
+                    baseball.Batter = users.CurrentBatter;
+                if (users.CurrentBat != null)
+                    baseball.Bat = users.CurrentBat;
+                if (users.CurrentBaseballBall != null)
+                    baseball.Ball = users.CurrentBaseballBall;
+            }
+            currentGolfConditions = golf;
+            currentBaseballConditions = baseball;
             if (newSeries)
                 currentSeries = null;
         }
@@ -134,16 +158,21 @@ namespace GALVOTIX.Data
             target.RollingFriction = source.RollingFriction;
         }
 
-        /// <summary>Gives every stroke of the manager to another player; Persist then stores the change.</summary>
+        /// <summary>
+        /// Gives the golf strokes of the manager to the user's player of that Guid; Persist then
+        /// stores the change.
+        /// </summary>
         public void ChangeUserInAllStrokes(Guid userGuid)
         {
+            UserManager users = Context.Instance.UserManager;
+            GALVOTIX.SyvaTro.Data.Conditions.Golf.IPlayerConditions player = users == null ? null : users.GetUser(userGuid);
+            if (player == null)
+                return;
             foreach (Stroke stroke in strokesList)
             {
-                IUserConditions player = stroke.StrokeConditionsGolf != null ? (IUserConditions)stroke.StrokeConditionsGolf.Player
-                    : stroke.StrokeConditionsBaseball != null ? stroke.StrokeConditionsBaseball.Pitcher : null;
-                if (player == null)
+                if (stroke.StrokeConditionsGolf == null)
                     continue;
-                player.Guid = userGuid;
+                stroke.StrokeConditionsGolf.Player = player;
                 stroke.StorageState = Stroke.StrokeStorageState.UpdatePlayer;
             }
             RearrangeSeries();
