@@ -22,7 +22,7 @@ namespace GALVOTIX.Data
     /// under, and the values derived from them by field name (see StrokeFields).
     /// </summary>
     [Serializable]
-    public class Stroke : IDisposable
+    public partial class Stroke : IDisposable
     {
         public enum StrokeStorageState
         {
@@ -399,46 +399,6 @@ namespace GALVOTIX.Data
             }
         }
 
-        /// <summary>
-        /// The stroke in the 3.1 layout: one element per 3.1 field, named by its dotted 3.1 name
-        /// (the names of the CSV31HEADERS setting), values in SI units.
-        /// </summary>
-        public string GetAsXml31()
-        {
-            StringBuilder sb = new StringBuilder();
-            XmlWriterSettings settings = new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true };
-            using (XmlWriter writer = XmlWriter.Create(sb, settings))
-            {
-                writer.WriteStartElement("Stroke");
-                writer.WriteElementString("IdentifierData.sGUID", strokeGuid.ToString());
-                writer.WriteElementString("IdentifierData.SessionGuid", SessionGuid.ToString());
-                if (conditions != null)
-                {
-                    writer.WriteElementString("IdentifierData.SessionType", conditions.SessionType ?? string.Empty);
-                    writer.WriteElementString("IdentifierData.sequenceNo", conditions.SequenceNumber.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteElementString("IdentifierData.bUseInStat", conditions.UseInStatistics ? "1" : "0");
-                    writer.WriteElementString("IdentifierData.dateTimeInfo.year", conditions.DateTime.Year.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteElementString("IdentifierData.dateTimeInfo.month", conditions.DateTime.Month.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteElementString("IdentifierData.dateTimeInfo.day", conditions.DateTime.Day.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteElementString("IdentifierData.dateTimeInfo.hour", conditions.DateTime.Hour.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteElementString("IdentifierData.dateTimeInfo.minute", conditions.DateTime.Minute.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteElementString("IdentifierData.dateTimeInfo.second", conditions.DateTime.Second.ToString(CultureInfo.InvariantCulture));
-                }
-                writer.WriteElementString("IdentifierData.PlayerName", PlayerName ?? string.Empty);
-                if (StrokeConditionsGolf != null)
-                    writer.WriteElementString("IdentifierData.ClubName", StrokeConditionsGolf.Club.Name ?? string.Empty);
-                foreach (string name in StrokeFields.Names)
-                {
-                    StrokeFields.Field field = StrokeFields.Get(name);
-                    double value = GetValueAsDouble(name);
-                    if (field.Name31 == null || double.IsNaN(value))
-                        continue;
-                    writer.WriteElementString(field.Name31, value.ToString(CultureInfo.InvariantCulture));
-                }
-                writer.WriteEndElement();
-            }
-            return sb.ToString();
-        }
         #endregion
 
         public override bool Equals(object obj)

@@ -8,7 +8,7 @@ namespace GALVOTIX.Data
 {
     /// <summary>
     /// The stroke fields the grids, series and exports ask for by name: title, group, quantity,
-    /// number format, the 3.1 name, and how the value is taken from the stroke. Values are SI, as
+    /// number format, and how the value is taken from the stroke. Values are SI, as
     /// UnitConverter takes them (m, m/s, rad, rad/s, s).
     /// </summary>
     internal static class StrokeFields
@@ -20,7 +20,6 @@ namespace GALVOTIX.Data
             public string Group;
             public UnitType Unit;
             public NumberFormatting Format;
-            public string Name31;
             public Func<Stroke, double?> Value;
             public Func<Stroke, bool> Estimated;
         }
@@ -54,17 +53,17 @@ namespace GALVOTIX.Data
             return s.StrokeDataGolf == null ? null : s.StrokeDataGolf.LaunchData;
         }
 
-        private static void Add(string name, string title, string group, UnitType unit, NumberFormatting format, string name31,
+        private static void Add(string name, string title, string group, UnitType unit, NumberFormatting format,
             Func<Stroke, double?> value, Func<Stroke, bool> estimated = null)
         {
-            fields[name] = new Field { Name = name, Title = title, Group = group, Unit = unit, Format = format, Name31 = name31, Value = value, Estimated = estimated };
+            fields[name] = new Field { Name = name, Title = title, Group = group, Unit = unit, Format = format, Value = value, Estimated = estimated };
             names.Add(name);
         }
 
-        private static void AddLaunch(string name, string title, string group, UnitType unit, NumberFormatting format, string name31,
+        private static void AddLaunch(string name, string title, string group, UnitType unit, NumberFormatting format,
             Func<FlightLaunchData, DataField<float>> value, double factor = 1.0)
         {
-            Add(name, title, group, unit, format, name31,
+            Add(name, title, group, unit, format,
                 s => Launch(s) == null ? null : Of(value(Launch(s)), factor),
                 s => Launch(s) != null && value(Launch(s)).Type == DataFieldType.Estimated);
         }
@@ -80,55 +79,55 @@ namespace GALVOTIX.Data
 
         static StrokeFields()
         {
-            AddLaunch("ClubSpeed", "CLUB SPEED", "CLUB", UnitType.Velocity, NumberFormatting.OneDecimal, "LaunchData.clubVelocity", l => l.ClubSpeed);
-            AddLaunch("AngleOfAttackVertical", "ATTACK ANGLE", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, "LaunchData.attackAngle", l => l.AngleOfAttackVertical);
-            AddLaunch("AngleOfAttackHorizontal", "CLUB PATH", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, null, l => l.AngleOfAttackHorizontal);
-            AddLaunch("SwingPlaneVertical", "SWING PLANE", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, null, l => l.SwingPlaneVertical);
-            AddLaunch("SwingPlaneHorizontal", "SWING DIRECTION", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, null, l => l.SwingPlaneHorizontal);
-            AddLaunch("DynamicLoft", "DYN. LOFT", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, null, l => l.DynamicLoft);
-            AddLaunch("FaceAngle", "FACE ANGLE", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, null, l => l.FaceAngle);
-            AddLaunch("SmashFactor", "SMASH FACTOR", "LAUNCH", UnitType.None, NumberFormatting.TwoDecimals, "LaunchData.smashFactor", l => l.SmashFactor);
-            AddLaunch("BallSpeed", "BALL SPEED", "LAUNCH", UnitType.Velocity, NumberFormatting.OneDecimal, "LaunchData.ballVelocity", l => l.BallSpeed);
-            AddLaunch("BallVerticalLaunchAngle", "LAUNCH ANGLE", "LAUNCH", UnitType.Angle, NumberFormatting.OneDecimal, "LaunchData.ballVerticalLaunchAngle", l => l.BallVerticalAngle);
-            AddLaunch("BallHorizontalLaunchAngle", "LAUNCH DIRECTION", "LAUNCH", UnitType.Angle, NumberFormatting.OneDecimal, "LaunchData.ballHorizontalLaunchAngle", l => l.BallHorizontalAngle);
-            AddLaunch("SpinRate", "SPIN RATE", "LAUNCH", UnitType.Rotation, NumberFormatting.NoDecimals, "LaunchData.spinRate", l => l.SpinRate, Hz);
-            AddLaunch("SpinAxisVertical", "SPIN AXIS", "LAUNCH", UnitType.Angle, NumberFormatting.OneDecimal, null, l => l.SpinAxisVertical);
+            AddLaunch("ClubSpeed", "CLUB SPEED", "CLUB", UnitType.Velocity, NumberFormatting.OneDecimal, l => l.ClubSpeed);
+            AddLaunch("AngleOfAttackVertical", "ATTACK ANGLE", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, l => l.AngleOfAttackVertical);
+            AddLaunch("AngleOfAttackHorizontal", "CLUB PATH", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, l => l.AngleOfAttackHorizontal);
+            AddLaunch("SwingPlaneVertical", "SWING PLANE", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, l => l.SwingPlaneVertical);
+            AddLaunch("SwingPlaneHorizontal", "SWING DIRECTION", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, l => l.SwingPlaneHorizontal);
+            AddLaunch("DynamicLoft", "DYN. LOFT", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, l => l.DynamicLoft);
+            AddLaunch("FaceAngle", "FACE ANGLE", "CLUB", UnitType.Angle, NumberFormatting.OneDecimal, l => l.FaceAngle);
+            AddLaunch("SmashFactor", "SMASH FACTOR", "LAUNCH", UnitType.None, NumberFormatting.TwoDecimals, l => l.SmashFactor);
+            AddLaunch("BallSpeed", "BALL SPEED", "LAUNCH", UnitType.Velocity, NumberFormatting.OneDecimal, l => l.BallSpeed);
+            AddLaunch("BallVerticalLaunchAngle", "LAUNCH ANGLE", "LAUNCH", UnitType.Angle, NumberFormatting.OneDecimal, l => l.BallVerticalAngle);
+            AddLaunch("BallHorizontalLaunchAngle", "LAUNCH DIRECTION", "LAUNCH", UnitType.Angle, NumberFormatting.OneDecimal, l => l.BallHorizontalAngle);
+            AddLaunch("SpinRate", "SPIN RATE", "LAUNCH", UnitType.Rotation, NumberFormatting.NoDecimals, l => l.SpinRate, Hz);
+            AddLaunch("SpinAxisVertical", "SPIN AXIS", "LAUNCH", UnitType.Angle, NumberFormatting.OneDecimal, l => l.SpinAxisVertical);
 
-            Add("FlatCarryR", "CARRY", "FLAT", UnitType.Distance, NumberFormatting.OneDecimal, "LandingData.flat.carry.r",
+            Add("FlatCarryR", "CARRY", "FLAT", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.FlatData, p => p.Range), s => s.StrokeDataGolf != null && s.StrokeDataGolf.FlatData.IsEstimated);
-            Add("FlatCarryZ", "SIDE", "FLAT", UnitType.Distance, NumberFormatting.OneDecimalLeftRight, "LandingData.flat.carry.z",
+            Add("FlatCarryZ", "SIDE", "FLAT", UnitType.Distance, NumberFormatting.OneDecimalLeftRight,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.FlatData, p => p.Side), s => s.StrokeDataGolf != null && s.StrokeDataGolf.FlatData.IsEstimated);
-            Add("FlatVerticalAngle", "LAND. ANGLE", "FLAT", UnitType.Angle, NumberFormatting.OneDecimal, "LandingData.flat.verticalAngle",
+            Add("FlatVerticalAngle", "LAND. ANGLE", "FLAT", UnitType.Angle, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.FlatData, p => -p.VerticalAngle));
-            Add("FlatTimeOfFlight", "FLIGHT TIME", "FLAT", UnitType.Time, NumberFormatting.OneDecimal, "LandingData.flat.timeOfFlight",
+            Add("FlatTimeOfFlight", "FLIGHT TIME", "FLAT", UnitType.Time, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.FlatData, p => p.Time));
-            Add("FlatDistFromPin", "FROM PIN", "FLAT", UnitType.Distance, NumberFormatting.OneDecimal, "ProcessedData.flat.distFromPin",
+            Add("FlatDistFromPin", "FROM PIN", "FLAT", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : DistanceFromPin(s, s.StrokeDataGolf.FlatData));
-            Add("CalculatedFlatDistFromPin", "FROM PIN", "FLAT", UnitType.Distance, NumberFormatting.OneDecimal, null,
+            Add("CalculatedFlatDistFromPin", "FROM PIN", "FLAT", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : DistanceFromPin(s, s.StrokeDataGolf.FlatData));
-            Add("ActualCarryR", "ACTUAL CARRY", "ACTUAL", UnitType.Distance, NumberFormatting.OneDecimal, "LandingData.actual.carry.r",
+            Add("ActualCarryR", "ACTUAL CARRY", "ACTUAL", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.ActualData, p => p.Range));
-            Add("ActualCarryZ", "ACTUAL SIDE", "ACTUAL", UnitType.Distance, NumberFormatting.OneDecimalLeftRight, "LandingData.actual.carry.z",
+            Add("ActualCarryZ", "ACTUAL SIDE", "ACTUAL", UnitType.Distance, NumberFormatting.OneDecimalLeftRight,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.ActualData, p => p.Side));
-            Add("TotalCarryR", "TOTAL", "TOTAL", UnitType.Distance, NumberFormatting.OneDecimal, null,
+            Add("TotalCarryR", "TOTAL", "TOTAL", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.TotalData, p => p.Range));
-            Add("TotalCarryZ", "TOTAL SIDE", "TOTAL", UnitType.Distance, NumberFormatting.OneDecimalLeftRight, null,
+            Add("TotalCarryZ", "TOTAL SIDE", "TOTAL", UnitType.Distance, NumberFormatting.OneDecimalLeftRight,
                 s => s.StrokeDataGolf == null ? null : Of(s.StrokeDataGolf.TotalData, p => p.Side));
-            Add("CalculatedTotalDistFromPin", "FROM PIN", "TOTAL", UnitType.Distance, NumberFormatting.OneDecimal, null,
+            Add("CalculatedTotalDistFromPin", "FROM PIN", "TOTAL", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null ? null : DistanceFromPin(s, s.StrokeDataGolf.TotalData));
-            Add("MaxHeightY", "HEIGHT", "FLIGHT", UnitType.Distance, NumberFormatting.OneDecimal, "FlightData.maxHeight.y",
+            Add("MaxHeightY", "HEIGHT", "FLIGHT", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.StrokeDataGolf == null || !s.StrokeDataGolf.FlightSegment.BallTrajectory.MaxHeight.IsValid ? null
                     : (double?)s.StrokeDataGolf.FlightSegment.BallTrajectory.MaxHeight.Value.Y);
-            Add("ProcessedTargetPositionX", "TARGET", "PROCESSED", UnitType.Distance, NumberFormatting.OneDecimal, "ProcessedData.TargetPosition.x",
+            Add("ProcessedTargetPositionX", "TARGET", "PROCESSED", UnitType.Distance, NumberFormatting.OneDecimal,
                 s => s.TargetPoint == null ? null : (double?)s.TargetPoint.X);
 
-            Add("BaseballPitchReleaseSpeed", "SPEED", "RELEASE", UnitType.Velocity, NumberFormatting.OneDecimal, null,
+            Add("BaseballPitchReleaseSpeed", "SPEED", "RELEASE", UnitType.Velocity, NumberFormatting.OneDecimal,
                 s => s.StrokeDataBaseball == null || s.StrokeDataBaseball.PitchSegment == null ? null : Of(s.StrokeDataBaseball.PitchSegment.LaunchData.ReleaseSpeed));
-            Add("BaseballPitchReleaseSpinRate", "SPIN RATE", "RELEASE", UnitType.Rotation, NumberFormatting.NoDecimals, null,
+            Add("BaseballPitchReleaseSpinRate", "SPIN RATE", "RELEASE", UnitType.Rotation, NumberFormatting.NoDecimals,
                 s => s.StrokeDataBaseball == null || s.StrokeDataBaseball.PitchSegment == null ? null : Of(s.StrokeDataBaseball.PitchSegment.LaunchData.SpinRate, Hz));
-            Add("BaseballPitchReleaseHeight", "HEIGHT", "RELEASE", UnitType.Distance, NumberFormatting.TwoDecimals, null,
+            Add("BaseballPitchReleaseHeight", "HEIGHT", "RELEASE", UnitType.Distance, NumberFormatting.TwoDecimals,
                 s => s.StrokeDataBaseball == null || s.StrokeDataBaseball.PitchSegment == null ? null : Of(s.StrokeDataBaseball.PitchSegment.LaunchData.ReleaseHeight));
-            Add("BaseballPitchReleaseVerticalAngle", "VERT. ANGLE", "RELEASE", UnitType.Angle, NumberFormatting.OneDecimal, null,
+            Add("BaseballPitchReleaseVerticalAngle", "VERT. ANGLE", "RELEASE", UnitType.Angle, NumberFormatting.OneDecimal,
                 s => s.StrokeDataBaseball == null || s.StrokeDataBaseball.PitchSegment == null ? null : Of(s.StrokeDataBaseball.PitchSegment.LaunchData.ReleaseVerticalAngle));
         }
     }

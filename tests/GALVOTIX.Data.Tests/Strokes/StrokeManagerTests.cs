@@ -106,6 +106,23 @@ namespace GALVOTIX.Data.Tests.Strokes
         }
 
         [Fact]
+        public void Xml31OfAStrokeReadsBackToTheSameValues()
+        {
+            GolfStroke shot = Shot();
+            shot.LaunchData.SpinRate = new DataField<float>(45f, DataFieldType.Measured);
+            shot.LaunchData.BallUnitVector = new DataField<Vector3D>(new Vector3D(0.95f, 0.25f, -0.05f), DataFieldType.Measured);
+            Stroke stroke = Stroke.NewStroke();
+            stroke.InitStroke(shot, new GALVOTIX.SyvaTro.Data.Conditions.Golf.GolfConditions(), default(ApplicationMode));
+
+            Stroke back = Stroke.FromXml31(stroke.GetAsXml31(), null, null, null);
+
+            Assert.Equal(stroke.StrokeGuid, back.StrokeGuid);
+            Assert.Equal(stroke.GetDateTime().ToString("s"), back.GetDateTime().ToString("s"));
+            foreach (string field in new[] { "BallSpeed", "SpinRate", "BallVerticalLaunchAngle", "BallHorizontalLaunchAngle", "FlatCarryR", "FlatCarryZ", "ProcessedTargetPositionX" })
+                Assert.Equal(stroke.GetValueAsDouble(field), back.GetValueAsDouble(field), 4);
+        }
+
+        [Fact]
         public void UsageTimeIsRefusedWithoutLicence()
         {
             MeasurementMode mode = default(MeasurementMode);
