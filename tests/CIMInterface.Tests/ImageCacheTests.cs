@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace CIMInterface.Tests
+{
+    public class ImageCacheTests
+    {
+        private static List<DateTime> Fill(ImageCache cache, DateTime start, int frames, double secondsApart, int kept)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                DateTime time = start.AddSeconds(i * secondsApart);
+                ImageEntry entry = cache.GetEmptyEntry(4, time);
+                entry.TimeStamp = time;
+                cache.EnqueueImage(entry);
+            }
+            List<DateTime> queued = new List<DateTime>();
+            // Only the kept frames are taken: on an empty queue GetQueuedFrame waits 10 s.
+            for (int i = 0; i < kept; i++)
+            {
+                queued.Add(cache.GetQueuedFrame().TimeStamp);
+            }
+            return queued;
+        }
+
+        [Fact]
+        public void KeepsFramesInOrderAndDropsTheOldestPastThousand()
+        {
+            ImageCache cache = new ImageCache();
+            cache.MinBufferSeconds = 3600;
+            DateTime start = new DateTime(2026, 1, 1);
+
+            List<DateTime> queued = Fill(cache, start, 1003, 0.001, 1001);
+
+            Assert.Equal(start.AddSeconds(0.002), queued[0]);
+            for (int i = 1; i < queued.Count; i++)
+            {
+                Assert.True(queued[i] > queued[i - 1]);
+            }
+        }
+
+        [Fact]
+        public void DropsFramesOlderThanTheBufferTime()
+        {
+            ImageCache cache = new ImageCache();
+            cache.MinBufferSeconds = 1;
+            DateTime start = new DateTime(2026, 1, 1);
+
+            List<DateTime> queued = Fill(cache, start, 5, 0.4, 3);
+
+            Assert.Equal(new[] { start.AddSeconds(0.8), start.AddSeconds(1.2), start.AddSeconds(1.6) }, queued);
+        }
+    }
+}
