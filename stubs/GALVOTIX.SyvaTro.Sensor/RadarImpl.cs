@@ -171,6 +171,10 @@ namespace GALVOTIX.SyvaTro.Sensor
 
             GolfStroke golf = data as GolfStroke;
             BaseballStroke baseball = data as BaseballStroke;
+            // The radar always hands over the bounce list, empty when there is none; a file
+            // written from a stroke without one has no BounceSegments element.
+            if (golf != null && golf.BounceSegments == null)
+                golf.BounceSegments = new BounceSegment[0];
             SetTrackerState(TrackerState.BallDetected);
             SetTrackerState(TrackerState.TrackConfirmed);
             LaunchDataBase launch = null;
