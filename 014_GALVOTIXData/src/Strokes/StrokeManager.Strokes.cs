@@ -336,7 +336,10 @@ namespace GALVOTIX.Data
                 currentSeries = series;
         }
 
-        /// <summary>Groups all strokes into series again (after the series fields or a stroke's items changed).</summary>
+        /// <summary>
+        /// Groups all strokes into series again (after the series fields or a stroke's items
+        /// changed). A series that keeps its items keeps its ID, colour and visibility.
+        /// </summary>
         public void RearrangeSeries()
         {
             Dictionary<string, StrokeSeries> old = new Dictionary<string, StrokeSeries>();
@@ -344,29 +347,26 @@ namespace GALVOTIX.Data
             {
                 if (series.Strokes.Count > 0 && !old.ContainsKey(SeriesKey(series.Strokes[0])))
                     old.Add(SeriesKey(series.Strokes[0]), series);
-            }
-            foreach (StrokeSeries series in seriesList)
                 series.Strokes.Clear();
-            List<StrokeSeries> previous = new List<StrokeSeries>(seriesList);
+            }
             seriesList.Clear();
-            StrokeSeries current = currentSeries;
             foreach (Stroke stroke in strokesList)
             {
                 string key = SeriesKey(stroke);
                 StrokeSeries series = seriesList.Find(s => SeriesKey(s.Strokes[0]) == key);
                 if (series == null)
                 {
-                    if (!old.TryGetValue(key, out series) || seriesList.Contains(series))
+                    if (!old.TryGetValue(key, out series))
                         series = new StrokeSeries { SeriesGUI = SeriesGUIList.GetSeriesGUI(seriesList.Count) };
                     seriesList.Add(series);
                 }
                 series.Strokes.Add(stroke);
                 stroke.StrokeSeries = series;
             }
-            currentSeries = current != null && seriesList.Contains(current) ? current
-                : strokesList.Count > 0 ? strokesList[strokesList.Count - 1].StrokeSeries : null;
-            if (ReferenceSeries != null && !seriesList.Contains(ReferenceSeries))
-                ReferenceSeries = previous.Contains(ReferenceSeries) ? null : ReferenceSeries;
+            if (currentSeries != null && !seriesList.Contains(currentSeries))
+                currentSeries = strokesList.Count > 0 ? strokesList[strokesList.Count - 1].StrokeSeries : null;
+            if (ReferenceSeries != null && ReferenceSeries.Strokes.Count == 0 && old.ContainsValue(ReferenceSeries))
+                ReferenceSeries = null;
         }
 
         public StrokeSeries GetCurrentSeries()
