@@ -33,13 +33,14 @@ namespace GALVOTIX.Data.Storage
                 if (table.Success)
                 {
                     List<DataColumn> columns = new List<DataColumn>();
-                    foreach (Match c in Regex.Matches(table.Groups[2].Value, @"^\s*(\w+) (\w+)[^,\n]*?( PRIMARY KEY)?( DEFAULT (\w+))?,?\s*$", RegexOptions.Multiline))
+                    foreach (Match c in Regex.Matches(table.Groups[2].Value, @"^\s*(\w+) (\w+)[^,\n]*?( PRIMARY KEY)?( DEFAULT ('[^']*'|\w+))?,?\s*$", RegexOptions.Multiline))
                     {
                         DataColumn column = new DataColumn(c.Groups[1].Value, ClrType(c.Groups[2].Value));
                         column.Unique = c.Groups[3].Success;
                         if (c.Groups[5].Success)
                         {
-                            column.DefaultValue = column.DataType == typeof(bool) ? (object)(c.Groups[5].Value == "1") : Convert.ChangeType(c.Groups[5].Value, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                            string value = c.Groups[5].Value.Trim('\'');
+                            column.DefaultValue = column.DataType == typeof(bool) ? (object)(value == "1") : Convert.ChangeType(value, column.DataType, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         columns.Add(column);
                     }
