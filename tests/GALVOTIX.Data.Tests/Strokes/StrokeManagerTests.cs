@@ -96,9 +96,11 @@ namespace GALVOTIX.Data.Tests.Strokes
         {
             Stroke stroke = PlayBack(Shot());
             Stroke deleted = null;
-            manager.OnStrokeDeleted += (sender, e) => deleted = e.Stroke;
+            EventHandler<StrokeDataEventArgs> onDeleted = (sender, e) => deleted = e.Stroke;
+            manager.OnStrokeDeleted += onDeleted;
 
             manager.RemoveStroke(stroke);
+            manager.OnStrokeDeleted -= onDeleted;
 
             Assert.Same(stroke, deleted);
             Assert.Empty(manager.StrokesList);
