@@ -220,7 +220,7 @@ namespace DirectShowLib
     /// <summary>
     /// A DirectShow device as the system device enumerator lists it.
     /// </summary>
-    public class DsDevice
+    public class DsDevice : IDisposable
     {
         public System.Runtime.InteropServices.ComTypes.IMoniker Mon { get; private set; }
         public string Name { get; private set; }
@@ -232,6 +232,11 @@ namespace DirectShowLib
         public static DsDevice[] GetDevicesOfCat(Guid FilterCategory)
         {
             return new DsDevice[0];
+        }
+
+        public void Dispose()
+        {
+            Mon = null;
         }
     }
 
