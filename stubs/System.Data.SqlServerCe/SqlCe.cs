@@ -64,6 +64,20 @@ namespace System.Data.SqlServerCe
             if (!File.Exists(path)) throw new SqlCeException("The database file cannot be found. Check the path to the database. [ Data Source = " + path + " ]");
             inner = new SqliteConnection(SqliteConnectionString(path));
             inner.Open();
+            // SQL CE refuses a file that is no database when it opens it; SQLite only on first read.
+            try
+            {
+                using (SqliteCommand check = inner.CreateCommand())
+                {
+                    check.CommandText = "PRAGMA schema_version";
+                    check.ExecuteScalar();
+                }
+            }
+            catch (SqliteException e)
+            {
+                Close();
+                throw new SqlCeException("The database file is not a valid database. [ Data Source = " + path + " ] " + e.Message);
+            }
         }
 
         public override void Close()

@@ -36,6 +36,39 @@ namespace GALVOTIX.Data.Tests.Storage
         }
 
         [Fact]
+        public void ConnectRefusesACorruptDatabase()
+        {
+            // BackgroundForm keeps such a file under another name and makes a new database when Connect throws.
+            using (TestDatabase db = new TestDatabase())
+            {
+                File.WriteAllText(db.FilePath, "no database");
+                Assert.ThrowsAny<Exception>(() => ConnectionManager.Instance.Connect(db.FilePath));
+                Assert.Equal(ConnectionState.Closed, ConnectionManager.Instance.State);
+            }
+        }
+
+        [Fact]
+        public void SettingsNameTheDatabaseAndKeepItsPath()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                string other = Path.Combine(db.Folder, "other.sdf");
+                System.Xml.XmlDocument settings = new System.Xml.XmlDocument();
+                settings.LoadXml("<TMOClientSDKSettings><DataBaseFilePath>" + other + "</DataBaseFilePath></TMOClientSDKSettings>");
+                SyvaTroClientHelper helper = SyvaTroClientHelper.Instance;
+                helper.XmlDocSettings = settings;
+
+                helper.InitProperties();
+                Assert.True(helper.IsInit);
+                Assert.Equal(other, helper.DataBaseFilePath);
+
+                helper.DataBaseFilePath = db.FilePath;
+                helper.PersistProperties();
+                Assert.Equal(db.FilePath, settings.DocumentElement["DataBaseFilePath"].InnerText);
+            }
+        }
+
+        [Fact]
         public void AdaptersNeedAConnectionString()
         {
             Assert.Throws<ArgumentException>(() => StorageTableAdaptersFactory.CreateTableAdapter(typeof(UsersTableAdapter), ""));

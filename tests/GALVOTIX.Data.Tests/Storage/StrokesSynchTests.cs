@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using GALVOTIX.Data.Storage;
 using GALVOTIX.Data.Storage.TMOGeneralDSTableAdapters;
@@ -71,6 +72,22 @@ namespace GALVOTIX.Data.Tests.Storage
 
                 Assert.Equal(2, names.Rows.Count);
                 Assert.Equal("Ann", names.Rows[0][fieldName]);
+            }
+        }
+
+        [Fact]
+        public void TestStrokesCopyTheNewestStrokeIntoOneSession()
+        {
+            using (new TestDatabase())
+            {
+                StoreStroke("Ann", new DateTime(2020, 5, 1));
+                TMOGeneralDS.StrokesSynchRow newest = StoreStroke("Bob", new DateTime(2020, 6, 1));
+
+                TMOGeneralDS.Instance.GenerateTestStrokes(3);
+
+                DataTable copies = TMOGeneralDS.Instance.GetData("SELECT * FROM StrokesSynch WHERE IdentifierData_Entity1Name = 'Bob' AND IdentifierData_StrokeGuid <> @p0", newest.IdentifierData_StrokeGuid);
+                Assert.Equal(3, copies.Rows.Count);
+                Assert.Single(copies.Rows.Cast<DataRow>().Select(r => r["IdentifierData_SessionGuid"].ToString()).Distinct());
             }
         }
     }
