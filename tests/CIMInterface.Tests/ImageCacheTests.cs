@@ -34,6 +34,7 @@ namespace CIMInterface.Tests
             List<DateTime> queued = Fill(cache, start, 1003, 0.001, 1001);
 
             Assert.Equal(start.AddSeconds(0.002), queued[0]);
+            Assert.Equal(start.AddSeconds(1.002), queued[1000]);
             for (int i = 1; i < queued.Count; i++)
             {
                 Assert.True(queued[i] > queued[i - 1]);
