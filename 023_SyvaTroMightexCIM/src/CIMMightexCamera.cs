@@ -386,7 +386,8 @@ namespace SyvaTro.MightexCIM
         }
 
         /// <summary>
-        /// The Mightex buffer camera SDK (BUF_USBCamera_SDK_Stdcall.dll); not installed here.
+        /// The Mightex buffer camera SDK (BUF_USBCamera_SDK_Stdcall.dll); not installed here, so the
+        /// entry points and the frame record are not checked against the DLL.
         /// </summary>
         private static class NativeMethods
         {
