@@ -8,39 +8,32 @@ namespace GALVOTIX.Data
 {
     /// <summary>
     /// Places field points (metres from the radar: X down range, Y up, Z to the side) on the
-    /// radar camera's picture through the camera's angle-to-pixel conversion, the camera sitting
-    /// at the radar.
+    /// radar camera's picture through the camera's angle-to-pixel conversion (radians, picture y
+    /// growing downwards), the camera sitting at the radar.
     /// </summary>
     internal static class FieldProjection
     {
-        private static double ToDegrees(double radians)
-        {
-            return radians * 180.0 / Math.PI;
-        }
-
         public static Point ToPixel(ICamera camera, double x, double y, double z)
         {
-            double horizontal = ToDegrees(Math.Atan2(z, x));
-            double vertical = ToDegrees(Math.Atan2(y, Math.Sqrt(x * x + z * z)));
-            return camera.ConvertAngle2Pixel(new PointF((float)horizontal, (float)vertical));
+            double horizontal = Math.Atan2(z, x);
+            double elevation = Math.Atan2(y, Math.Sqrt(x * x + z * z));
+            return camera.ConvertAngle2Pixel(new PointF((float)horizontal, (float)-elevation));
         }
 
         /// <summary>
         /// The ground distance and side of a picture point on a level at the given height, or
-        /// false when the point looks above that level.
+        /// false when the point does not look at that level.
         /// </summary>
         public static bool ToField(ICamera camera, Point pixel, double height, out double distance, out double side)
         {
             PointF angle = camera.ConvertPixel2Angle(pixel);
-            double vertical = angle.Y * Math.PI / 180.0;
-            double horizontal = angle.X * Math.PI / 180.0;
             distance = side = 0;
-            double tan = Math.Tan(vertical);
+            double tan = Math.Tan(-angle.Y);
             if (tan == 0 || height / tan <= 0)
                 return false;
             double ground = height / tan;
-            distance = ground * Math.Cos(horizontal);
-            side = ground * Math.Sin(horizontal);
+            distance = ground * Math.Cos(angle.X);
+            side = ground * Math.Sin(angle.X);
             return true;
         }
     }

@@ -427,12 +427,16 @@ namespace GALVOTIX.Graphics.Controls
             if (selectedSeries.Count > 0)
             {
                newrowdata = GetSeriesVectorWithIcon(selectedSeries[0]);
+               // The vector also holds the floating list's reference cell, which the main grid has
+               // no column for (Mono's grid throws on extra values).
+               Array.Resize(ref newrowdata, dataGridView1.Columns.Count);
                dataGridView1.Rows.Clear();
                dataGridView1.Rows.Add(newrowdata);
             }
             else
             {
                object[] newrow = GetSeriesVectorWithIcon(null);
+               Array.Resize(ref newrow, dataGridView1.Columns.Count);
                dataGridView1.Rows.Clear();
                dataGridView1.Rows.Add(newrow);
             }

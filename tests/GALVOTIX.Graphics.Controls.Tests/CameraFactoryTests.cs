@@ -1,0 +1,35 @@
+using System;
+using GALVOTIX.Data;
+using GALVOTIX.Graphics.Controls.Camera;
+using GALVOTIX.SyvaTro.Sensor.Interface;
+using Xunit;
+
+namespace GALVOTIX.Graphics.Controls.Tests
+{
+    public class CameraFactoryTests
+    {
+        public CameraFactoryTests()
+        {
+            TestEnvironment.Init();
+            // The controllers take the field of view from the radar's camera (the stand-in's here).
+            StrokeManager.Instance.SensorInit();
+        }
+
+        [Fact]
+        public void PicksTheControllerOfEachCameraTypeAndFindsNoDeviceHere()
+        {
+            Assert.IsType<OmnivisionController>(CameraFactory.CreateCamera(CameraType.Galririo_OV3620));
+            Assert.IsType<OmnivisionController>(CameraFactory.CreateCamera(CameraType.DirectX));
+            Assert.IsType<MightexController>(CameraFactory.CreateCamera(CameraType.Mightex_MCN_C030));
+
+            CameraDXBaseController directShow = (CameraDXBaseController)CameraFactory.CreateCamera(CameraType.OmniVision_OV2610);
+            Assert.Empty(directShow.GetDevices());
+        }
+
+        [Fact]
+        public void NoControllerWithoutACamera()
+        {
+            Assert.Throws<NotSupportedException>(() => CameraFactory.CreateCamera(CameraType.NotInstalled));
+        }
+    }
+}
