@@ -130,6 +130,12 @@ namespace GALVOTIX.Data.Storage
             DataBaseSchema.AddColumns(this);
         }
 
+        /// <summary>A table kept outside the database (in an XML file), with the given columns.</summary>
+        protected TypedTable(string tableName, params DataColumn[] columns) : base(tableName)
+        {
+            Columns.AddRange(columns);
+        }
+
         public int Count { get { return Rows.Count; } }
 
         public TRow this[int index] { get { return (TRow)Rows[index]; } }
