@@ -90,7 +90,7 @@ namespace SyvaTro
 
             // This dialog is shown after the log is written, so details are saved even if the
             // dialog fails.
-            MsgBox msg = new MsgBox(MsgType.Error, MsgButton.OK);
+            MsgBox msg = new MsgBox(MsgType.ERROR, MsgButton.OK);
             msg.Message = "Unhandled Exception:\n" + ex.Message + "\n\nPlease see log file for further details.";
             msg.ShowDialog(null);
         }
