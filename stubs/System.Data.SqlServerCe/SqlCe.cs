@@ -89,9 +89,7 @@ namespace System.Data.SqlServerCe
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return Inner.BeginTransaction(); }
 
-        public new SqlCeCommand CreateCommand() { return new SqlCeCommand(null, this); }
-
-        protected override DbCommand CreateDbCommand() { return CreateCommand(); }
+        protected override DbCommand CreateDbCommand() { return new SqlCeCommand(null, this); }
 
         protected override void Dispose(bool disposing) { if (disposing) Close(); base.Dispose(disposing); }
     }
@@ -99,10 +97,6 @@ namespace System.Data.SqlServerCe
     public sealed class SqlCeCommand : DbCommand
     {
         private readonly SqlCeParameterCollection parameters = new SqlCeParameterCollection();
-
-        public SqlCeCommand() { }
-
-        public SqlCeCommand(string commandText) { CommandText = commandText; }
 
         public SqlCeCommand(string commandText, SqlCeConnection connection) { CommandText = commandText; Connection = connection; }
 
@@ -145,8 +139,6 @@ namespace System.Data.SqlServerCe
         public override int ExecuteNonQuery() { using (SqliteCommand c = ToSqlite()) return c.ExecuteNonQuery(); }
 
         public override object ExecuteScalar() { using (SqliteCommand c = ToSqlite()) return c.ExecuteScalar(); }
-
-        public new SqlCeDataReader ExecuteReader() { return new SqlCeDataReader(ToSqlite().ExecuteReader()); }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return new SqlCeDataReader(ToSqlite().ExecuteReader(behavior)); }
     }
@@ -219,8 +211,6 @@ namespace System.Data.SqlServerCe
 
         public SqlCeParameter Add(SqlCeParameter p) { list.Add(p); return p; }
         public SqlCeParameter AddWithValue(string parameterName, object value) { return Add(new SqlCeParameter(parameterName, value)); }
-        public new SqlCeParameter this[string name] { get { return (SqlCeParameter)GetParameter(name); } }
-        public new SqlCeParameter this[int index] { get { return list[index]; } }
 
         public override int Count { get { return list.Count; } }
         public override object SyncRoot { get { return list; } }
@@ -258,8 +248,6 @@ namespace System.Data.SqlServerCe
     /// <summary>Creates, compacts and verifies the database file of a connection string.</summary>
     public sealed class SqlCeEngine : IDisposable
     {
-        public SqlCeEngine() { }
-
         public SqlCeEngine(string connectionString) { LocalConnectionString = connectionString; }
 
         public string LocalConnectionString { get; set; }
@@ -274,8 +262,6 @@ namespace System.Data.SqlServerCe
 
         /// <summary>Rebuilds the file in place without its free pages (SQLite VACUUM).</summary>
         public void Compact(string destConnectionString) { Run("VACUUM"); }
-
-        public void Shrink() { Run("VACUUM"); }
 
         /// <summary>True when SQLite's integrity check finds the file sound.</summary>
         public bool Verify()
