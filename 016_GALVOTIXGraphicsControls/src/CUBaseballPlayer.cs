@@ -105,46 +105,16 @@ namespace GALVOTIX.Graphics.Controls
             }
         }
 
-        private static Label NewLabel(string name, string text, int top)
-        {
-            Label label = new Label();
-            label.Alignment = ContentAlignment.MiddleLeft;
-            label.BackColor = Color.Transparent;
-            label.BorderType = BorderType.none;
-            label.Font = new Font("Arial", 16F, FontStyle.Bold);
-            label.Location = new Point(22, top);
-            label.Name = name;
-            label.Size = new Size(160, 40);
-            label.TabStop = false;
-            label.TextColor = Color.White;
-            label.TextValue = text;
-            return label;
-        }
-
-        private static TextBox NewTextBox(string name, int tabIndex, Rectangle bounds, bool multiline)
-        {
-            TextBox textBox = new TextBox();
-            textBox.BorderInteriorColor = Color.DarkGreen;
-            textBox.BorderType = BorderType.full;
-            textBox.FitToFont = !multiline;
-            textBox.Font = new Font("Arial", 16F, FontStyle.Bold);
-            textBox.ForeColor = Color.White;
-            textBox.Bounds = bounds;
-            textBox.Margin = new Padding(7, 6, 7, 6);
-            textBox.Multiline = multiline;
-            textBox.Name = name;
-            textBox.TabIndex = tabIndex;
-            return textBox;
-        }
-
         private void InitializeComponent()
         {
-            this.labelName = NewLabel("labelName", " Name:", 28);
-            this.labelEmail = NewLabel("labelEmail", " E-mail:", 74);
-            this.labelNotes = NewLabel("labelNotes", " Notes:", 120);
-            this.tbName = NewTextBox("tbName", 1, new Rectangle(192, 33, 320, 35), false);
-            this.tbEmail = NewTextBox("tbEmail", 2, new Rectangle(192, 79, 320, 35), false);
-            this.tbNotes = NewTextBox("tbNotes", 3, new Rectangle(192, 125, 809, 337), true);
+            this.labelName = ControlFactory.NewLabel("labelName", " Name:", new Rectangle(22, 28, 160, 40));
+            this.labelEmail = ControlFactory.NewLabel("labelEmail", " E-mail:", new Rectangle(22, 74, 160, 40));
+            this.labelNotes = ControlFactory.NewLabel("labelNotes", " Notes:", new Rectangle(22, 120, 160, 40));
+            this.tbName = ControlFactory.NewTextBox("tbName", 1, new Rectangle(192, 33, 320, 35));
+            this.tbEmail = ControlFactory.NewTextBox("tbEmail", 2, new Rectangle(192, 79, 320, 35));
+            this.tbNotes = ControlFactory.NewTextBox("tbNotes", 3, new Rectangle(192, 125, 809, 337));
+            this.tbNotes.FitToFont = false;
+            this.tbNotes.Multiline = true;
             this.propertyGrid1 = new System.Windows.Forms.PropertyGrid();
             this.SuspendLayout();
             // 

@@ -122,41 +122,16 @@ namespace GALVOTIX.Graphics.Controls
             }
         }
 
+        /// <summary>
+        /// ContentAlignment values are bit flags: 0x111 the left column, 0x444 the right one,
+        /// 0x007 the top row, 0x700 the bottom one.
+        /// </summary>
         private static StringFormat GetStringFormat(ContentAlignment contentAlignment)
         {
+            int a = (int)contentAlignment;
             StringFormat format = new StringFormat();
-            switch (contentAlignment)
-            {
-                case ContentAlignment.TopLeft:
-                case ContentAlignment.MiddleLeft:
-                case ContentAlignment.BottomLeft:
-                    format.Alignment = StringAlignment.Near;
-                    break;
-                case ContentAlignment.TopRight:
-                case ContentAlignment.MiddleRight:
-                case ContentAlignment.BottomRight:
-                    format.Alignment = StringAlignment.Far;
-                    break;
-                default:
-                    format.Alignment = StringAlignment.Center;
-                    break;
-            }
-            switch (contentAlignment)
-            {
-                case ContentAlignment.TopLeft:
-                case ContentAlignment.TopCenter:
-                case ContentAlignment.TopRight:
-                    format.LineAlignment = StringAlignment.Near;
-                    break;
-                case ContentAlignment.BottomLeft:
-                case ContentAlignment.BottomCenter:
-                case ContentAlignment.BottomRight:
-                    format.LineAlignment = StringAlignment.Far;
-                    break;
-                default:
-                    format.LineAlignment = StringAlignment.Center;
-                    break;
-            }
+            format.Alignment = (a & 0x111) != 0 ? StringAlignment.Near : (a & 0x444) != 0 ? StringAlignment.Far : StringAlignment.Center;
+            format.LineAlignment = (a & 0x007) != 0 ? StringAlignment.Near : (a & 0x700) != 0 ? StringAlignment.Far : StringAlignment.Center;
             return format;
         }
     }

@@ -115,20 +115,6 @@ namespace GALVOTIX.Graphics.Controls
             totalRadio.Checked = !carryRadio.Checked;
         }
 
-        private static Label NewLabel(string name, string text, Rectangle bounds)
-        {
-            Label label = new Label();
-            label.Alignment = ContentAlignment.MiddleLeft;
-            label.BackColor = Color.Transparent;
-            label.BorderType = BorderType.none;
-            label.Font = new Font("Arial", 16F, FontStyle.Bold);
-            label.Bounds = bounds;
-            label.Name = name;
-            label.TextColor = Color.White;
-            label.TextValue = text;
-            return label;
-        }
-
         private static RadioButton NewRadio(string name, Rectangle bounds)
         {
             RadioButton radio = new RadioButton();
@@ -137,31 +123,20 @@ namespace GALVOTIX.Graphics.Controls
             return radio;
         }
 
-        private static TextBox NewTextBox(string name, int tabIndex, Rectangle bounds)
-        {
-            TextBox textBox = new TextBox();
-            textBox.BorderInteriorColor = Color.DarkGreen;
-            textBox.BorderType = BorderType.full;
-            textBox.Font = new Font("Arial", 16F, FontStyle.Bold);
-            textBox.Bounds = bounds;
-            textBox.Name = name;
-            textBox.TabIndex = tabIndex;
-            textBox.TextAlign = HorizontalAlignment.Right;
-            return textBox;
-        }
-
         private void InitializeComponent()
         {
-            this.labelRank = NewLabel("labelRank", "RANK BY    CARRY        TOTAL", new Rectangle(10, 10, 420, 35));
+            this.labelRank = ControlFactory.NewLabel("labelRank", "RANK BY    CARRY        TOTAL", new Rectangle(10, 10, 420, 35));
             this.carryRadio = NewRadio("carryRadio", new Rectangle(175, 12, 30, 30));
             this.totalRadio = NewRadio("totalRadio", new Rectangle(330, 12, 30, 30));
-            this.labelShots = NewLabel("labelShots", "SHOTS PER PLAYER", new Rectangle(10, 55, 250, 35));
+            this.labelShots = ControlFactory.NewLabel("labelShots", "SHOTS PER PLAYER", new Rectangle(10, 55, 250, 35));
             this.shotsPerPlayerBox = new GALVOTIX.Graphics.Controls.ComboBoxGALVOTIX();
-            this.labelPinDistance = NewLabel("labelPinDistance", "TO THE PIN", new Rectangle(10, 100, 250, 35));
-            this.pinDistanceBox = NewTextBox("pinDistanceBox", 1, new Rectangle(270, 100, 120, 35));
-            this.labelGreenDiameter = NewLabel("labelGreenDiameter", "GREEN DIAMETER", new Rectangle(10, 145, 250, 35));
-            this.greenDiameterBox = NewTextBox("greenDiameterBox", 2, new Rectangle(270, 145, 120, 35));
-            this.labelUnit = NewLabel("labelUnit", "METERS      YARDS", new Rectangle(10, 190, 420, 35));
+            this.labelPinDistance = ControlFactory.NewLabel("labelPinDistance", "TO THE PIN", new Rectangle(10, 100, 250, 35));
+            this.pinDistanceBox = ControlFactory.NewTextBox("pinDistanceBox", 1, new Rectangle(270, 100, 120, 35));
+            this.labelGreenDiameter = ControlFactory.NewLabel("labelGreenDiameter", "GREEN DIAMETER", new Rectangle(10, 145, 250, 35));
+            this.greenDiameterBox = ControlFactory.NewTextBox("greenDiameterBox", 2, new Rectangle(270, 145, 120, 35));
+            this.pinDistanceBox.TextAlign = HorizontalAlignment.Right;
+            this.greenDiameterBox.TextAlign = HorizontalAlignment.Right;
+            this.labelUnit = ControlFactory.NewLabel("labelUnit", "METERS      YARDS", new Rectangle(10, 190, 420, 35));
             this.meterRadio = NewRadio("meterRadio", new Rectangle(130, 192, 30, 30));
             this.yardsRadio = NewRadio("yardsRadio", new Rectangle(270, 192, 30, 30));
             this.SuspendLayout();
