@@ -50,34 +50,34 @@ namespace Ralsatia.Tests
         public void ScriptShowsPictureSaysLineAndMovesOnAfterWait()
         {
             Control goAway = coach.Controls["goAwayButton"];
+            var sw = Stopwatch.StartNew();
             coach.updateScript("Picture(coach.png)\nSay(\"Address the ball.\")\nWait(300)\nSay(\"Now swing.\")\n");
 
             Assert.Equal(new[] { "Address the ball." }, said);
 
             // Painting the picture puts the close button at its top right: the 40x30 picture sits
             // centred at the bottom of the client area.
-            var sw = Stopwatch.StartNew();
             var shown = new Point(coach.ClientSize.Width - 20 - 4, coach.ClientSize.Height - 30 - 2 - 2);
             Pump(() => goAway.Location == shown, 5000);
             Assert.Equal(shown, goAway.Location);
 
             Pump(() => said.Count == 2, 5000);
             Assert.Equal(new[] { "Address the ball.", "Now swing." }, said);
-            Assert.True(sw.ElapsedMilliseconds >= 250, "the script went on before its wait");
+            Assert.True(sw.ElapsedMilliseconds >= 280, "the script went on before its wait");
         }
 
         [Fact]
         public void MissingSampleFallsBackToTheTimer()
         {
+            var sw = Stopwatch.StartNew();
             coach.updateScript("Say(\"Hi\")\nSample(nothere)\nSay(\"Next\")\n");
             Assert.Equal(new[] { "Hi" }, said);
 
             // No sample file: the form waits as if talking, 750 + 100 per character but at least
             // 1000 ms, then goes on.
-            var sw = Stopwatch.StartNew();
             Pump(() => said.Count == 2, 5000);
             Assert.Equal(new[] { "Hi", "Next" }, said);
-            Assert.True(sw.ElapsedMilliseconds >= 900, "the script went on before the fallback time");
+            Assert.True(sw.ElapsedMilliseconds >= 950, "the script went on before the fallback time");
         }
     }
 }
