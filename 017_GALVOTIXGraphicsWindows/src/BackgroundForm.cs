@@ -9,14 +9,12 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.XPath;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Logic.MySyvaTro;
+using LicenseManager = GALVOTIX.Data.LicenseManager;
 using GALVOTIX.Data.SQLCE;
 using GALVOTIX.Data.Synch;
 using log4net;
 using GALVOTIX.SyvaTro.Sensor.Interface;
-using GALVOTIX.SyvaTro.Utilities.Statistics;
 using GALVOTIX.Graphics.Controls.Camera;
-using GALVOTIX.Graphics.Windows.GameSimulation;
 using GALVOTIX.Graphics.Windows.Properties;
 
 namespace GALVOTIX.Graphics.Windows
@@ -789,7 +787,10 @@ namespace GALVOTIX.Graphics.Windows
                 // CopyTo needs the target folder to exist.
                 if (!Directory.Exists(aimFile.DirectoryName))
                     Directory.CreateDirectory(aimFile.DirectoryName);
-                seedDbFile.CopyTo(aimFile.FullName);
+                if (seedDbFile.Exists)
+                    seedDbFile.CopyTo(aimFile.FullName);
+                else
+                    DataBaseHelper.CreateDatabase(aimFile.FullName);
             }
             SyvaTroClientHelper.Instance.DataBaseFilePath = aimFile.FullName;
         }

@@ -5,10 +5,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Conditions.Driving;
-using GALVOTIX.Data.Location;
-using GALVOTIX.Data.Location.Range;
-using GALVOTIX.Data.Stat;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.RenderMan;
 using GALVOTIX.RenderMan.DynamicCamera;
@@ -177,7 +173,7 @@ namespace GALVOTIX.Graphics.Windows
     protected Help frmHelp = null;
 
     #region Stat members
-    protected FormManager.FormType statFormType = FormManager.FormType.Empty;
+    protected FormManager.FormType statFormType = FormManager.FormType.None;
 
     /// <summary>
     /// Indicates if the statistic form is currently showing or not

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using Microsoft.Xna.Framework.Input;
 
 using RM = GALVOTIX.RenderMan;
 
@@ -13,10 +12,8 @@ using GALVOTIX.Gaming;
 using GALVOTIX.Office;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Gaming.Controls;
 using GALVOTIX.SyvaTro.Sensor;
 using log4net;
-using GALVOTIX.Data.Repository;
 using GALVOTIX.SyvaTro.Sensor.Interface;
 
 namespace GALVOTIX.Graphics.Windows

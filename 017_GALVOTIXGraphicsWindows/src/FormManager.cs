@@ -123,7 +123,7 @@ namespace GALVOTIX.Graphics.Windows
         private static LiveApproachTest liveApproachTest;
         private static LiveFindYourDistance liveFindYourDistance;
         private static LiveFootball liveFootball;
-        private static LiveGapFitting liveGapFitting;
+        private static LiveFindYourDistance liveGapFitting; // LiveFindYourDistance is the gap fitting form (Text "LiveGapFitting")
         private static LiveShotAnalysis liveShotAnalysis;
         private static LiveShotSwingAnalysis liveShotSwingAnalysis;
         private static LiveSyvatroGameWindow theSyvatroGame;
@@ -147,7 +147,7 @@ namespace GALVOTIX.Graphics.Windows
         private static ManagementBatDual managementBatDual;
         private static ManagementBaseballBallDual managementBaseballBallDual;
         private static StartMenuGolf startMenuGolf;
-        private static StartMenuGaming startMenuGaming;
+        private static GamingAdminSelectGame startMenuGaming; // GamingAdminSelectGame is the gaming menu (Text "StartMenuGaming")
         private static StartMenuBaseball startMenuBaseball;
         private static StartMenuClubFitting startMenuClubFitting;
         private static StartMenuTeachingPractice startMenuTeachingPractice;
@@ -315,7 +315,7 @@ namespace GALVOTIX.Graphics.Windows
 
             case FormType.StartMenuGaming:
                 if (startMenuGaming == null)
-                    startMenuGaming = new StartMenuGaming();
+                    startMenuGaming = new GamingAdminSelectGame();
                 return startMenuGaming;
 
             case FormType.StartMenuTeachingPractice:
@@ -350,7 +350,7 @@ namespace GALVOTIX.Graphics.Windows
 
             case FormType.LiveGapFitting:
                 if (liveGapFitting == null)
-                    liveGapFitting = new LiveGapFitting();
+                    liveGapFitting = new LiveFindYourDistance();
                 return liveGapFitting;
 
             case FormType.LiveShotAnalysis:

@@ -4,6 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using GALVOTIX.Graphics;
 using GALVOTIX.Graphics.Controls;
+using Label = GALVOTIX.Graphics.Controls.Label;
+using Button = GALVOTIX.Graphics.Controls.Button;
+using TextBox = System.Windows.Forms.TextBox;
 
 namespace GALVOTIX.Graphics.Windows
 {

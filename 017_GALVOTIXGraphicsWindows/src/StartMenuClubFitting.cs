@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Graphics.Windows.Base;
-using GALVOTIX.IO.Common;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Sensor;
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DirectShowLib;
 using GALVOTIX.Graphics.Controls.Camera;
-using Microsoft.Xna.Framework.GamerServices;
   
 namespace GALVOTIX.Graphics.Windows
 {

@@ -26,6 +26,10 @@ namespace GALVOTIX.Graphics.Windows
                 // A missing database is seeded from emptyDB.sdf in the current directory.
                 // File.Copy throws if that template is absent.
                 string path = System.IO.Path.Combine(System.Environment.CurrentDirectory, "emptyDB.sdf");
+                // Without the template here, the database is made from the schema where it is
+                // prepared and connected (PrepareDatabaseForAIM, ConnectionManager.Connect).
+                if (!System.IO.File.Exists(path))
+                    return;
                 System.IO.File.Copy(path, databaseFile);
             }
             //check if the database file is too large
@@ -105,7 +109,10 @@ namespace GALVOTIX.Graphics.Windows
             }
             // The original is deleted only after the archive copy succeeded.
             System.IO.File.Delete(databaseFile);
-            System.IO.File.Copy(System.Environment.CurrentDirectory + "\\emptyDB.sdf", databaseFile);
+            if (System.IO.File.Exists(System.Environment.CurrentDirectory + "\\emptyDB.sdf"))
+                System.IO.File.Copy(System.Environment.CurrentDirectory + "\\emptyDB.sdf", databaseFile);
+            else
+                DataBaseHelper.CreateDatabase(databaseFile);
             //reconnect the connection to the new Database
             ConnectionManager.Instance.Connect();
             //update the database with previous users, balls, clubs
