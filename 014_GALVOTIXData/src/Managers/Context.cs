@@ -762,6 +762,9 @@ namespace GALVOTIX.Data
         public ItemSelectorSettings PitcherSelectorSettings { get; } = new ItemSelectorSettings()
             .Column("Name", "NAME", UnitType.None, 200);
 
+        public ItemSelectorSettings BatterSelectorSettings { get; } = new ItemSelectorSettings()
+            .Column("Name", "NAME", UnitType.None, 200);
+
         public ItemSelectorSettings BatSelectorSettings { get; } = new ItemSelectorSettings()
             .Column("Name", "NAME", UnitType.None, 200);
 

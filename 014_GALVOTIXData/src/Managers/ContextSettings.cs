@@ -416,6 +416,36 @@ namespace GALVOTIX.Data
             set { context.Set(Key("PlayerSelectorShowStrokes"), value); }
         }
 
+        private bool Allow(string name)
+        {
+            return context.GetBool(Key(name), true);
+        }
+
+        public bool StatsAllowSummary { get { return Allow("StatsAllowSummary"); } }
+        public bool StatsAllowTrajectory2D { get { return Allow("StatsAllowTrajectory2D"); } }
+        public bool StatsAllowDispersion2D { get { return Allow("StatsAllowDispersion2D"); } }
+        public bool StatsAllowAnalysisTeaching { get { return Allow("StatsAllowAnalysisTeaching"); } }
+        public bool AllowTrajectory3D { get { return Allow("AllowTrajectory3D"); } }
+        public bool AllowTrajectory3DStat { get { return Allow("AllowTrajectory3DStat"); } }
+        public bool AllowImpact3D { get { return Allow("AllowImpact3D"); } }
+
+        /// <summary>The grid of the trajectory views, by name (GALVOTIXTypes.GetTrajectoryGridTypeFromString).</summary>
+        public string TrajectoryGridType
+        {
+            get { return context.GetString(Key("TrajectoryGridType"), GALVOTIX.Data.TrajectoryGridType.Standard.ToString()); }
+        }
+
+        /// <summary>The 3D engine's scene files of the live and the stats forms.</summary>
+        public string LiveGameControlFileName
+        {
+            get { return context.GetString(Key("LiveGameControlFileName"), SessionType + "Live.xml"); }
+        }
+
+        public string StatsGameControlFileName
+        {
+            get { return context.GetString(Key("StatsGameControlFileName"), SessionType + "Stats.xml"); }
+        }
+
         /// <summary>The reports offered for the session type (the default report when the settings name none).</summary>
         public List<ApplicationReportSettings> Reports
         {

@@ -25,6 +25,8 @@ namespace GALVOTIX.Data
 
         /// <summary>The coach window the messages are for.</summary>
         public Form CoachDialog { get; set; }
+        /// <summary>Whether control messages drive the program (remote/simulated operation).</summary>
+        public bool Enabled { get; set; }
         public bool EnableELearningAssitant { get; set; }
         public bool SpeakResponses { get; set; }
         public bool EnableSound { get; set; }

@@ -53,6 +53,16 @@ namespace GALVOTIX.Data
             set { Y = value; }
         }
 
+        /// <summary>Sideways offset (m) from the radar line.</summary>
+        public double Offset
+        {
+            get { return Z; }
+            set { Z = value; }
+        }
+
+        /// <summary>Height (m) of the ground under the ball relative to the radar's ground.</summary>
+        public double Altitude { get; set; }
+
         public bool Visible { get; set; } = true;
 
         public void Draw(Graphics graphics, TrajectoryViewObjectParameters parameters)
@@ -93,6 +103,30 @@ namespace GALVOTIX.Data
             BallLocation = ballLocation;
             ShootingFoot = shootingFoot;
         }
+
+        /// <summary>Setback (m) of the radar along the radar line.</summary>
+        public double Distance
+        {
+            get { return X; }
+            set { X = value; }
+        }
+
+        /// <summary>Sideways offset (m) of the radar.</summary>
+        public double Offset
+        {
+            get { return Z; }
+            set { Z = value; }
+        }
+
+        /// <summary>Height (m) of the radar.</summary>
+        public double Altitude
+        {
+            get { return Y; }
+            set { Y = value; }
+        }
+
+        /// <summary>Whether the radar is placed so that it sees the ball (else by the standard setback).</summary>
+        public bool BallVisiblePositioning { get; set; }
 
         public void playerSettings_OnPlayerSettingsChanged(object sender, EventArgs e)
         {

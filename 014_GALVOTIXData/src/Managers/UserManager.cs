@@ -105,9 +105,9 @@ namespace GALVOTIX.Data
         public TMOItemsDS.UsersDataTable PlayerList { get; set; }
         public TMOItemsDS.ClubsDataTable ClubList { get; private set; }
         public TMOItemsDS.BallsDataTable BallList { get; private set; }
-        public LocalItemsDS.PitchersDataTable PitcherList { get; private set; }
-        public LocalItemsDS.BattersDataTable BatterList { get; private set; }
-        public LocalItemsDS.BatsDataTable BatList { get; private set; }
+        public LocalItemsDS.PitchersDataTable PitcherList { get; set; }
+        public LocalItemsDS.BattersDataTable BatterList { get; set; }
+        public LocalItemsDS.BatsDataTable BatList { get; set; }
         public LocalItemsDS.BaseballBallsDataTable BaseballBallList { get; set; }
 
         internal Guid CurrentUserGuid
@@ -266,9 +266,11 @@ namespace GALVOTIX.Data
             return empty;
         }
 
+        /// <summary>Setting it is SetCurrentPlayer with its guid (Guid.Empty for null).</summary>
         public IGolfPlayerConditions CurrentPlayer
         {
             get { return Find<TMOItemsDS.User>(PlayerList, currentPlayer, r => r.Guid); }
+            set { SetCurrentPlayer(value == null ? Guid.Empty : value.Guid); }
         }
 
         public IClubConditions CurrentClub

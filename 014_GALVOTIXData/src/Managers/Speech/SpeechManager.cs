@@ -57,9 +57,12 @@ namespace GALVOTIX.Data.Speech
     public enum SpeechEventType
     {
         NEW,
+        NEW_APPLICATION,
+        NEW_STROKE,
         SPEECH,
         SPEECH_ON_SHOW,
         END,
+        END_APPLICATION,
     }
 
     public class SpeechEventArgs : EventArgs
