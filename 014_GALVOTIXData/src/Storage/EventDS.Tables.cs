@@ -9,30 +9,8 @@ namespace GALVOTIX.Data.Storage
         public partial class EventTableDataTable : TypedTable<EventTableRow>
         {
             public EventTableDataTable() : base("EventTable") { }
-            public DataColumn EventGuidColumn { get { return Columns["EventGuid"]; } }
-            public DataColumn EventNameColumn { get { return Columns["EventName"]; } }
-            public DataColumn EventDescriptionColumn { get { return Columns["EventDescription"]; } }
-            public DataColumn EventTypeColumn { get { return Columns["EventType"]; } }
-            public DataColumn EventVisibilityNoColumn { get { return Columns["EventVisibilityNo"]; } }
-            public DataColumn UserGuidColumn { get { return Columns["UserGuid"]; } }
-            public DataColumn CreatedDateColumn { get { return Columns["CreatedDate"]; } }
-            public DataColumn StartDateColumn { get { return Columns["StartDate"]; } }
-            public DataColumn EndDateColumn { get { return Columns["EndDate"]; } }
-            public DataColumn ClubNameColumn { get { return Columns["ClubName"]; } }
-            public DataColumn AddressLine1Column { get { return Columns["AddressLine1"]; } }
-            public DataColumn AddressLine12Column { get { return Columns["AddressLine12"]; } }
-            public DataColumn CityNameColumn { get { return Columns["CityName"]; } }
-            public DataColumn CountryNameColumn { get { return Columns["CountryName"]; } }
-            public DataColumn PostalCodeColumn { get { return Columns["PostalCode"]; } }
-            public DataColumn EmailTextColumn { get { return Columns["EmailText"]; } }
-            public DataColumn SponsorNameColumn { get { return Columns["SponsorName"]; } }
-            public DataColumn SponsorDescriptionColumn { get { return Columns["SponsorDescription"]; } }
-            public DataColumn SponsorLogoPathColumn { get { return Columns["SponsorLogoPath"]; } }
-            public DataColumn SponsorLogoColumn { get { return Columns["SponsorLogo"]; } }
-            public DataColumn EventSettingsColumn { get { return Columns["EventSettings"]; } }
             public EventTableRow NewEventTableRow() { return (EventTableRow)NewRow(); }
             public void AddEventTableRow(EventTableRow row) { Rows.Add(row); }
-            public void RemoveEventTableRow(EventTableRow row) { Rows.Remove(row); }
             public EventTableRow FindByEventGuid(System.Guid key) { return (EventTableRow)Rows.Find(key); }
         }
 
@@ -69,11 +47,8 @@ namespace GALVOTIX.Data.Storage
         public partial class EventGroupDataTable : TypedTable<EventGroupRow>
         {
             public EventGroupDataTable() : base("EventGroup") { }
-            public DataColumn GroupGuidColumn { get { return Columns["GroupGuid"]; } }
-            public DataColumn GroupNameColumn { get { return Columns["GroupName"]; } }
             public EventGroupRow NewEventGroupRow() { return (EventGroupRow)NewRow(); }
             public void AddEventGroupRow(EventGroupRow row) { Rows.Add(row); }
-            public void RemoveEventGroupRow(EventGroupRow row) { Rows.Remove(row); }
             public EventGroupRow FindByGroupGuid(System.Guid key) { return (EventGroupRow)Rows.Find(key); }
         }
 
@@ -87,12 +62,8 @@ namespace GALVOTIX.Data.Storage
         public partial class EventEventGroupDataTable : TypedTable<EventEventGroupRow>
         {
             public EventEventGroupDataTable() : base("EventEventGroup") { }
-            public DataColumn EventEventGroupGuidColumn { get { return Columns["EventEventGroupGuid"]; } }
-            public DataColumn EventTableGuidColumn { get { return Columns["EventTableGuid"]; } }
-            public DataColumn EventGroupGuidColumn { get { return Columns["EventGroupGuid"]; } }
             public EventEventGroupRow NewEventEventGroupRow() { return (EventEventGroupRow)NewRow(); }
             public void AddEventEventGroupRow(EventEventGroupRow row) { Rows.Add(row); }
-            public void RemoveEventEventGroupRow(EventEventGroupRow row) { Rows.Remove(row); }
             public EventEventGroupRow FindByEventEventGroupGuid(System.Guid key) { return (EventEventGroupRow)Rows.Find(key); }
         }
 
@@ -107,12 +78,8 @@ namespace GALVOTIX.Data.Storage
         public partial class EventPlayerDataTable : TypedTable<EventPlayerRow>
         {
             public EventPlayerDataTable() : base("EventPlayer") { }
-            public DataColumn EventPlayerGuidColumn { get { return Columns["EventPlayerGuid"]; } }
-            public DataColumn EventGuidColumn { get { return Columns["EventGuid"]; } }
-            public DataColumn PlayerGuidColumn { get { return Columns["PlayerGuid"]; } }
             public EventPlayerRow NewEventPlayerRow() { return (EventPlayerRow)NewRow(); }
             public void AddEventPlayerRow(EventPlayerRow row) { Rows.Add(row); }
-            public void RemoveEventPlayerRow(EventPlayerRow row) { Rows.Remove(row); }
             public EventPlayerRow FindByEventPlayerGuid(System.Guid key) { return (EventPlayerRow)Rows.Find(key); }
         }
 
@@ -127,13 +94,8 @@ namespace GALVOTIX.Data.Storage
         public partial class EventPlayerEventEventGroupDataTable : TypedTable<EventPlayerEventEventGroupRow>
         {
             public EventPlayerEventEventGroupDataTable() : base("EventPlayerEventEventGroup") { }
-            public DataColumn EventPlayerEventEventGroupGuidColumn { get { return Columns["EventPlayerEventEventGroupGuid"]; } }
-            public DataColumn EventPlayerGuidColumn { get { return Columns["EventPlayerGuid"]; } }
-            public DataColumn EventEventGroupGuidColumn { get { return Columns["EventEventGroupGuid"]; } }
             public EventPlayerEventEventGroupRow NewEventPlayerEventEventGroupRow() { return (EventPlayerEventEventGroupRow)NewRow(); }
             public void AddEventPlayerEventEventGroupRow(EventPlayerEventEventGroupRow row) { Rows.Add(row); }
-            public void RemoveEventPlayerEventEventGroupRow(EventPlayerEventEventGroupRow row) { Rows.Remove(row); }
-            public EventPlayerEventEventGroupRow FindByEventPlayerEventEventGroupGuid(System.Guid key) { return (EventPlayerEventEventGroupRow)Rows.Find(key); }
         }
 
         public partial class EventPlayerEventEventGroupRow : DataRow

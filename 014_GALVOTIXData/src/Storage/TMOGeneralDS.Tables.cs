@@ -28,8 +28,6 @@ namespace GALVOTIX.Data.Storage
             public DataColumn StrokeXmlColumn { get { return Columns["StrokeXml"]; } }
             public StrokesSynchRow NewStrokesSynchRow() { return (StrokesSynchRow)NewRow(); }
             public void AddStrokesSynchRow(StrokesSynchRow row) { Rows.Add(row); }
-            public void RemoveStrokesSynchRow(StrokesSynchRow row) { Rows.Remove(row); }
-            public StrokesSynchRow FindByIdentifierData_StrokeGuid(System.Guid key) { return (StrokesSynchRow)Rows.Find(key); }
         }
 
         public partial class StrokesSynchRow : DataRow
@@ -57,13 +55,8 @@ namespace GALVOTIX.Data.Storage
         public partial class TMOCredentialsDataTable : TypedTable<TMOCredential>
         {
             public TMOCredentialsDataTable() : base("TMOCredentials") { }
-            public DataColumn CredentialGuidColumn { get { return Columns["CredentialGuid"]; } }
-            public DataColumn UserNameColumn { get { return Columns["UserName"]; } }
-            public DataColumn PasswordColumn { get { return Columns["Password"]; } }
             public TMOCredential NewTMOCredential() { return (TMOCredential)NewRow(); }
             public void AddTMOCredential(TMOCredential row) { Rows.Add(row); }
-            public void RemoveTMOCredential(TMOCredential row) { Rows.Remove(row); }
-            public TMOCredential FindByCredentialGuid(System.Guid key) { return (TMOCredential)Rows.Find(key); }
         }
 
         public partial class TMOCredential : DataRow
@@ -77,12 +70,8 @@ namespace GALVOTIX.Data.Storage
         public partial class SynchSettingsDataTable : TypedTable<SynchSettingsRow>
         {
             public SynchSettingsDataTable() : base("SynchSettings") { }
-            public DataColumn SettingNameColumn { get { return Columns["SettingName"]; } }
-            public DataColumn SettingValueColumn { get { return Columns["SettingValue"]; } }
             public SynchSettingsRow NewSynchSettingsRow() { return (SynchSettingsRow)NewRow(); }
             public void AddSynchSettingsRow(SynchSettingsRow row) { Rows.Add(row); }
-            public void RemoveSynchSettingsRow(SynchSettingsRow row) { Rows.Remove(row); }
-            public SynchSettingsRow FindBySettingName(string key) { return (SynchSettingsRow)Rows.Find(key); }
         }
 
         public partial class SynchSettingsRow : DataRow

@@ -9,40 +9,6 @@ namespace GALVOTIX.Data.Storage
         public partial class UsersDataTable : TypedTable<User>
         {
             public UsersDataTable() : base("Users") { }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _NameColumn { get { return Columns["_Name"]; } }
-            public DataColumn _IdentifierData_UserEmailColumn { get { return Columns["_IdentifierData_UserEmail"]; } }
-            public DataColumn _IdentifierData_GroupGuidColumn { get { return Columns["_IdentifierData_GroupGuid"]; } }
-            public DataColumn _IdentifierData_GroupNameColumn { get { return Columns["_IdentifierData_GroupName"]; } }
-            public DataColumn _ExternalIDColumn { get { return Columns["_ExternalID"]; } }
-            public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
-            public DataColumn _UserDeletedColumn { get { return Columns["_UserDeleted"]; } }
-            public DataColumn _rowguidColumn { get { return Columns["_rowguid"]; } }
-            public DataColumn _TouchColumn { get { return Columns["_Touch"]; } }
-            public DataColumn _NotesColumn { get { return Columns["_Notes"]; } }
-            public DataColumn _NroStrokesColumn { get { return Columns["_NroStrokes"]; } }
-            public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
-            public DataColumn _GenderColumn { get { return Columns["_Gender"]; } }
-            public DataColumn _HandicapColumn { get { return Columns["_Handicap"]; } }
-            public DataColumn _DexterityColumn { get { return Columns["_Dexterity"]; } }
-            public DataColumn _BirthDateColumn { get { return Columns["_BirthDate"]; } }
-            public DataColumn _AddressColumn { get { return Columns["_Address"]; } }
-            public DataColumn _HeightColumn { get { return Columns["_Height"]; } }
-            public DataColumn _WeightColumn { get { return Columns["_Weight"]; } }
-            public DataColumn _WristToFloorColumn { get { return Columns["_WristToFloor"]; } }
-            public DataColumn _HandSizeColumn { get { return Columns["_HandSize"]; } }
-            public DataColumn _LongestFingerLenghtColumn { get { return Columns["_LongestFingerLenght"]; } }
-            public DataColumn _PlayerInterviewColumn { get { return Columns["_PlayerInterview"]; } }
-            public DataColumn _SwingFactorMeanColumn { get { return Columns["_SwingFactorMean"]; } }
-            public DataColumn _SwingFactorVariationColumn { get { return Columns["_SwingFactorVariation"]; } }
-            public DataColumn _HAOAMeanColumn { get { return Columns["_HAOAMean"]; } }
-            public DataColumn _HAOAVariationColumn { get { return Columns["_HAOAVariation"]; } }
-            public DataColumn _VAOAMeanColumn { get { return Columns["_VAOAMean"]; } }
-            public DataColumn _VAOAVariationColumn { get { return Columns["_VAOAVariation"]; } }
-            public DataColumn _FaceAngleMeanColumn { get { return Columns["_FaceAngleMean"]; } }
-            public DataColumn _FaceAngleVariationColumn { get { return Columns["_FaceAngleVariation"]; } }
-            public DataColumn _DynamicLoftMeanColumn { get { return Columns["_DynamicLoftMean"]; } }
-            public DataColumn _DynamicLoftVariationColumn { get { return Columns["_DynamicLoftVariation"]; } }
             public User NewUser() { return (User)NewRow(); }
             public void AddUser(User row) { Rows.Add(row); }
             public void RemoveUser(User row) { Rows.Remove(row); }
@@ -123,13 +89,8 @@ namespace GALVOTIX.Data.Storage
         public partial class IsUsersPlayerDataTable : TypedTable<IsUsersPlayerRow>
         {
             public IsUsersPlayerDataTable() : base("IsUsersPlayer") { }
-            public DataColumn _IsUsersPlayerGuidColumn { get { return Columns["_IsUsersPlayerGuid"]; } }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _IdentifierData_PlayerGuidColumn { get { return Columns["_IdentifierData_PlayerGuid"]; } }
             public IsUsersPlayerRow NewIsUsersPlayerRow() { return (IsUsersPlayerRow)NewRow(); }
             public void AddIsUsersPlayerRow(IsUsersPlayerRow row) { Rows.Add(row); }
-            public void RemoveIsUsersPlayerRow(IsUsersPlayerRow row) { Rows.Remove(row); }
-            public IsUsersPlayerRow FindBy_IsUsersPlayerGuid(System.Guid key) { return (IsUsersPlayerRow)Rows.Find(key); }
         }
 
         public partial class IsUsersPlayerRow : DataRow
@@ -143,31 +104,8 @@ namespace GALVOTIX.Data.Storage
         public partial class BallsDataTable : TypedTable<Ball>
         {
             public BallsDataTable() : base("Balls") { }
-            public DataColumn _IdentifierData_BallGuidColumn { get { return Columns["_IdentifierData_BallGuid"]; } }
-            public DataColumn _IdentifierData_BallNameColumn { get { return Columns["_IdentifierData_BallName"]; } }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
-            public DataColumn _UserDeletedColumn { get { return Columns["_UserDeleted"]; } }
-            public DataColumn _rowguidColumn { get { return Columns["_rowguid"]; } }
-            public DataColumn _TouchColumn { get { return Columns["_Touch"]; } }
-            public DataColumn _NotesColumn { get { return Columns["_Notes"]; } }
-            public DataColumn _NroStrokesColumn { get { return Columns["_NroStrokes"]; } }
-            public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
-            public DataColumn _BrandColumn { get { return Columns["_Brand"]; } }
-            public DataColumn _ModelColumn { get { return Columns["_Model"]; } }
-            public DataColumn _CategoryColumn { get { return Columns["_Category"]; } }
-            public DataColumn _TypeColumn { get { return Columns["_Type"]; } }
-            public DataColumn _CorNormalColumn { get { return Columns["_CorNormal"]; } }
-            public DataColumn _CorTangentialColumn { get { return Columns["_CorTangential"]; } }
-            public DataColumn _DiameterColumn { get { return Columns["_Diameter"]; } }
-            public DataColumn _FactorCDColumn { get { return Columns["_FactorCD"]; } }
-            public DataColumn _FactorCLColumn { get { return Columns["_FactorCL"]; } }
-            public DataColumn _FactorCSColumn { get { return Columns["_FactorCS"]; } }
-            public DataColumn _InertiaColumn { get { return Columns["_Inertia"]; } }
-            public DataColumn _MassColumn { get { return Columns["_Mass"]; } }
             public Ball NewBall() { return (Ball)NewRow(); }
             public void AddBall(Ball row) { Rows.Add(row); }
-            public void RemoveBall(Ball row) { Rows.Remove(row); }
             public Ball FindBy_IdentifierData_BallGuid(System.Guid key) { return (Ball)Rows.Find(key); }
         }
 
@@ -221,28 +159,8 @@ namespace GALVOTIX.Data.Storage
         public partial class BallTemplatesDataTable : TypedTable<BallTemplatesRow>
         {
             public BallTemplatesDataTable() : base("BallTemplates") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
-            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
-            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
-            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
-            public DataColumn BrandColumn { get { return Columns["Brand"]; } }
-            public DataColumn ModelColumn { get { return Columns["Model"]; } }
-            public DataColumn CategoryColumn { get { return Columns["Category"]; } }
-            public DataColumn TypeColumn { get { return Columns["Type"]; } }
-            public DataColumn CorNormalColumn { get { return Columns["CorNormal"]; } }
-            public DataColumn CorTangentialColumn { get { return Columns["CorTangential"]; } }
-            public DataColumn DiameterColumn { get { return Columns["Diameter"]; } }
-            public DataColumn FactorCDColumn { get { return Columns["FactorCD"]; } }
-            public DataColumn FactorCLColumn { get { return Columns["FactorCL"]; } }
-            public DataColumn FactorCSColumn { get { return Columns["FactorCS"]; } }
-            public DataColumn InertiaColumn { get { return Columns["Inertia"]; } }
-            public DataColumn MassColumn { get { return Columns["Mass"]; } }
             public BallTemplatesRow NewBallTemplatesRow() { return (BallTemplatesRow)NewRow(); }
             public void AddBallTemplatesRow(BallTemplatesRow row) { Rows.Add(row); }
-            public void RemoveBallTemplatesRow(BallTemplatesRow row) { Rows.Remove(row); }
-            public BallTemplatesRow FindByTemplateGuid(System.Guid key) { return (BallTemplatesRow)Rows.Find(key); }
         }
 
         public partial class BallTemplatesRow : DataRow
@@ -416,34 +334,8 @@ namespace GALVOTIX.Data.Storage
         public partial class ClubHeadTemplatesDataTable : TypedTable<ClubHeadTemplatesRow>
         {
             public ClubHeadTemplatesDataTable() : base("ClubHeadTemplates") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
-            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
-            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
-            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
-            public DataColumn HeadTypeColumn { get { return Columns["HeadType"]; } }
-            public DataColumn HeadCategoryColumn { get { return Columns["HeadCategory"]; } }
-            public DataColumn HeadBrandColumn { get { return Columns["HeadBrand"]; } }
-            public DataColumn HeadModelColumn { get { return Columns["HeadModel"]; } }
-            public DataColumn HeadModelLoftColumn { get { return Columns["HeadModelLoft"]; } }
-            public DataColumn HeadHoselDiameterColumn { get { return Columns["HeadHoselDiameter"]; } }
-            public DataColumn HeadActualLoftColumn { get { return Columns["HeadActualLoft"]; } }
-            public DataColumn HeadRollRadiusColumn { get { return Columns["HeadRollRadius"]; } }
-            public DataColumn HeadBulgeRadiusColumn { get { return Columns["HeadBulgeRadius"]; } }
-            public DataColumn HeadVerticalMOIColumn { get { return Columns["HeadVerticalMOI"]; } }
-            public DataColumn HeadHorizontalMOIColumn { get { return Columns["HeadHorizontalMOI"]; } }
-            public DataColumn HeadWeightColumn { get { return Columns["HeadWeight"]; } }
-            public DataColumn HeadFaceWidthColumn { get { return Columns["HeadFaceWidth"]; } }
-            public DataColumn HeadFaceHeightColumn { get { return Columns["HeadFaceHeight"]; } }
-            public DataColumn HeadDepthColumn { get { return Columns["HeadDepth"]; } }
-            public DataColumn HeadCORnormalColumn { get { return Columns["HeadCORnormal"]; } }
-            public DataColumn HeadCORtangentialColumn { get { return Columns["HeadCORtangential"]; } }
-            public DataColumn HeadVerticalCOGColumn { get { return Columns["HeadVerticalCOG"]; } }
-            public DataColumn HeadHorizontalCOGColumn { get { return Columns["HeadHorizontalCOG"]; } }
             public ClubHeadTemplatesRow NewClubHeadTemplatesRow() { return (ClubHeadTemplatesRow)NewRow(); }
             public void AddClubHeadTemplatesRow(ClubHeadTemplatesRow row) { Rows.Add(row); }
-            public void RemoveClubHeadTemplatesRow(ClubHeadTemplatesRow row) { Rows.Remove(row); }
             public ClubHeadTemplatesRow FindByTemplateGuid(System.Guid key) { return (ClubHeadTemplatesRow)Rows.Find(key); }
         }
 
@@ -480,26 +372,8 @@ namespace GALVOTIX.Data.Storage
         public partial class ClubShaftTemplatesDataTable : TypedTable<ClubShaftTemplatesRow>
         {
             public ClubShaftTemplatesDataTable() : base("ClubShaftTemplates") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
-            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
-            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
-            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
-            public DataColumn ShaftTypeColumn { get { return Columns["ShaftType"]; } }
-            public DataColumn ShaftCategoryColumn { get { return Columns["ShaftCategory"]; } }
-            public DataColumn ShaftBrandColumn { get { return Columns["ShaftBrand"]; } }
-            public DataColumn ShaftModelColumn { get { return Columns["ShaftModel"]; } }
-            public DataColumn ShaftFlexColumn { get { return Columns["ShaftFlex"]; } }
-            public DataColumn ShaftTipDiameterColumn { get { return Columns["ShaftTipDiameter"]; } }
-            public DataColumn ShaftWeightColumn { get { return Columns["ShaftWeight"]; } }
-            public DataColumn ShaftFlexCPMColumn { get { return Columns["ShaftFlexCPM"]; } }
-            public DataColumn ShaftTorqueColumn { get { return Columns["ShaftTorque"]; } }
-            public DataColumn ShaftTipDeflectionColumn { get { return Columns["ShaftTipDeflection"]; } }
-            public DataColumn ShaftDeflectionPointFromTipColumn { get { return Columns["ShaftDeflectionPointFromTip"]; } }
             public ClubShaftTemplatesRow NewClubShaftTemplatesRow() { return (ClubShaftTemplatesRow)NewRow(); }
             public void AddClubShaftTemplatesRow(ClubShaftTemplatesRow row) { Rows.Add(row); }
-            public void RemoveClubShaftTemplatesRow(ClubShaftTemplatesRow row) { Rows.Remove(row); }
             public ClubShaftTemplatesRow FindByTemplateGuid(System.Guid key) { return (ClubShaftTemplatesRow)Rows.Find(key); }
         }
 
@@ -528,36 +402,8 @@ namespace GALVOTIX.Data.Storage
         public partial class ClubHeadTemplatesViewDataTable : TypedTable<ClubHeadTemplatesViewRow>
         {
             public ClubHeadTemplatesViewDataTable() : base("ClubHeadTemplatesView") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
-            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
-            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
-            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
-            public DataColumn HeadTypeColumn { get { return Columns["HeadType"]; } }
-            public DataColumn HeadCategoryColumn { get { return Columns["HeadCategory"]; } }
-            public DataColumn HeadBrandColumn { get { return Columns["HeadBrand"]; } }
-            public DataColumn HeadModelColumn { get { return Columns["HeadModel"]; } }
-            public DataColumn HeadModelLoftColumn { get { return Columns["HeadModelLoft"]; } }
-            public DataColumn HeadHoselDiameterColumn { get { return Columns["HeadHoselDiameter"]; } }
-            public DataColumn HeadActualLoftColumn { get { return Columns["HeadActualLoft"]; } }
-            public DataColumn HeadRollRadiusColumn { get { return Columns["HeadRollRadius"]; } }
-            public DataColumn HeadBulgeRadiusColumn { get { return Columns["HeadBulgeRadius"]; } }
-            public DataColumn HeadVerticalMOIColumn { get { return Columns["HeadVerticalMOI"]; } }
-            public DataColumn HeadHorizontalMOIColumn { get { return Columns["HeadHorizontalMOI"]; } }
-            public DataColumn HeadWeightColumn { get { return Columns["HeadWeight"]; } }
-            public DataColumn HeadFaceWidthColumn { get { return Columns["HeadFaceWidth"]; } }
-            public DataColumn HeadFaceHeightColumn { get { return Columns["HeadFaceHeight"]; } }
-            public DataColumn HeadDepthColumn { get { return Columns["HeadDepth"]; } }
-            public DataColumn HeadCORnormalColumn { get { return Columns["HeadCORnormal"]; } }
-            public DataColumn HeadCORtangentialColumn { get { return Columns["HeadCORtangential"]; } }
-            public DataColumn HeadVerticalCOGColumn { get { return Columns["HeadVerticalCOG"]; } }
-            public DataColumn HeadHorizontalCOGColumn { get { return Columns["HeadHorizontalCOG"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubHeadTemplatesViewRow NewClubHeadTemplatesViewRow() { return (ClubHeadTemplatesViewRow)NewRow(); }
             public void AddClubHeadTemplatesViewRow(ClubHeadTemplatesViewRow row) { Rows.Add(row); }
-            public void RemoveClubHeadTemplatesViewRow(ClubHeadTemplatesViewRow row) { Rows.Remove(row); }
-            public ClubHeadTemplatesViewRow FindByTemplateGuid(System.Guid key) { return (ClubHeadTemplatesViewRow)Rows.Find(key); }
         }
 
         public partial class ClubHeadTemplatesViewRow : DataRow
@@ -596,28 +442,8 @@ namespace GALVOTIX.Data.Storage
         public partial class ClubShaftTemplatesViewDataTable : TypedTable<ClubShaftTemplatesViewRow>
         {
             public ClubShaftTemplatesViewDataTable() : base("ClubShaftTemplatesView") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn TemplateNameColumn { get { return Columns["TemplateName"]; } }
-            public DataColumn IdentifierData_UserGuidColumn { get { return Columns["IdentifierData_UserGuid"]; } }
-            public DataColumn rowguidColumn { get { return Columns["rowguid"]; } }
-            public DataColumn UserDeletedColumn { get { return Columns["UserDeleted"]; } }
-            public DataColumn IsGenericColumn { get { return Columns["IsGeneric"]; } }
-            public DataColumn ShaftTypeColumn { get { return Columns["ShaftType"]; } }
-            public DataColumn ShaftCategoryColumn { get { return Columns["ShaftCategory"]; } }
-            public DataColumn ShaftBrandColumn { get { return Columns["ShaftBrand"]; } }
-            public DataColumn ShaftModelColumn { get { return Columns["ShaftModel"]; } }
-            public DataColumn ShaftFlexColumn { get { return Columns["ShaftFlex"]; } }
-            public DataColumn ShaftTipDiameterColumn { get { return Columns["ShaftTipDiameter"]; } }
-            public DataColumn ShaftWeightColumn { get { return Columns["ShaftWeight"]; } }
-            public DataColumn ShaftFlexCPMColumn { get { return Columns["ShaftFlexCPM"]; } }
-            public DataColumn ShaftTorqueColumn { get { return Columns["ShaftTorque"]; } }
-            public DataColumn ShaftTipDeflectionColumn { get { return Columns["ShaftTipDeflection"]; } }
-            public DataColumn ShaftDeflectionPointFromTipColumn { get { return Columns["ShaftDeflectionPointFromTip"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubShaftTemplatesViewRow NewClubShaftTemplatesViewRow() { return (ClubShaftTemplatesViewRow)NewRow(); }
             public void AddClubShaftTemplatesViewRow(ClubShaftTemplatesViewRow row) { Rows.Add(row); }
-            public void RemoveClubShaftTemplatesViewRow(ClubShaftTemplatesViewRow row) { Rows.Remove(row); }
-            public ClubShaftTemplatesViewRow FindByTemplateGuid(System.Guid key) { return (ClubShaftTemplatesViewRow)Rows.Find(key); }
         }
 
         public partial class ClubShaftTemplatesViewRow : DataRow
@@ -648,12 +474,8 @@ namespace GALVOTIX.Data.Storage
         public partial class ClubHeadTemplatesHelperDataTable : TypedTable<ClubHeadTemplatesHelperRow>
         {
             public ClubHeadTemplatesHelperDataTable() : base("ClubHeadTemplatesHelper") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubHeadTemplatesHelperRow NewClubHeadTemplatesHelperRow() { return (ClubHeadTemplatesHelperRow)NewRow(); }
             public void AddClubHeadTemplatesHelperRow(ClubHeadTemplatesHelperRow row) { Rows.Add(row); }
-            public void RemoveClubHeadTemplatesHelperRow(ClubHeadTemplatesHelperRow row) { Rows.Remove(row); }
-            public ClubHeadTemplatesHelperRow FindByTemplateGuid(System.Guid key) { return (ClubHeadTemplatesHelperRow)Rows.Find(key); }
         }
 
         public partial class ClubHeadTemplatesHelperRow : DataRow
@@ -666,12 +488,8 @@ namespace GALVOTIX.Data.Storage
         public partial class ClubShaftTemplatesHelperDataTable : TypedTable<ClubShaftTemplatesHelperRow>
         {
             public ClubShaftTemplatesHelperDataTable() : base("ClubShaftTemplatesHelper") { }
-            public DataColumn TemplateGuidColumn { get { return Columns["TemplateGuid"]; } }
-            public DataColumn VisibilityColumn { get { return Columns["Visibility"]; } }
             public ClubShaftTemplatesHelperRow NewClubShaftTemplatesHelperRow() { return (ClubShaftTemplatesHelperRow)NewRow(); }
             public void AddClubShaftTemplatesHelperRow(ClubShaftTemplatesHelperRow row) { Rows.Add(row); }
-            public void RemoveClubShaftTemplatesHelperRow(ClubShaftTemplatesHelperRow row) { Rows.Remove(row); }
-            public ClubShaftTemplatesHelperRow FindByTemplateGuid(System.Guid key) { return (ClubShaftTemplatesHelperRow)Rows.Find(key); }
         }
 
         public partial class ClubShaftTemplatesHelperRow : DataRow

@@ -120,8 +120,6 @@ namespace GALVOTIX.Data.Storage.TMOItemsDSTableAdapters
         }
     }
 
-    public class BallTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.BallTemplatesDataTable> { }
-
     public class ClubHeadTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.ClubHeadTemplatesDataTable> { }
 
     public class ClubShaftTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.ClubShaftTemplatesDataTable> { }

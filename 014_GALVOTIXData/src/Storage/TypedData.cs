@@ -17,7 +17,7 @@ namespace GALVOTIX.Data.Storage
     {
         private static readonly Dictionary<string, List<DataColumn>> tables = new Dictionary<string, List<DataColumn>>();
 
-        public static string Text { get; private set; }
+        private static string Text { get; set; }
 
         static DataBaseSchema()
         {
@@ -190,13 +190,6 @@ namespace GALVOTIX.Data.Storage
 
         public virtual TTable GetData() { return Select(null); }
 
-        public virtual int Fill(TTable table)
-        {
-            table.Clear();
-            table.Merge(GetData());
-            return table.Rows.Count;
-        }
-
         /// <summary>Rows matching the condition; its @p0, @p1... take the values in order.</summary>
         protected TTable Select(string where, params object[] values)
         {
@@ -239,8 +232,6 @@ namespace GALVOTIX.Data.Storage
         }
 
         public virtual int Update(TTable table) { return Update(table.Select(null, null, DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted)); }
-
-        public virtual int Update(DataRow dataRow) { return Update(new DataRow[] { dataRow }); }
 
         /// <summary>Inserts, updates and deletes the rows by their RowState, keyed on the primary key.</summary>
         public virtual int Update(DataRow[] dataRows)

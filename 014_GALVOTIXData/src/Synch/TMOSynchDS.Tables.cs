@@ -9,15 +9,8 @@ namespace GALVOTIX.Data.Synch
         public partial class SubscriptionsInfoDataTable : TypedTable<SubscriptionsInfoRow>
         {
             public SubscriptionsInfoDataTable() : base("SubscriptionsInfo") { }
-            public DataColumn SubscriptionGuidColumn { get { return Columns["SubscriptionGuid"]; } }
-            public DataColumn PublisherColumn { get { return Columns["Publisher"]; } }
-            public DataColumn PublisherDatabaseColumn { get { return Columns["PublisherDatabase"]; } }
-            public DataColumn PublicationColumn { get { return Columns["Publication"]; } }
-            public DataColumn LastSyncDateColumn { get { return Columns["LastSyncDate"]; } }
             public SubscriptionsInfoRow NewSubscriptionsInfoRow() { return (SubscriptionsInfoRow)NewRow(); }
             public void AddSubscriptionsInfoRow(SubscriptionsInfoRow row) { Rows.Add(row); }
-            public void RemoveSubscriptionsInfoRow(SubscriptionsInfoRow row) { Rows.Remove(row); }
-            public SubscriptionsInfoRow FindBySubscriptionGuid(System.Guid key) { return (SubscriptionsInfoRow)Rows.Find(key); }
         }
 
         public partial class SubscriptionsInfoRow : DataRow

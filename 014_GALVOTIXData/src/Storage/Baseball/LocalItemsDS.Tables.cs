@@ -9,27 +9,8 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class PitchersDataTable : TypedTable<Pitcher>
         {
             public PitchersDataTable() : base("Pitchers") { }
-            public DataColumn _PitcherGuidColumn { get { return Columns["_PitcherGuid"]; } }
-            public DataColumn _NameColumn { get { return Columns["_Name"]; } }
-            public DataColumn _EmailColumn { get { return Columns["_Email"]; } }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _IdentifierData_GroupGuidColumn { get { return Columns["_IdentifierData_GroupGuid"]; } }
-            public DataColumn _IdentifierData_GroupNameColumn { get { return Columns["_IdentifierData_GroupName"]; } }
-            public DataColumn _ExternalIDColumn { get { return Columns["_ExternalID"]; } }
-            public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
-            public DataColumn _UserDeletedColumn { get { return Columns["_UserDeleted"]; } }
-            public DataColumn _NotesColumn { get { return Columns["_Notes"]; } }
-            public DataColumn _NroStrokesColumn { get { return Columns["_NroStrokes"]; } }
-            public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
-            public DataColumn _GenderColumn { get { return Columns["_Gender"]; } }
-            public DataColumn _DexterityColumn { get { return Columns["_Dexterity"]; } }
-            public DataColumn _BirthDateColumn { get { return Columns["_BirthDate"]; } }
-            public DataColumn _AddressColumn { get { return Columns["_Address"]; } }
-            public DataColumn _HeightColumn { get { return Columns["_Height"]; } }
-            public DataColumn _WeightColumn { get { return Columns["_Weight"]; } }
             public Pitcher NewPitcher() { return (Pitcher)NewRow(); }
             public void AddPitcher(Pitcher row) { Rows.Add(row); }
-            public void RemovePitcher(Pitcher row) { Rows.Remove(row); }
             public Pitcher FindBy_PitcherGuid(System.Guid key) { return (Pitcher)Rows.Find(key); }
         }
 
@@ -74,29 +55,8 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class BattersDataTable : TypedTable<Batter>
         {
             public BattersDataTable() : base("Batters") { }
-            public DataColumn _BatterGuidColumn { get { return Columns["_BatterGuid"]; } }
-            public DataColumn _NameColumn { get { return Columns["_Name"]; } }
-            public DataColumn _EmailColumn { get { return Columns["_Email"]; } }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _IdentifierData_GroupGuidColumn { get { return Columns["_IdentifierData_GroupGuid"]; } }
-            public DataColumn _IdentifierData_GroupNameColumn { get { return Columns["_IdentifierData_GroupName"]; } }
-            public DataColumn _ExternalIDColumn { get { return Columns["_ExternalID"]; } }
-            public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
-            public DataColumn _UserDeletedColumn { get { return Columns["_UserDeleted"]; } }
-            public DataColumn _NotesColumn { get { return Columns["_Notes"]; } }
-            public DataColumn _NroStrokesColumn { get { return Columns["_NroStrokes"]; } }
-            public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
-            public DataColumn _GenderColumn { get { return Columns["_Gender"]; } }
-            public DataColumn _DexterityColumn { get { return Columns["_Dexterity"]; } }
-            public DataColumn _BirthDateColumn { get { return Columns["_BirthDate"]; } }
-            public DataColumn _AddressColumn { get { return Columns["_Address"]; } }
-            public DataColumn _HeightColumn { get { return Columns["_Height"]; } }
-            public DataColumn _WeightColumn { get { return Columns["_Weight"]; } }
-            public DataColumn _StrikeZoneLowerHeightColumn { get { return Columns["_StrikeZoneLowerHeight"]; } }
-            public DataColumn _StrikeZoneUpperHeightColumn { get { return Columns["_StrikeZoneUpperHeight"]; } }
             public Batter NewBatter() { return (Batter)NewRow(); }
             public void AddBatter(Batter row) { Rows.Add(row); }
-            public void RemoveBatter(Batter row) { Rows.Remove(row); }
             public Batter FindBy_BatterGuid(System.Guid key) { return (Batter)Rows.Find(key); }
         }
 
@@ -145,24 +105,8 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class BatsDataTable : TypedTable<Bat>
         {
             public BatsDataTable() : base("Bats") { }
-            public DataColumn _BatGuidColumn { get { return Columns["_BatGuid"]; } }
-            public DataColumn _NameColumn { get { return Columns["_Name"]; } }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
-            public DataColumn _UserDeletedColumn { get { return Columns["_UserDeleted"]; } }
-            public DataColumn _NotesColumn { get { return Columns["_Notes"]; } }
-            public DataColumn _NroStrokesColumn { get { return Columns["_NroStrokes"]; } }
-            public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
-            public DataColumn _CategoryColumn { get { return Columns["_Category"]; } }
-            public DataColumn _TypeColumn { get { return Columns["_Type"]; } }
-            public DataColumn _LengthColumn { get { return Columns["_Length"]; } }
-            public DataColumn _WeightColumn { get { return Columns["_Weight"]; } }
-            public DataColumn _BarrelDiameterColumn { get { return Columns["_BarrelDiameter"]; } }
-            public DataColumn _WallThicknessColumn { get { return Columns["_WallThickness"]; } }
-            public DataColumn _EndLoadedColumn { get { return Columns["_EndLoaded"]; } }
             public Bat NewBat() { return (Bat)NewRow(); }
             public void AddBat(Bat row) { Rows.Add(row); }
-            public void RemoveBat(Bat row) { Rows.Remove(row); }
             public Bat FindBy_BatGuid(System.Guid key) { return (Bat)Rows.Find(key); }
         }
 
@@ -202,27 +146,8 @@ namespace GALVOTIX.Data.Storage.Baseball
         public partial class BaseballBallsDataTable : TypedTable<BaseballBall>
         {
             public BaseballBallsDataTable() : base("BaseballBalls") { }
-            public DataColumn _BaseballBallGuidColumn { get { return Columns["_BaseballBallGuid"]; } }
-            public DataColumn _NameColumn { get { return Columns["_Name"]; } }
-            public DataColumn _IdentifierData_UserGuidColumn { get { return Columns["_IdentifierData_UserGuid"]; } }
-            public DataColumn _IsGenericColumn { get { return Columns["_IsGeneric"]; } }
-            public DataColumn _UserDeletedColumn { get { return Columns["_UserDeleted"]; } }
-            public DataColumn _NotesColumn { get { return Columns["_Notes"]; } }
-            public DataColumn _NroStrokesColumn { get { return Columns["_NroStrokes"]; } }
-            public DataColumn _SelectorHeaderColumn { get { return Columns["_SelectorHeader"]; } }
-            public DataColumn _CategoryColumn { get { return Columns["_Category"]; } }
-            public DataColumn _TypeColumn { get { return Columns["_Type"]; } }
-            public DataColumn _MassColumn { get { return Columns["_Mass"]; } }
-            public DataColumn _DiameterColumn { get { return Columns["_Diameter"]; } }
-            public DataColumn _InertiaColumn { get { return Columns["_Inertia"]; } }
-            public DataColumn _FactorCDColumn { get { return Columns["_FactorCD"]; } }
-            public DataColumn _FactorCLColumn { get { return Columns["_FactorCL"]; } }
-            public DataColumn _FactorCSColumn { get { return Columns["_FactorCS"]; } }
-            public DataColumn _CorNormalColumn { get { return Columns["_CorNormal"]; } }
-            public DataColumn _CorTangentialColumn { get { return Columns["_CorTangential"]; } }
             public BaseballBall NewBaseballBall() { return (BaseballBall)NewRow(); }
             public void AddBaseballBall(BaseballBall row) { Rows.Add(row); }
-            public void RemoveBaseballBall(BaseballBall row) { Rows.Remove(row); }
             public BaseballBall FindBy_BaseballBallGuid(System.Guid key) { return (BaseballBall)Rows.Find(key); }
         }
 
