@@ -268,9 +268,61 @@ namespace GALVOTIX.Data
             return players;
         }
 
+        /// <summary>1-based rank of the player among the event's players of the group (0 when not there).</summary>
+        public int GetPlayerRank(Guid groupGuid, Guid playerGuid)
+        {
+            return GetRankedUsers(groupGuid).FindIndex(p => p.Guid == playerGuid) + 1;
+        }
+
+        /// <summary>1-based rank of the player in his group (among all players when he has none).</summary>
+        public int GetPlayerGroupRank(Guid playerGuid)
+        {
+            TMOItemsDS.User player = playerAppearanceList.Find(p => p.Guid == playerGuid);
+            return GetPlayerRank(GetFirstPlayerGroup(player), playerGuid);
+        }
+
+        /// <summary>The players of the group (all for Guid.Empty) who have no stroke yet.</summary>
+        public List<TMOItemsDS.User> GetUnrankedUsers(Guid groupGuid)
+        {
+            return playerAppearanceList.FindAll(p => (groupGuid == Guid.Empty || GetFirstPlayerGroup(p) == groupGuid)
+                && GetNumberOfStrokesForPlayer(p.Guid) == 0);
+        }
+
+        public int GetNumOfGroups()
+        {
+            return CurrentEventGroups.Count;
+        }
+
+        public Guid GetGroupByIndex(int index)
+        {
+            return CurrentEventGroups[index].GroupGuid;
+        }
+
+        /// <summary>Index of the group in CurrentEventGroups, -1 when it is not there.</summary>
+        public int GetGroupIndex(Guid groupGuid)
+        {
+            return CurrentEventGroups.FindIndex(g => g.GroupGuid == groupGuid);
+        }
+
         #endregion
 
         #region strokes
+
+        /// <summary>The best stroke of the group's players (all players for Guid.Empty), or null.</summary>
+        public Stroke GetBestStrokeForGroup(Guid groupGuid)
+        {
+            List<Stroke> best = new List<Stroke>();
+            foreach (TMOItemsDS.User player in playerAppearanceList)
+            {
+                if (groupGuid != Guid.Empty && GetFirstPlayerGroup(player) != groupGuid)
+                    continue;
+                Stroke stroke = GetBestStrokeForPlayer(player.Guid);
+                if (stroke != null)
+                    best.Add(stroke);
+            }
+            best.Sort(CurrentEventSettings.CompareStrokes);
+            return best.Count == 0 ? null : best[0];
+        }
 
         /// <summary>Fills the cache with the strokes of the active event from the stroke list.</summary>
         public void UpdateStrokesToCache()

@@ -20,6 +20,21 @@ namespace GALVOTIX.Data
         {
         }
 
+        public float Xf
+        {
+            get { return (float)X; }
+        }
+
+        public float Yf
+        {
+            get { return (float)Y; }
+        }
+
+        public float Zf
+        {
+            get { return (float)Z; }
+        }
+
         public Point3D ToPoint3D()
         {
             return new Point3D(X, Y, Z);
