@@ -1,4 +1,3 @@
-using GALVOTIX.RenderMan.RenderObjects;
 
 namespace GALVOTIX.Gaming.Configuration
 {

@@ -4,14 +4,11 @@ using System.Linq;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Storage.TMOItemsDS;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using GALVOTIX.RenderMan;
 using GALVOTIX.RenderMan.Camera;
 using GALVOTIX.RenderMan.Common;
 using GALVOTIX.RenderMan.Common.Events;
-using GALVOTIX.RenderMan.Effects;
-using GALVOTIX.RenderMan.Lights;
-using GALVOTIX.RenderMan.Materials;
 using GALVOTIX.RenderMan.RendererSystem;
 using GALVOTIX.RenderMan.UserInterface.Controls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
@@ -19,7 +16,6 @@ using GALVOTIX.RenderMan.UserInterface.CustomControls.GameControls;
 using GALVOTIX.Gaming.StateHandling;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Data.Stroke;
-using GALVOTIX.RenderMan.Utils;
 
 namespace GALVOTIX.Gaming.Games {
 
@@ -789,7 +785,7 @@ namespace GALVOTIX.Gaming.Games {
             // Once the ball has been in flight more than 1.2 and is above 12 on Y, the follow
             // camera is put on the behind path. Reset only runs when the path actually changes, so
             // repeated live points do not restart the camera move.
-            if ((e.Point.t > 1.2) && (e.Point.Y > 12)) {
+            if ((e.Point.T > 1.2) && (e.Point.Y > 12)) {
                 if (followCam.CurrentPathName != "Path_Behind") {
                     followCam.SetPath("Path_Behind");
                     followCam.Reset();

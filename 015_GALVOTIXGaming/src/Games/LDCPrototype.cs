@@ -3,6 +3,7 @@ using System;
 namespace GALVOTIX.Gaming.Games
 {
     using GALVOTIX.Data;
+    using GALVOTIX.Gaming.StateHandling;
     using GALVOTIX.RenderMan.UserInterface.Controls;
     using GALVOTIX.RenderMan.UserInterface.CustomControls;
     /// <summary>
@@ -127,7 +128,7 @@ namespace GALVOTIX.Gaming.Games
                 mt.Valid = true;
             }
             EventManager eventManager = EventManager.Instance;
-            EventSettings.RankingFields rankingField = GetCurrentRankingField();
+            string rankingField = GetCurrentRankingField();
             if (stroke.ScoringValid)
             {
                 Stroke newBest = UpdateBestGroupFlag();

@@ -2,6 +2,7 @@ using System;
 using Microsoft.Xna.Framework.Graphics;
 using GALVOTIX.RenderMan;
 using GALVOTIX.Data;
+using GALVOTIX.Gaming.StateHandling;
 using GALVOTIX.RenderMan.UserInterface;
 using Microsoft.Xna.Framework;
 using GALVOTIX.RenderMan.UserInterface.Controls;

@@ -1,12 +1,10 @@
 using System;
 using GALVOTIX.Data;
 using GALVOTIX.Gaming.StateHandling;
-using GALVOTIX.RenderMan.Engines;
 
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.RenderMan.UserInterface.CustomControls.GameControls;
 using Microsoft.Xna.Framework;
-using GALVOTIX.RenderMan.DisplaySystem.Shaders;
 using GALVOTIX.RenderMan.Camera;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
 
