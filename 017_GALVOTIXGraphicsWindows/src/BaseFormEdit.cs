@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.SyvaTro.Data.Conditions;
+using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 using IGolfBallConditions = GALVOTIX.SyvaTro.Data.Conditions.Golf.IBallConditions;
 using IGolfPlayerConditions = GALVOTIX.SyvaTro.Data.Conditions.Golf.IPlayerConditions;
 

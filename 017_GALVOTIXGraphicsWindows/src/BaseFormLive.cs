@@ -3,7 +3,7 @@ using GALVOTIX.Data;
 using GALVOTIX.Data.Speech;
 using GALVOTIX.Gaming;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.RenderMan.GameControl;
+using static GALVOTIX.RenderMan.GameControl;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 using GALVOTIX.SyvaTro.Data.Stroke;

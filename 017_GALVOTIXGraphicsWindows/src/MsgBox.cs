@@ -217,7 +217,7 @@ namespace GALVOTIX.Graphics.Windows
             this.TitleLabel.ObjectIsArrangeable = false;
             this.TitleLabel.ObjectIsHidden = false;
             this.TitleLabel.ObjectIsScalable = false;
-            this.TitleLabel.ObjectOrder = (uint)0;
+            this.TitleLabel.ObjectOrder = 0;
             this.TitleLabel.ShadowColor = System.Drawing.Color.Black;
             this.TitleLabel.Size = new System.Drawing.Size(488, 48);
             this.TitleLabel.TabIndex = 1;
@@ -252,7 +252,7 @@ namespace GALVOTIX.Graphics.Windows
             this.OK_Button.ObjectIsArrangeable = false;
             this.OK_Button.ObjectIsHidden = false;
             this.OK_Button.ObjectIsScalable = false;
-            this.OK_Button.ObjectOrder = (uint)0;
+            this.OK_Button.ObjectOrder = 0;
             this.OK_Button.Size = new System.Drawing.Size(125, 45);
             this.OK_Button.TabIndex = 2;
             this.OK_Button.UseInternalBackgroundGradient = false;
@@ -283,7 +283,7 @@ namespace GALVOTIX.Graphics.Windows
             this.Cancel_Button.ObjectIsArrangeable = false;
             this.Cancel_Button.ObjectIsHidden = false;
             this.Cancel_Button.ObjectIsScalable = false;
-            this.Cancel_Button.ObjectOrder = (uint)0;
+            this.Cancel_Button.ObjectOrder = 0;
             this.Cancel_Button.Size = new System.Drawing.Size(125, 45);
             this.Cancel_Button.TabIndex = 2;
             this.Cancel_Button.UseInternalBackgroundGradient = false;
@@ -312,7 +312,7 @@ namespace GALVOTIX.Graphics.Windows
             this.MessageLabelBackground.ObjectIsArrangeable = false;
             this.MessageLabelBackground.ObjectIsHidden = false;
             this.MessageLabelBackground.ObjectIsScalable = false;
-            this.MessageLabelBackground.ObjectOrder = (uint)0;
+            this.MessageLabelBackground.ObjectOrder = 0;
             this.MessageLabelBackground.ShadowColor = System.Drawing.Color.Black;
             this.MessageLabelBackground.Size = new System.Drawing.Size(488, 277);
             this.MessageLabelBackground.TabIndex = 0;
@@ -369,7 +369,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label2.ObjectIsArrangeable = true;
             this.label2.ObjectIsHidden = false;
             this.label2.ObjectIsScalable = false;
-            this.label2.ObjectOrder = (uint)0;
+            this.label2.ObjectOrder = 0;
             this.label2.ShadowColor = System.Drawing.Color.Black;
             this.label2.Size = new System.Drawing.Size(504, 400);
             this.label2.TabIndex = 0;
@@ -402,7 +402,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnBug.ObjectIsArrangeable = false;
             this.btnBug.ObjectIsHidden = false;
             this.btnBug.ObjectIsScalable = false;
-            this.btnBug.ObjectOrder = ((uint)(0u));
+            this.btnBug.ObjectOrder = 0;
             this.btnBug.Size = new System.Drawing.Size(125, 45);
             this.btnBug.TabIndex = 3;
             this.btnBug.UseInternalBackgroundGradient = false;
@@ -433,7 +433,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnClose.ObjectIsArrangeable = false;
             this.btnClose.ObjectIsHidden = false;
             this.btnClose.ObjectIsScalable = false;
-            this.btnClose.ObjectOrder = ((uint)(0u));
+            this.btnClose.ObjectOrder = 0;
             this.btnClose.Size = new System.Drawing.Size(125, 45);
             this.btnClose.TabIndex = 2;
             this.btnClose.UseInternalBackgroundGradient = false;
@@ -464,7 +464,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnNo.ObjectIsArrangeable = false;
             this.btnNo.ObjectIsHidden = false;
             this.btnNo.ObjectIsScalable = false;
-            this.btnNo.ObjectOrder = ((uint)(0u));
+            this.btnNo.ObjectOrder = 0;
             this.btnNo.Size = new System.Drawing.Size(125, 45);
             this.btnNo.TabIndex = 1;
             this.btnNo.UseInternalBackgroundGradient = false;
@@ -496,7 +496,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnYes.ObjectIsArrangeable = false;
             this.btnYes.ObjectIsHidden = false;
             this.btnYes.ObjectIsScalable = false;
-            this.btnYes.ObjectOrder = ((uint)(0u));
+            this.btnYes.ObjectOrder = 0;
             this.btnYes.Size = new System.Drawing.Size(125, 45);
             this.btnYes.TabIndex = 0;
             this.btnYes.UseInternalBackgroundGradient = false;

@@ -152,7 +152,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label_LayoutControl.ObjectIsArrangeable = true;
             this.label_LayoutControl.ObjectIsHidden = false;
             this.label_LayoutControl.ObjectIsScalable = false;
-            this.label_LayoutControl.ObjectOrder = ((uint)(0u));
+            this.label_LayoutControl.ObjectOrder = 0;
             this.label_LayoutControl.ShadowColor = System.Drawing.Color.Black;
             this.label_LayoutControl.Size = new System.Drawing.Size(478, 637);
             this.label_LayoutControl.TabIndex = 40;
@@ -181,7 +181,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label12.ObjectIsArrangeable = false;
             this.label12.ObjectIsHidden = false;
             this.label12.ObjectIsScalable = false;
-            this.label12.ObjectOrder = ((uint)(0u));
+            this.label12.ObjectOrder = 0;
             this.label12.ShadowColor = System.Drawing.Color.Black;
             this.label12.Size = new System.Drawing.Size(470, 170);
             this.label12.TabIndex = 27;
@@ -224,7 +224,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnShotSwingAnalysis.ObjectIsArrangeable = false;
             this.btnShotSwingAnalysis.ObjectIsHidden = false;
             this.btnShotSwingAnalysis.ObjectIsScalable = false;
-            this.btnShotSwingAnalysis.ObjectOrder = ((uint)(0u));
+            this.btnShotSwingAnalysis.ObjectOrder = 0;
             this.btnShotSwingAnalysis.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
             this.btnShotSwingAnalysis.Size = new System.Drawing.Size(400, 55);
             this.btnShotSwingAnalysis.TabIndex = 1;
@@ -250,7 +250,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label7.ObjectIsArrangeable = false;
             this.label7.ObjectIsHidden = false;
             this.label7.ObjectIsScalable = false;
-            this.label7.ObjectOrder = ((uint)(0u));
+            this.label7.ObjectOrder = 0;
             this.label7.ShadowColor = System.Drawing.Color.Black;
             this.label7.Size = new System.Drawing.Size(470, 170);
             this.label7.TabIndex = 26;
@@ -291,7 +291,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnFindYourDistance.ObjectIsArrangeable = false;
             this.btnFindYourDistance.ObjectIsHidden = false;
             this.btnFindYourDistance.ObjectIsScalable = false;
-            this.btnFindYourDistance.ObjectOrder = ((uint)(0u));
+            this.btnFindYourDistance.ObjectOrder = 0;
             this.btnFindYourDistance.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
             this.btnFindYourDistance.Size = new System.Drawing.Size(400, 55);
             this.btnFindYourDistance.TabIndex = 0;
@@ -317,7 +317,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label9.ObjectIsArrangeable = false;
             this.label9.ObjectIsHidden = false;
             this.label9.ObjectIsScalable = false;
-            this.label9.ObjectOrder = ((uint)(0u));
+            this.label9.ObjectOrder = 0;
             this.label9.ShadowColor = System.Drawing.Color.Black;
             this.label9.Size = new System.Drawing.Size(470, 170);
             this.label9.TabIndex = 28;
@@ -358,7 +358,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnApproachPractice.ObjectIsArrangeable = false;
             this.btnApproachPractice.ObjectIsHidden = false;
             this.btnApproachPractice.ObjectIsScalable = false;
-            this.btnApproachPractice.ObjectOrder = ((uint)(0u));
+            this.btnApproachPractice.ObjectOrder = 0;
             this.btnApproachPractice.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
             this.btnApproachPractice.Size = new System.Drawing.Size(400, 55);
             this.btnApproachPractice.TabIndex = 2;
@@ -386,7 +386,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label18.ObjectIsArrangeable = false;
             this.label18.ObjectIsHidden = false;
             this.label18.ObjectIsScalable = false;
-            this.label18.ObjectOrder = ((uint)(0u));
+            this.label18.ObjectOrder = 0;
             this.label18.ShadowColor = System.Drawing.Color.Black;
             this.label18.Size = new System.Drawing.Size(1024, 60);
             this.label18.TabIndex = 41;
@@ -415,7 +415,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label17.ObjectIsArrangeable = false;
             this.label17.ObjectIsHidden = false;
             this.label17.ObjectIsScalable = false;
-            this.label17.ObjectOrder = ((uint)(1u));
+            this.label17.ObjectOrder = 1;
             this.label17.Padding = new System.Windows.Forms.Padding(0, 15, 0, 0);
             this.label17.ShadowColor = System.Drawing.Color.Black;
             this.label17.Size = new System.Drawing.Size(342, 30);
@@ -458,7 +458,7 @@ namespace GALVOTIX.Graphics.Windows
             this.label19.ObjectIsArrangeable = false;
             this.label19.ObjectIsHidden = false;
             this.label19.ObjectIsScalable = false;
-            this.label19.ObjectOrder = ((uint)(0u));
+            this.label19.ObjectOrder = 0;
             this.label19.ShadowColor = System.Drawing.Color.Black;
             this.label19.Size = new System.Drawing.Size(1024, 60);
             this.label19.TabIndex = 42;
@@ -488,7 +488,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnHelp.ObjectIsArrangeable = true;
             this.btnHelp.ObjectIsHidden = false;
             this.btnHelp.ObjectIsScalable = false;
-            this.btnHelp.ObjectOrder = ((uint)(1u));
+            this.btnHelp.ObjectOrder = 1;
             this.btnHelp.Padding = new System.Windows.Forms.Padding(5);
             this.btnHelp.Size = new System.Drawing.Size(45, 45);
             this.btnHelp.TabIndex = 4;
@@ -527,7 +527,7 @@ namespace GALVOTIX.Graphics.Windows
             this.btnBack.ObjectIsArrangeable = true;
             this.btnBack.ObjectIsHidden = false;
             this.btnBack.ObjectIsScalable = false;
-            this.btnBack.ObjectOrder = ((uint)(0u));
+            this.btnBack.ObjectOrder = 0;
             this.btnBack.Padding = new System.Windows.Forms.Padding(5);
             this.btnBack.Size = new System.Drawing.Size(125, 45);
             this.btnBack.TabIndex = 3;
