@@ -170,16 +170,28 @@ namespace GALVOTIX.Graphics.Controls
             textBox1.Top = (Height - textBox1.Height) / 2;
         }
 
+        /// <summary>
+        /// The sizes are fixed from the first Load on; before, the base constructor's font and the
+        /// subclasses' controls are still being set up.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            FixSizes();
+        }
+
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            FixSizes();
+            if (IsHandleCreated)
+                FixSizes();
         }
 
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            FixSizes();
+            if (IsHandleCreated)
+                FixSizes();
         }
 
         protected override void OnForeColorChanged(EventArgs e)
