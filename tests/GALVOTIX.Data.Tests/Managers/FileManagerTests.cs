@@ -33,5 +33,14 @@ namespace GALVOTIX.Data.Tests.Managers
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void AStreamShorterThanItsCounterBlockIsRejected()
+        {
+            using (MemoryStream output = new MemoryStream())
+            {
+                Assert.Throws<InvalidDataException>(() => FileManager.DecryptStream(new MemoryStream(new byte[5]), output));
+            }
+        }
     }
 }

@@ -39,5 +39,27 @@ namespace GALVOTIX.Data.Tests.Managers
                 Assert.Equal(ann.Guid, changes[1].oldValue);
             }
         }
+
+        [Fact]
+        public void TheSavedPlayerIsCurrentAgainAfterTheNextLogin()
+        {
+            using (TestDatabase db = new TestDatabase())
+            {
+                PlayerListProvider provider = new PlayerListProvider();
+                TMOItemsDS.UsersDataTable players = provider.GetList(Guid.Empty, false);
+                TMOItemsDS.User bob = provider.NewPlayer(players);
+                provider.AddNewPlayer(Guid.Empty, players, bob);
+                string settings = Path.Combine(db.Folder, "settings.xml");
+
+                UserManager before = new UserManager(new Context(settings));
+                before.LoginGenericUser();
+                before.SetCurrentPlayer(bob.Guid);
+                before.SaveUserSettingsGolf();
+
+                UserManager after = new UserManager(new Context(settings));
+                after.LoginGenericUser();
+                Assert.Equal(bob.Guid, after.CurrentPlayer.Guid);
+            }
+        }
     }
 }
