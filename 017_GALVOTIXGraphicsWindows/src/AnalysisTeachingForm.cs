@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Graphics.Controls;
 using System.Diagnostics;
-using GALVOTIX.Graphics.Controls.PagerGALVOTIX;
-using GALVOTIX.Graphics.Controls.SeriesStatsGrid;
+using static GALVOTIX.Graphics.Controls.PagerGALVOTIX;
+using static GALVOTIX.Graphics.Controls.SeriesStatsGrid;
 
 namespace GALVOTIX.Graphics.Windows
 {
@@ -281,7 +281,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.ShowHistorical = true;
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(400, 40);
             this.seriesSelectorGALVOTIX1.TabIndex = 0;
-            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
             // 
             // btnBack
             // 

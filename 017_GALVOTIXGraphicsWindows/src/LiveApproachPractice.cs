@@ -1,5 +1,4 @@
 using GALVOTIX.Data;
-using GALVOTIX.Data.DataSets;
 using GALVOTIX.RenderMan;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Data.Conditions;

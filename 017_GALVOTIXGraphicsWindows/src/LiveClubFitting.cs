@@ -1284,7 +1284,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor1 = System.Drawing.Color.FromArgb(0, 0, 0, 0);
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(50, 0, 0, 0);
             this.seriesSelectorGALVOTIX1.Location = new System.Drawing.Point(3, 49);
-            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SinglePicker;
+            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SingleChoice;
             this.seriesSelectorGALVOTIX1.MouseShow = true;
             this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "";
             this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";
@@ -1304,7 +1304,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(322, 45);
             this.seriesSelectorGALVOTIX1.TabIndex = 2;
             this.seriesSelectorGALVOTIX1.UseInternalBackgroundGradient = false;
-            this.seriesSelectorGALVOTIX1.OnReferenceSeriesChanged += new GALVOTIX.Data.ReferenceSeriesChanged(this.seriesSelectorGALVOTIX1_OnReferenceSeriesChanged);
+            this.seriesSelectorGALVOTIX1.OnReferenceSeriesChanged += new GALVOTIX.Graphics.Controls.ReferenceSeriesChanged(this.seriesSelectorGALVOTIX1_OnReferenceSeriesChanged);
             // 
             // seriesIntruder1
             // 

@@ -220,7 +220,7 @@ namespace GALVOTIX.Graphics.Windows
 		    this.seriesIntruder1.TitleBoxBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(103)))), ((int)(((byte)(54)))));
 		    this.seriesIntruder1.TitleBoxColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
 		    this.seriesIntruder1.UseInternalBackgroundGradient = false;
-		    this.seriesIntruder1.ValuesToShow = GALVOTIX.Graphics.Controls.SeriesIntruder.NumberOfValuesToShow.SHOW_ONLY_LAST;
+		    this.seriesIntruder1.ValuesToShow = 1;
 		    this.seriesIntruder1.OnBeforeStrokeDeleted += new GALVOTIX.Graphics.Controls.BeforeStrokeDeleted(this.seriesIntruder1_OnBeforeStrokeDeleted);
 		    this.seriesIntruder1.OnStrokeDeleted += new GALVOTIX.Graphics.Controls.StrokeDeleted(this.seriesIntruder1_OnStrokeDeleted);
 		    // 
@@ -411,7 +411,7 @@ namespace GALVOTIX.Graphics.Windows
 		    this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 		    this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 		    this.seriesSelectorGALVOTIX1.Location = new System.Drawing.Point(3, 51);
-		    this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SINGLE;
+		    this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SingleChoice;
 		    this.seriesSelectorGALVOTIX1.MouseShow = true;
 		    this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "";
 		    this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";

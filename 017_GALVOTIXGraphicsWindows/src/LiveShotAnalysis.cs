@@ -39,10 +39,10 @@ namespace GALVOTIX.Graphics.Windows
 
             // This is a static field of the base class, so each load points it at this form's
             // control.
-            BaseFormLive.trajectoryControl = this.trajectoryControl1;
-            BaseFormLive.trajectoryControl.ChangeVisibilityEvent += new GameControl.VisibilityHandler(StopTrajectories);
+            base.trajectoryControl = this.trajectoryControl1;
+            base.trajectoryControl.ChangeVisibilityEvent += new GameControl.VisibilityHandler(StopTrajectories);
 
-            if (BaseFormLive.context.MeasurementMode == MeasurementMode.Club)
+            if (base.context.MeasurementMode == MeasurementMode.Club)
             {
                 // In club mode the label drops to 11 pt and keeps the font name and style.
                 radarHardwareMode1.Font = new Font(radarHardwareMode1.Font.Name, 11, radarHardwareMode1.Font.Style);
@@ -66,7 +66,7 @@ namespace GALVOTIX.Graphics.Windows
                 return;
             }
             
-            BaseFormLive.InitStat(FormManager.FormType.StatShotAnalysis);
+            base.InitStat(FormManager.FormType.StatShotAnalysis);
 
             // At run time the split sits at half the parent's client height, e.g. 768 gives 384,
             // replacing the designer's 358.
@@ -144,8 +144,8 @@ namespace GALVOTIX.Graphics.Windows
             comboField_FaceAngle.Init(strokeManager, "FaceAngle", null, null, null);
            
             ComboFieldsPage page1 = new ComboFieldsPage("P1", true);
-            ComboFieldsPage page2 = new ComboFieldsPage("P2");
-            ComboFieldsPage page3 = new ComboFieldsPage("P3");
+            ComboFieldsPage page2 = new ComboFieldsPage("P2", false);
+            ComboFieldsPage page3 = new ComboFieldsPage("P3", false);
 
             // The pager is created once and reused on later calls.
             if (pager == null)
@@ -618,7 +618,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor1 = System.Drawing.Color.FromArgb(0, 0, 0, 0);
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(50, 0, 0, 0);
             this.seriesSelectorGALVOTIX1.Location = new System.Drawing.Point(3, 51);
-            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.Single;
+            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SingleChoice;
             this.seriesSelectorGALVOTIX1.MouseShow = true;
             this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "";
             this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";

@@ -969,7 +969,7 @@ namespace GALVOTIX.Graphics.Windows
 			this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor1 = Color.FromArgb(0, 0, 0, 0);
 			this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor2 = Color.FromArgb(50, 0, 0, 0);
 			this.seriesSelectorGALVOTIX1.Location = new Point(3, 51);
-			this.seriesSelectorGALVOTIX1.Mode = SeriesSelectorGALVOTIX.SeriesSelectorMode.Single;
+			this.seriesSelectorGALVOTIX1.Mode = SeriesSelectorGALVOTIX.SeriesSelectorMode.SingleChoice;
 			this.seriesSelectorGALVOTIX1.MouseShow = true;
 			this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "";
 			this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";

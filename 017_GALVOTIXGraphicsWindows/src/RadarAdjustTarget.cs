@@ -504,6 +504,16 @@ namespace GALVOTIX.Graphics.Windows
             timerLevelState.Start();
 		}
 
+        private void timerDelayedStartup_Tick(object sender, System.EventArgs e)
+        {
+            // Runs once after Load: the camera starts, then the first picture is taken.
+            timerDelayedStartup.Enabled = false;
+            if (bClosing)
+                return;
+            InitCam();
+            TakeNewPicDelayed();
+        }
+
         public void UpdateText()
         {
             btnCenter.BText = cameraView1.pictureViewFullScreen.MoveLevel.ToString();

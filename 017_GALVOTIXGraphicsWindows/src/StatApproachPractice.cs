@@ -71,7 +71,7 @@ namespace GALVOTIX.Graphics.Windows
             InitReportElements(ReportViewer.ReportType.ApproachPractice, topViewDispersion, topView21, sideView21, trajectoryControl1);
         }
 
-        private void seriesSelectorGALVOTIX1_OnSeriesSelectionChanged(object sender, GALVOTIX.Data.SeriesSelectionChangedEventArgs e)
+        private void seriesSelectorGALVOTIX1_OnSeriesSelectionChanged(object sender, SeriesSelectionChangedEventArgs e)
         {
             UpdateSelectedSeries();
         }

@@ -8,12 +8,8 @@ using GALVOTIX.RenderMan;
 using log4net;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Data;
-using GALVOTIX.Licensing;
 using GALVOTIX.Gaming;
 using GALVOTIX.SyvaTro.Sensor.Interface;
-using GALVOTIX.Data.Model;
-using GALVOTIX.Graphics.Controls.Trajectory2D;
-using GALVOTIX.Localization;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;
 
 namespace GALVOTIX.Graphics.Windows
@@ -34,6 +30,7 @@ namespace GALVOTIX.Graphics.Windows
         /// Set after the first OnLoadInternal. Grid wiring happens only once.
         /// </summary>
         private bool loadedBefore;
+        private string[] dataFields { get { return statItemsSmallText; } }
         /// <summary>
         /// True while tvoOptimal is attached to the three 2D views.
         /// </summary>
@@ -1178,8 +1175,8 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.ShowReferenceSeries = true;
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(733, 45);
             this.seriesSelectorGALVOTIX1.TabIndex = 33;
-            this.seriesSelectorGALVOTIX1.OnReferenceSeriesChanged += new GALVOTIX.Data.ReferenceSeriesChanged(this.seriesSelectorGALVOTIX1_OnReferenceSeriesChanged);
-            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+            this.seriesSelectorGALVOTIX1.OnReferenceSeriesChanged += new GALVOTIX.Graphics.Controls.ReferenceSeriesChanged(this.seriesSelectorGALVOTIX1_OnReferenceSeriesChanged);
+            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
             // 
             // topViewDispersion
             // 

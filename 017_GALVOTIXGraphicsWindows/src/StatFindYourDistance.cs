@@ -10,7 +10,6 @@ using GALVOTIX.RenderMan;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Graphics.Windows;
 using Color = System.Drawing.Color;
-using Parameter = GALVOTIX.Data.Parameter;
 
 namespace GALVOTIX.Graphics.Windows 
 {
@@ -24,6 +23,7 @@ namespace GALVOTIX.Graphics.Windows
         /// fields, pages and pager handlers are not wired a second time.
         /// </summary>
         private bool loadedBefore;
+        private string[] dataFieldsStrokeStats { get { return statItemsSmallText; } }
         private GALVOTIX.Data.StrokeSeries editSeries;
         // Private Members
 
@@ -568,7 +568,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.Hidden = false;
             this.seriesSelectorGALVOTIX1.HighLightColor = System.Drawing.Color.FromArgb(((int)(((byte)(147)))), ((int)(((byte)(113)))), ((int)(((byte)(0)))));
             this.seriesSelectorGALVOTIX1.Location = new System.Drawing.Point(2, 2);
-            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.MULTI_CHOICE;
+            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.MultiChoice;
             this.seriesSelectorGALVOTIX1.MouseShow = true;
             this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "SELECTED:";
             this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";
@@ -584,7 +584,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.ShowHistorical = true;
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(400, 40);
             this.seriesSelectorGALVOTIX1.TabIndex = 29;
-            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
             // 
             // trajectoryControl1
             // 

@@ -31,7 +31,7 @@ namespace GALVOTIX.Graphics.Windows
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            InitReportElements(GALVOTIX.Graphics.Controls.ReportViewer.ReportType.FindYourDistance, topViewDispersion, topView21, sideView21, trajectoryControl1);
+            InitReportElements(ReportViewer.ReportType.FindYourDistance, topViewDispersion, topView21, sideView21, trajectoryControl1);
         }
 
         private void seriesSelectorGALVOTIX1_OnSeriesSelectionChanged(object sender, SeriesSelectionChangedEventArgs e)
