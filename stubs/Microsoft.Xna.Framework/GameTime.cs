@@ -9,10 +9,6 @@ namespace Microsoft.Xna.Framework
         private readonly TimeSpan totalGameTime;
         private readonly TimeSpan elapsedGameTime;
 
-        public GameTime()
-        {
-        }
-
         public GameTime(TimeSpan totalGameTime, TimeSpan elapsedGameTime)
         {
             this.totalGameTime = totalGameTime;

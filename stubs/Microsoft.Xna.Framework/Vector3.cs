@@ -13,10 +13,5 @@ namespace Microsoft.Xna.Framework
             Y = y;
             Z = z;
         }
-
-        public override string ToString()
-        {
-            return "{X:" + X + " Y:" + Y + " Z:" + Z + "}";
-        }
     }
 }

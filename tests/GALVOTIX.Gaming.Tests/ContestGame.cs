@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Threading;
+using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
 using GALVOTIX.Data.Tests.Storage;
@@ -11,7 +13,6 @@ using GALVOTIX.RenderMan.UserInterface;
 using GALVOTIX.RenderMan.UserInterface.Controls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls.GameControls;
-using Microsoft.Xna.Framework;
 using static GALVOTIX.Data.Storage.TMOItemsDS;
 
 namespace GALVOTIX.Gaming.Tests
@@ -27,7 +28,7 @@ namespace GALVOTIX.Gaming.Tests
         private readonly TestDatabase database;
         private readonly GameControl gameControl = new GameControl();
         private readonly LDCNTPBase game;
-        private readonly Action tick;
+        private int frames;
 
         /// <summary>The program's working folder (settings of Context.Instance) in a temporary folder.</summary>
         static ContestGame()
@@ -42,11 +43,10 @@ namespace GALVOTIX.Gaming.Tests
         {
         }
 
-        public ContestGame(LDCNTPBase game, Action tick, EventSettings settings, params string[] playerNames)
+        public ContestGame(LDCNTPBase game, EventSettings settings, params string[] playerNames)
         {
             database = new TestDatabase();
             this.game = game;
-            this.tick = tick;
 
             EventListProvider events = new EventListProvider();
             EventDS.EventTableDataTable eventTable = events.GetEventTable(Owner);
@@ -81,6 +81,7 @@ namespace GALVOTIX.Gaming.Tests
 
             game.CurrentPlayer = Players[0];
             game.Initialize("", gameControl);
+            gameControl.GameUpdateEvent += time => frames++;
             gameControl.InitializeEngineInterface("");
             GuiManager gui = RMLogic.Instance.GuiManager;
             game.RegisterReadyLabel((Label3D)gui.GetControl("readylabel"));
@@ -121,10 +122,16 @@ namespace GALVOTIX.Gaming.Tests
             Frames(2);
         }
 
+        /// <summary>Lets the game control draw that many frames (each frame updates the game).</summary>
         public void Frames(int count)
         {
-            for (int i = 0; i < count; i++)
-                tick();
+            int until = frames + count;
+            DateTime timeout = DateTime.Now.AddSeconds(10);
+            while (frames < until && DateTime.Now < timeout)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
         }
 
         /// <summary>
@@ -135,7 +142,7 @@ namespace GALVOTIX.Gaming.Tests
         {
             ChangePlayer(player);
             game.OnLiveData(new LiveDataEventArgs(new Point3DT(2, 1, 0, 0.1)));
-            tick();
+            Frames(1);
             string xml = string.Format(CultureInfo.InvariantCulture,
                 "<Stroke><IdentifierData.SessionGuid>{0}</IdentifierData.SessionGuid><LandingData.flat.carry.x>{1}</LandingData.flat.carry.x>" +
                 "<LandingData.flat.carry.y>0</LandingData.flat.carry.y><LandingData.flat.carry.z>{2}</LandingData.flat.carry.z></Stroke>",
@@ -144,7 +151,7 @@ namespace GALVOTIX.Gaming.Tests
             EventManager.Instance.CurrentEventSettings.AdjustStrokeValidity(stroke);
             EventManager.Instance.AddStrokeToCache(stroke);
             game.OnNewStroke(stroke);
-            tick();
+            Frames(1);
             return stroke;
         }
 
@@ -154,22 +161,6 @@ namespace GALVOTIX.Gaming.Tests
             gameControl.Dispose();
             EventManager.Instance.SetActiveEvent(Guid.Empty);
             database.Dispose();
-        }
-    }
-
-    internal class TickedNTPGame : NTPGame
-    {
-        public void Tick()
-        {
-            Update(new GameTime());
-        }
-    }
-
-    internal class TickedLDCGame : LDCPrototype
-    {
-        public void Tick()
-        {
-            Update(new GameTime());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Linq;
 using GALVOTIX.Data;
+using GALVOTIX.Gaming.Games;
 using GALVOTIX.RenderMan;
 using GALVOTIX.RenderMan.UserInterface.Controls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
@@ -20,8 +21,7 @@ namespace GALVOTIX.Gaming.Tests
             EventSettingsNearestThePin settings = new EventSettingsNearestThePin();
             settings.DistanceToPin = 100;
             settings.ShotsPerPlayer = 1;
-            TickedNTPGame game = new TickedNTPGame();
-            using (ContestGame contest = new ContestGame(game, game.Tick, settings, "Ann", "Bob", "Cy"))
+            using (ContestGame contest = new ContestGame(new NTPGame(), settings, "Ann", "Bob", "Cy"))
             {
                 var ann = contest.Players[0];
                 var bob = contest.Players[1];
@@ -52,8 +52,7 @@ namespace GALVOTIX.Gaming.Tests
             settings.RankingFieldIndicator = EventSettings.RankingFields.Carry;
             settings.GridWidth = 40;
             settings.ShotsPerPlayer = 2;
-            TickedLDCGame game = new TickedLDCGame();
-            using (ContestGame contest = new ContestGame(game, game.Tick, settings, "Ann", "Bob"))
+            using (ContestGame contest = new ContestGame(new LDCPrototype(), settings, "Ann", "Bob"))
             {
                 var ann = contest.Players[0];
                 var bob = contest.Players[1];
