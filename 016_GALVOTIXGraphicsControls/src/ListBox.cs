@@ -98,8 +98,10 @@ namespace GALVOTIX.Graphics.Controls
             : base()
         {
 
+            // Made before InitializeComponent: under Mono its auto-scaling already resizes, loads
+            // and paints the control, and painting reads the items.
+            listBox = new System.Windows.Forms.ListBox();
             InitializeComponent();
-             listBox = new System.Windows.Forms.ListBox();
             this.listRectangle = new Rectangle(0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height);
             firstIndex = 0;
         }
