@@ -43,6 +43,13 @@ namespace GALVOTIX.Data
 
         public bool AskForMonitorSetup { get; set; }
         public bool UseCustomViewArea { get; set; }
+
+        /// <summary>The screen area used when UseCustomViewArea is set.</summary>
+        public Rectangle CustomViewArea
+        {
+            get { return customViewArea; }
+            set { customViewArea = value; }
+        }
         public Rectangle ScreenBounds { get; private set; }
 
         public bool MonitorItemSelected(int index)
@@ -84,6 +91,10 @@ namespace GALVOTIX.Data
             context.SetString("Monitors", string.Join(",", monitors.ConvertAll(m => m.ToString()).ToArray()));
             context.Set("AskForMonitorSetup", AskForMonitorSetup);
             context.Set("UseCustomViewArea", UseCustomViewArea);
+            context.Set("ViewAreaX", customViewArea.X);
+            context.Set("ViewAreaY", customViewArea.Y);
+            context.Set("ViewAreaWidth", customViewArea.Width);
+            context.Set("ViewAreaHeight", customViewArea.Height);
         }
     }
 
