@@ -30,17 +30,17 @@ namespace GALVOTIX.Gaming.Tests
         private readonly LDCNTPBase game;
         private int frames;
 
+        private static bool ready;
+
         /// <summary>The program's working folder (settings of Context.Instance) in a temporary folder.</summary>
-        static ContestGame()
+        public static void Init()
         {
+            if (ready)
+                return;
             string folder = Path.Combine(Path.GetTempPath(), "syvatro-gaming-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             ApplicationInstanceManager.ApplicationInstanceWorkingFolder = folder;
-        }
-
-        /// <summary>Makes the settings before the event's rules are read.</summary>
-        public static void Init()
-        {
+            ready = true;
         }
 
         public ContestGame(LDCNTPBase game, EventSettings settings, params string[] playerNames)
