@@ -10,7 +10,7 @@ namespace GALVOTIX.RenderMan
     public class GameControl : UserControl
     {
         public delegate void UpdateHandler(GameTime gameTime);
-        public delegate void VisibilityHandler(bool stopIt);
+        public delegate void VisibilityHandler(bool visible);
 
         public event UpdateHandler GameUpdateEvent;
         public event VisibilityHandler ChangeVisibilityEvent;
@@ -66,11 +66,12 @@ namespace GALVOTIX.RenderMan
         {
         }
 
+        /// <summary>Tells the listeners whether the 3D view now covers them (the 2D views stop drawing while it does).</summary>
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
             if (ChangeVisibilityEvent != null)
-                ChangeVisibilityEvent(!Visible);
+                ChangeVisibilityEvent(Visible);
         }
 
         private void OnFrame(object sender, EventArgs e)
