@@ -1,7 +1,7 @@
 // Plain stand-in for GALVOTIX.RenderMan's RMLogic (the maker's 3D engine is not here): the engine's
 // event system and the 3D user interface of the loaded scene.
 using GALVOTIX.RenderMan.Common.Events;
-using GALVOTIX.RenderMan.UserInterface;
+using GALVOTIX.RenderMan.Managers;
 
 namespace GALVOTIX.RenderMan
 {

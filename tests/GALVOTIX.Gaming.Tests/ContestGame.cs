@@ -9,7 +9,7 @@ using GALVOTIX.Data.Storage;
 using GALVOTIX.Data.Tests.Storage;
 using GALVOTIX.Gaming.Games;
 using GALVOTIX.RenderMan;
-using GALVOTIX.RenderMan.UserInterface;
+using GALVOTIX.RenderMan.Managers;
 using GALVOTIX.RenderMan.UserInterface.Controls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls.GameControls;

@@ -6,7 +6,7 @@ using GALVOTIX.RenderMan.UserInterface.Controls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
 using GALVOTIX.RenderMan.UserInterface.CustomControls.GameControls;
 
-namespace GALVOTIX.RenderMan.UserInterface
+namespace GALVOTIX.RenderMan.Managers
 {
     public class GuiManager
     {
