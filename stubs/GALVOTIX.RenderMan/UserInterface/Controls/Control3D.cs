@@ -1,6 +1,5 @@
 // Plain stand-ins for GALVOTIX.RenderMan's 3D user-interface controls (the maker's 3D engine is not
 // here): they draw nothing but hold what the games set on them (text, visibility, collapsed state).
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,12 +21,14 @@ namespace GALVOTIX.RenderMan.UserInterface.Controls
         }
 
         public string Name { get; private set; }
-        public virtual bool IsVisible { get; set; }
+        public bool IsVisible { get; set; }
     }
 
     public class Label3D : Control3D
     {
         private static readonly Font defaultFont = new Font(FontFamily.GenericSansSerif, 24f);
+        private int x;
+        private int y;
 
         public Label3D(string name) : base(name)
         {
@@ -38,8 +39,6 @@ namespace GALVOTIX.RenderMan.UserInterface.Controls
         public string Text { get; set; }
         public Font Font { get; private set; }
         public TextAlignment HAlignment { get; set; }
-        private int x;
-        private int y;
 
         public int Width
         {
