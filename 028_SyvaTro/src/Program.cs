@@ -1,6 +1,8 @@
 using System;
 using System.ServiceProcess;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("VMS.Tests")]
+
 namespace SyvaTro.VMSInterface
 {
     static class Program

@@ -181,7 +181,7 @@ namespace SyvaTro.CIMCasioEXF1
         {
             // The helper executable is expected next to this service's own executable.
             string CimDirPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            string CimPath = CimDirPath + "\\CasioEXF1CIM.exe";
+            string CimPath = Path.Combine(CimDirPath, "CasioEXF1CIM.exe");
             _Process = Process.Start(CimPath);
             // The helper's priority is applied right after start.
             _Process.PriorityClass = _Priority;

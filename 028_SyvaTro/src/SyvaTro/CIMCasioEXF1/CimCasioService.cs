@@ -36,7 +36,7 @@ namespace SyvaTro.CIMCasioEXF1
                 _CasioClient = new CIMInterfaceExClient(_Context);
                 // Calls on this duplex channel may block for as long as the helper takes. There is
                 // no client-side time-out, so a hung helper blocks the caller and holds the lock.
-                _CasioClient.InnerDuplexChannel.OperationTimeout = TimeSpan.MaxValue;
+                _CasioClient.InnerDuplexChannel.OperationTimeout = TimeSpan.FromMilliseconds(int.MaxValue); // the longest a socket timeout can be (MaxValue throws on Mono)
                 try
                 {
                     // Register is what subscribes this service to callbacks. The Faulted handler

@@ -217,7 +217,7 @@ private static CimDSService _DSService = null;
         {
             // The helper executable is expected in the same folder as this service's executable.
             string currentFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            string exe = currentFolder + "\\DirectShowCIM.exe";
+            string exe = Path.Combine(currentFolder, "DirectShowCIM.exe");
             _Process = Process.Start(exe);
             // The helper runs at real-time priority.
             _Process.PriorityClass = ProcessPriorityClass.RealTime;

@@ -34,7 +34,7 @@ namespace SyvaTro.CIMDirectShow
                 _DSClient = new CIMInterfaceExClient(_Context);
                 // Operations on this channel never time out, so a call that blocks stays blocked
                 // until the channel closes or faults.
-                _DSClient.InnerDuplexChannel.OperationTimeout = TimeSpan.MaxValue;
+                _DSClient.InnerDuplexChannel.OperationTimeout = TimeSpan.FromMilliseconds(int.MaxValue); // the longest a socket timeout can be (MaxValue throws on Mono)
                 try
                 {
                     // If the helper is not listening yet, registration fails with

@@ -174,7 +174,7 @@ namespace SyvaTro.CIMMightex
         internal static void StartCIMProcess()
         {
             string currentFolder = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            string exe = currentFolder + "\\MightexCIM.exe";
+            string exe = Path.Combine(currentFolder, "MightexCIM.exe");
             _Process = Process.Start(exe);
             _Process.PriorityClass = ProcessPriorityClass.RealTime;
         }

@@ -31,7 +31,7 @@ namespace SyvaTro.CIMMightex
             {
                 _MightexClient = new CIMInterfaceExClient(_Context);
                 // Operations on this channel never time out.
-                _MightexClient.InnerDuplexChannel.OperationTimeout = TimeSpan.MaxValue;
+                _MightexClient.InnerDuplexChannel.OperationTimeout = TimeSpan.FromMilliseconds(int.MaxValue); // the longest a socket timeout can be (MaxValue throws on Mono)
                 try
                 {
                     _MightexClient.Register();

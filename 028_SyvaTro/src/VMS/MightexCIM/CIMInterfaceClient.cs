@@ -5,7 +5,7 @@ namespace VMS.MightexCIM
     /// <summary>
     /// Client of the MightexCIM camera server; the endpoint comes from the configuration.
     /// </summary>
-    public class CIMInterfaceClient : ClientBase<ICIMInterface>
+    public class CIMInterfaceClient : ClientBase<ICIMInterface>, System.IDisposable
     {
         public CIMInterfaceClient()
         {
@@ -13,6 +13,36 @@ namespace VMS.MightexCIM
 
         public CIMInterfaceClient(string endpointConfigurationName) : base(endpointConfigurationName)
         {
+        }
+
+        /// <summary>
+        /// Mono connects when the channel is made and reports a server that is not there as a
+        /// SocketException; the callers expect EndpointNotFoundException, as on .NET.
+        /// </summary>
+        protected override ICIMInterface CreateChannel()
+        {
+            try
+            {
+                return base.CreateChannel();
+            }
+            catch (System.Net.Sockets.SocketException e)
+            {
+                throw new EndpointNotFoundException(e.Message, e);
+            }
+        }
+
+        /// <summary>
+        /// A client whose server was not there has no channel to close.
+        /// </summary>
+        void System.IDisposable.Dispose()
+        {
+            try
+            {
+                Close();
+            }
+            catch (CommunicationException)
+            {
+            }
         }
 
         public bool IsReady()
@@ -83,6 +113,15 @@ namespace VMS.MightexCIM
     {
         public CIMInterfaceExClient(InstanceContext callbackInstance) : base(callbackInstance)
         {
+        }
+
+        /// <summary>
+        /// Closing the session waits at most five seconds: on Mono the server does not answer the
+        /// close, which would otherwise wait out the whole close timeout.
+        /// </summary>
+        public new void Close()
+        {
+            ((ICommunicationObject)this).Close(System.TimeSpan.FromSeconds(5));
         }
 
         public void Register()
