@@ -13,11 +13,13 @@ namespace SyvaTro.CasioEXF1CIM
         [STAThread]
         static void Main()
         {
+            // The window first: a program that can't open its display ends before it takes calls.
+            TheForm form = new TheForm();
             using (ServiceHost host = new ServiceHost(typeof(CIMInterface)))
             {
                 host.Open();
                 CIMCasioEXF1Camera.Initialize();
-                Application.Run(new TheForm());
+                Application.Run(form);
                 host.Close();
             }
         }

@@ -13,11 +13,13 @@ namespace SyvaTro.DirectShowCIM
         [STAThread]
         static void Main()
         {
+            // The window first: a program that can't open its display ends before it takes calls.
+            TheForm form = new TheForm();
             using (ServiceHost host = new ServiceHost(typeof(CIMInterface)))
             {
                 host.Open();
                 DirectShowCamera.Initialize();
-                Application.Run(new TheForm());
+                Application.Run(form);
                 DirectShowCamera.UnInitialize();
                 host.Close();
             }

@@ -13,10 +13,12 @@ namespace SyvaTro.MightexCIM
         [STAThread]
         static void Main()
         {
+            // The window first: a program that can't open its display ends before it takes calls.
+            TheForm form = new TheForm();
             using (ServiceHost host = new ServiceHost(typeof(CIMInterface)))
             {
                 host.Open();
-                Application.Run(new TheForm());
+                Application.Run(form);
                 CIMMightexCamera.UnInitialize();
                 host.Close();
             }

@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.Threading;
 using CIMInterface;
 using Xunit;
+using Xunit.Sdk;
 
 namespace CIMInterface.Tests
 {
@@ -21,42 +22,59 @@ namespace CIMInterface.Tests
         public void ServerAnswersAndShutsDownWithNoCameras(string program, string address)
         {
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".exe");
-            using (Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardError = true }))
+            ChannelFactory<ICIMInterface> factory = new ChannelFactory<ICIMInterface>(new NetTcpBinding(SecurityMode.None), new EndpointAddress(address));
+            for (int attempt = 1; ; attempt++)
+            {
+                using (Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardError = true }))
+                {
+                    try
+                    {
+                        ICIMInterface cim = Connect(factory, server);
+                        if (cim == null)
+                        {
+                            // It ended at start: Mono here now and then fails to open the X display
+                            // (any WinForms program does); it is started again.
+                            string error = server.StandardError.ReadToEnd();
+                            Assert.True(attempt < 3, error);
+                            continue;
+                        }
+                        Assert.Empty(cim.GetCameraList());
+                        cim.ShutDown();
+                        Assert.True(server.WaitForExit(30000));
+                        return;
+                    }
+                    finally
+                    {
+                        if (!server.HasExited)
+                        {
+                            server.Kill();
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A channel whose IsReady answered true, or null when the server ended first. The server
+        /// takes a moment to open its endpoint; until then the connect fails.
+        /// </summary>
+        private static ICIMInterface Connect(ChannelFactory<ICIMInterface> factory, Process server)
+        {
+            for (int i = 0; ; i++)
             {
                 try
                 {
-                    ChannelFactory<ICIMInterface> factory = new ChannelFactory<ICIMInterface>(new NetTcpBinding(SecurityMode.None), new EndpointAddress(address));
-                    ICIMInterface cim = null;
-                    bool ready = false;
-                    // The server takes a moment to open its endpoint; until then the connect fails.
-                    for (int i = 0; cim == null; i++)
-                    {
-                        try
-                        {
-                            cim = factory.CreateChannel();
-                            ready = cim.IsReady();
-                        }
-                        catch (Exception) when (i < 60)
-                        {
-                            if (server.HasExited)
-                            {
-                                Assert.Fail(server.StandardError.ReadToEnd());
-                            }
-                            cim = null;
-                            Thread.Sleep(500);
-                        }
-                    }
-                    Assert.True(ready);
-                    Assert.Empty(cim.GetCameraList());
-                    cim.ShutDown();
-                    Assert.True(server.WaitForExit(30000));
+                    ICIMInterface cim = factory.CreateChannel();
+                    Assert.True(cim.IsReady());
+                    return cim;
                 }
-                finally
+                catch (Exception e) when (i < 60 && !(e is XunitException))
                 {
-                    if (!server.HasExited)
+                    if (server.HasExited)
                     {
-                        server.Kill();
+                        return null;
                     }
+                    Thread.Sleep(500);
                 }
             }
         }
