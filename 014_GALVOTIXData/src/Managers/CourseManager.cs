@@ -34,7 +34,7 @@ namespace GALVOTIX.Data
     /// The course holes the trajectory views draw under the strokes, and the grid they draw.
     /// Holes are read from Courses\&lt;course name&gt;\&lt;hole no&gt;_top.png / _side.png in the
     /// working folder (the file &lt;hole no&gt;.txt holds the hole's length in m); without any, a
-    /// driving range without pictures is the only hole.
+    /// driving range with blank pictures is the only hole.
     /// </summary>
     public class CourseManager
     {
@@ -90,7 +90,13 @@ namespace GALVOTIX.Data
                 }
             }
             if (holes.Count == 0)
-                holes.Add(new CourseHole("DRIVING RANGE", 1));
+            {
+                // Missing art: blank pictures.
+                CourseHole drivingRange = new CourseHole("DRIVING RANGE", 1);
+                drivingRange.TopImage = new Bitmap(1, 1);
+                drivingRange.SideImage = new Bitmap(1, 1);
+                holes.Add(drivingRange);
+            }
         }
 
         private static CourseHole LoadHole(string courseFolder, string topFile)
@@ -100,8 +106,7 @@ namespace GALVOTIX.Data
             CourseHole hole = new CourseHole(Path.GetFileName(courseFolder), holeNo);
             hole.TopImage = Image.FromFile(topFile);
             string sideFile = Path.Combine(courseFolder, holeNo + "_side.png");
-            if (File.Exists(sideFile))
-                hole.SideImage = Image.FromFile(sideFile);
+            hole.SideImage = File.Exists(sideFile) ? Image.FromFile(sideFile) : new Bitmap(1, 1);
             string lengthFile = Path.Combine(courseFolder, holeNo + ".txt");
             if (File.Exists(lengthFile))
                 hole.MaxDistance = double.Parse(File.ReadAllText(lengthFile).Trim(), CultureInfo.InvariantCulture);
