@@ -380,8 +380,8 @@ namespace SyvaTro.CIM
                                 CopyMemory(destination, source, cropped.widthStep);
                                 // ToInt32 assumes 32-bit addresses. In a 64-bit process, an
                                 // address above 2 GB would overflow.
-                                source = new IntPtr(source.ToInt32() + bitmapData.Stride);
-                                destination = new IntPtr(destination.ToInt32() + cropped.widthStep);
+                                source = new IntPtr(source.ToInt64() + bitmapData.Stride);
+                                destination = new IntPtr(destination.ToInt64() + cropped.widthStep);
                             }
                         }
                         bitmap.UnlockBits(bitmapData);
