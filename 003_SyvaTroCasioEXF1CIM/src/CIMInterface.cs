@@ -177,6 +177,7 @@ namespace SyvaTro.CasioEXF1CIM
                         md.Size = (Size2d)ImageSize;
                         MemoryStream RawImage = new MemoryStream();
                         StreamWriter Writer = new StreamWriter(RawImage);
+                        Writer.NewLine = "\r\n";
                         Writer.WriteLine("XXXX");
                         Writer.WriteLine("Content-Type: image/jpeg");
                         Writer.Write("Content-length: ");

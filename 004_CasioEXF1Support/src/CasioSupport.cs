@@ -1208,6 +1208,7 @@ namespace CasioEXF1Support
                     sb.AppendLine();
                 }
 
+                sb.Replace(Environment.NewLine, "\r\n");
                 MemoryStream mso = new MemoryStream();
                 // StreamWriter over a stream writes UTF-8 without a byte order mark. This keeps
                 // the first four bytes as the placeholder characters that are patched below.

@@ -625,6 +625,7 @@ namespace CIMInterface
                     // The writer is flushed but not disposed, because disposing it would close the
                     // caller's stream.
                     StreamWriter sw = new StreamWriter(data);
+                    sw.NewLine = "\r\n";
                     // Four-character placeholder, overwritten below with the header length in hex.
                     sw.WriteLine("XXXX");
                     sw.Write("Content-Type: image/");

@@ -106,6 +106,8 @@ namespace CIMInterface
             string filler = new string('-', 300-headerText.Length);
             headerText.AppendLine(filler);
             headerText.AppendLine();
+            // The TM format's lines end in CRLF (readers take "XXXX\r\n" as six bytes) on every platform.
+            headerText.Replace(Environment.NewLine, "\r\n");
             _Heading.Seek(0, SeekOrigin.Begin);
             System.IO.StreamWriter writer = new System.IO.StreamWriter(_Heading);
             writer.Write(headerText.ToString());
@@ -128,6 +130,7 @@ namespace CIMInterface
             ++_SavedFrames;
 
             System.IO.StreamWriter writer = new System.IO.StreamWriter(_Heading);
+            writer.NewLine = "\r\n";
             writer.WriteLine("XXXX");               //  Header length
             writer.WriteLine("--myboundary");
             writer.WriteLine("Content-Type: image/rgb");
@@ -188,6 +191,7 @@ namespace CIMInterface
                 string filler = new string('-', 300-headerText.Length);
                 headerText.AppendLine(filler);
                 headerText.AppendLine();
+                headerText.Replace(Environment.NewLine, "\r\n");
                 _Heading.Seek(0, SeekOrigin.Begin);
                 _Heading.SetLength(0);
                 System.IO.StreamWriter writer = new System.IO.StreamWriter(_Heading);

@@ -119,6 +119,7 @@ namespace CIMInterface
         {
             MemoryStream headerStream = new MemoryStream();
             StreamWriter headerWriter = new StreamWriter(headerStream);
+            headerWriter.NewLine = "\r\n";
             headerWriter.WriteLine("XXXX");
             headerWriter.WriteLine("--boundary");
             headerWriter.Write("Content-Type: ");
@@ -200,6 +201,7 @@ namespace CIMInterface
                     {
                         MemoryStream headerStream = new MemoryStream();
                         StreamWriter headerWriter = new StreamWriter(headerStream);
+                        headerWriter.NewLine = "\r\n";
                         headerWriter.WriteLine("XXXX");
                         headerWriter.WriteLine("200 OK");
                         headerWriter.WriteLine("Content-Type: multipart/x-mixed-replace; boundary=--boundary");

@@ -288,6 +288,7 @@ namespace SyvaTro.DirectShowCIM
                 }
 
                 writer = new StreamWriter(_File);
+                writer.NewLine = "\r\n";
                 _SavedFrames = 0;
                 DateTime startTime = _Frame.TimeStamp;
                 DateTime endTime = _Frame.TimeStamp;
@@ -324,6 +325,7 @@ namespace SyvaTro.DirectShowCIM
                 // them, so the stored length spans prefix plus header. This value is kept because
                 // the header is rewritten in place at the end and must occupy the same number of
                 // bytes.
+                metaData.Replace(Environment.NewLine, "\r\n");
                 _MetadataLength = metaData.Length + 6;
                 string header = _MetadataLength.ToString("X04");
                 // Flush the FileStream before the StreamWriter writes and flush the writer before
@@ -375,6 +377,7 @@ namespace SyvaTro.DirectShowCIM
                     // Each frame header uses the same framing as the file header: four hex digits
                     // giving the header length, including the prefix and its line break, then the
                     // header text, then Content-length bytes of raw pixels.
+                    metaData.Replace(Environment.NewLine, "\r\n");
                     header = (metaData.Length + 6).ToString("X04");
                     writer.WriteLine(header);
                     writer.Write(metaData.ToString());
@@ -430,10 +433,13 @@ namespace SyvaTro.DirectShowCIM
                 // letting it overwrite the placeholder without shifting the frame data that
                 // follows. If the final fields grow past the reserved 100 dashes, the count goes
                 // negative and the string constructor throws.
+                metaData.Replace(Environment.NewLine, "\r\n");
                 pad = new string('-', _MetadataLength - metaData.Length - 10);
                 metaData.AppendLine(pad);
 
                 metaData.AppendLine();
+                // Only the two lines just added still end in NewLine; CRLF stays CRLF.
+                metaData.Replace("\r\n", "\n").Replace("\n", "\r\n");
                 header = _MetadataLength.ToString("X04");
                 _File.Flush();
                 // Remember where the frame data ends, rewrite the header at offset zero, then

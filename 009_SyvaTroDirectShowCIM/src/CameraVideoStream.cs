@@ -144,6 +144,7 @@ namespace SyvaTro.DirectShowCIM
                         _Heading.Seek(0, SeekOrigin.Begin);
 
                         StreamWriter sw = new StreamWriter(_Heading);
+                        sw.NewLine = "\r\n";
                         // Four placeholder bytes, overwritten below with the header length in hex.
                         sw.WriteLine("XXXX");
                         sw.WriteLine("--myboundary");

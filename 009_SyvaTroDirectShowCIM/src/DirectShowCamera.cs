@@ -1489,6 +1489,7 @@ namespace SyvaTro.DirectShowCIM
                         // placeholder sits at offsets 0-3. The writer is not disposed on purpose,
                         // because that would close data.
                         StreamWriter sw = new StreamWriter(data);
+                        sw.NewLine = "\r\n";
                         // To be filled in later
                         sw.WriteLine("XXXX");
                         sw.WriteLine("Content-Type: image/rgb");

@@ -210,6 +210,7 @@ namespace SyvaTro.MightexCIM
                     System.Drawing.Size imageSize;
 
                     StreamWriter meta = new StreamWriter(_File);
+                    meta.NewLine = "\r\n";
                     _SavedFrames = 0;
 
                     first = _Frame.TimeStamp;
@@ -253,6 +254,7 @@ namespace SyvaTro.MightexCIM
                     meta_data.AppendLine();
 
                     // The amount of space to reserved for each metadata block is 2 CRLF after the header + 4 bytes for the length hex string.
+                    meta_data.Replace(Environment.NewLine, "\r\n");
                     _MetadataLength = meta_data.Length + 6;
 
                     string length = _MetadataLength.ToString("X04");
@@ -300,6 +302,7 @@ namespace SyvaTro.MightexCIM
                         // one is flushed before the other writes to keep the output in order.
                         _File.Flush();
 
+                        meta_data.Replace(Environment.NewLine, "\r\n");
                         length = (meta_data.Length + 6).ToString("X04");
 
                         // Write all data to the disk
@@ -366,10 +369,13 @@ namespace SyvaTro.MightexCIM
                     // hex length, two for its CRLF, and four for the remaining CRLFs. If the
                     // header grew past the reserved size, the count goes negative and the save
                     // fails.
+                    meta_data.Replace(Environment.NewLine, "\r\n");
                     pads = new String('-', _MetadataLength - meta_data.Length - 4 - 2 - 4);    // Reserve CRLF after the dummy line.
                     meta_data.AppendLine(pads);
 
                     meta_data.AppendLine();
+                    // Only the two lines just added still end in NewLine; CRLF stays CRLF.
+                    meta_data.Replace("\r\n", "\n").Replace("\n", "\r\n");
 
                     length = _MetadataLength.ToString("X04");
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
-using System.Text;
-using System.Text.RegularExpressions;
+using SyvaTro.GenerateAvi;
 using Xunit;
 
 namespace CIMInterface.Tests
@@ -15,10 +14,15 @@ namespace CIMInterface.Tests
             return frame;
         }
 
+        /// <summary>
+        /// A clip written by TmTempFile is read back by 012's TMVideoFile (the reader under
+        /// TMFileReader): header values, then the frames in order.
+        /// </summary>
         [Fact]
-        public void WritesClipHeaderAndFramesFromStartTime()
+        public void WritesClipThatGenerateAviReadsBack()
         {
             string fileName = Path.GetTempFileName();
+            TMVideoFile video = new TMVideoFile();
             try
             {
                 DateTime clipStart = new DateTime(2026, 1, 1, 12, 0, 0);
@@ -29,28 +33,22 @@ namespace CIMInterface.Tests
                 clip.AddFrame(Frame(4, 5, 6), TimeSpan.FromSeconds(1.0).Ticks);
                 clip.FinishFile();
 
-                byte[] data = File.ReadAllBytes(fileName);
-                string text = Encoding.ASCII.GetString(data);
-                int headerLength = Convert.ToInt32(text.Substring(0, 4), 16);
-                string header = text.Substring(0, headerLength);
-                Assert.Contains("X-Frames: 2" + Environment.NewLine, header);
-                Assert.Contains("X-Start-Timestamp: " + clipStart.AddSeconds(0.5).ToString("o"), header);
-                Assert.Contains("X-Duration: 0.5", header);
+                video.OpenVideoFile(fileName);
 
-                // Each frame: its own header (length in its first four hex digits), then the bytes.
-                int offset = headerLength;
-                foreach (byte[] frame in new[] { new byte[] { 1, 2, 3 }, new byte[] { 4, 5, 6 } })
-                {
-                    int frameHeaderLength = Convert.ToInt32(text.Substring(offset, 4), 16);
-                    Assert.Matches(new Regex("Content-length: 3\\s"), text.Substring(offset, frameHeaderLength));
-                    offset += frameHeaderLength;
-                    Assert.Equal(frame, new ArraySegment<byte>(data, offset, 3));
-                    offset += 3;
-                }
-                Assert.Equal(data.Length, offset);
+                Assert.Equal(2, video.TotalFrames);
+                Assert.Equal(clipStart.AddSeconds(0.5), video.StartTime);
+                Assert.Equal(0.5, video.Duration);
+                MemoryStream data = new MemoryStream();
+                Assert.True(video.GetNextBuffer(ref data));
+                Assert.Equal(new byte[] { 1, 2, 3 }, data.ToArray());
+                Assert.True(video.GetNextBuffer(ref data));
+                Assert.Equal(new byte[] { 4, 5, 6 }, data.ToArray());
+                Assert.Equal(clipStart.AddSeconds(1.0), video.TimeStamp);
+                Assert.False(video.GetNextBuffer(ref data));
             }
             finally
             {
+                video.Close();
                 File.Delete(fileName);
             }
         }
