@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GALVOTIX.Gaming;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.SyvaTro.Data;
-using GALVOTIX.Util;
 using GALVOTIX.Data;
 
 namespace GALVOTIX.Graphics.Windows

@@ -7,8 +7,6 @@ namespace GALVOTIX.Graphics.Windows
     using GALVOTIX.Graphics.Controls;
     using GALVOTIX.SyvaTro.Data.Conditions;
     using GALVOTIX.SyvaTro.Sensor.Interface;
-    using GALVOTIX.Data.Components;
-    using GALVOTIX.Data.Details;
 
     public class DefaultEventConfigLDC : DefaultEventConfigBase
     {

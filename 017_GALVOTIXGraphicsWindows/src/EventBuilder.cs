@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.Storage.EventDS;
+using static GALVOTIX.Data.Storage.EventDS;
 
 using GALVOTIX.Graphics.Controls;
 
@@ -75,7 +75,7 @@ namespace GALVOTIX.Graphics.Windows
         private GALVOTIX.Graphics.Controls.TextBox textSubject;
         private GALVOTIX.Graphics.Controls.ComboBoxGALVOTIX comboBoxMailSelection;
         private GALVOTIX.Graphics.Controls.DataGridView_GALVOTIX dataGridViewMailFields;
-        private TabPage tabEmail;
+        private System.Windows.Forms.TabPage tabEmail;
         private GALVOTIX.Graphics.Controls.TextBox textBoxBody;
         //**********************************************************
 
@@ -2143,7 +2143,7 @@ namespace GALVOTIX.Graphics.Windows
 			this.sponsorPicture.ObjectIsHidden = false;
 			this.sponsorPicture.ObjectIsScalable = false;
 			this.sponsorPicture.ObjectOrder = 0;
-			this.sponsorPicture.PictureViewZoomType = GALVOTIX.Graphics.Controls.PictureView.ZoomType.Fit;
+			this.sponsorPicture.PictureViewZoomType = GALVOTIX.Graphics.Controls.PictureView.ZoomType.Stretch;
 			this.sponsorPicture.RectSource = new System.Drawing.Rectangle(0, 0, 0, 0);
 			this.sponsorPicture.Size = new System.Drawing.Size(417, 160);
 			this.sponsorPicture.TabIndex = 11;

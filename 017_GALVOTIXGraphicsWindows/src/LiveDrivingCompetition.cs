@@ -1,7 +1,5 @@
 using GALVOTIX.RenderMan;
-using GALVOTIX.Data.Storage.TMOItemsDS;
-using GALVOTIX.LaunchMonitorProtocol;
-using GALVOTIX.LaunchMonitorProtocol.Messages;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using GALVOTIX.Gaming;
 using GALVOTIX.Gaming.Games;
 using log4net;

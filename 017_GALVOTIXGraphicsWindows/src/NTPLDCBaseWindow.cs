@@ -4,10 +4,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Context;
+using static GALVOTIX.Data.Context;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 using GALVOTIX.SyvaTro.Data.Conditions;
-using GALVOTIX.Data.Storage.TMOItemsDS;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using GALVOTIX.Gaming.Games;
 using GALVOTIX.Gaming;
 using GALVOTIX.RenderMan;
@@ -20,8 +20,6 @@ using GALVOTIX.RenderMan.TrajectoryManagement;
 using GALVOTIX.RenderMan.UserInterface.CustomControls.GameControls;
 using GALVOTIX.Graphics.Controls.EventControls;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Graphics.Controls.TextControls;
-using GALVOTIX.Graphics.Media;
 
 namespace GALVOTIX.Graphics.Windows
 {

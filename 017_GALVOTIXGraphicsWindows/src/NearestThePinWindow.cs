@@ -1,9 +1,7 @@
 using GALVOTIX.RenderMan;
 using System;
 using GALVOTIX.Gaming;
-using GALVOTIX.Data.Storage.TMOItemsDS;
-using GALVOTIX.LaunchMonitorProtocol;
-using GALVOTIX.LaunchMonitorProtocol.Messages;
+using static GALVOTIX.Data.Storage.TMOItemsDS;
 using GALVOTIX.Gaming.Games;
 using log4net;
 using GALVOTIX.Data;

@@ -41,6 +41,7 @@ namespace GALVOTIX.Graphics.Windows {
 		/// the edit.
 		/// </summary>
 		private int rowNumber;
+		private string[] dataFieldNames { get { return statItemsSmallText; } }
 		private Stroke EdStroke;
 
 		protected enum ApproachTestState {
@@ -556,7 +557,7 @@ this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGAL
 			this.seriesSelectorGALVOTIX1.TabIndex = 43;
 			this.seriesSelectorGALVOTIX1.UseInternalBackgroundGradient = false;
 
-			this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+			this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
 			// 
 			// StatApproachTest
 			// 
