@@ -12,7 +12,7 @@ namespace GALVOTIX.Data
     /// The strokes that share the values of the series fields (for instance player, club and
     /// ball), with the series' colours and its statistics per field.
     /// </summary>
-    public class StrokeSeries
+    public partial class StrokeSeries
     {
         public enum EstimatedFieldDataType
         {
