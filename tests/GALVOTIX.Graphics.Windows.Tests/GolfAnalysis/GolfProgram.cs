@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using GALVOTIX.Data;
+using GALVOTIX.SyvaTro.Data;
+using GALVOTIX.SyvaTro.Data.Stroke.Golf;
+
+namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
+{
+    /// <summary>
+    /// The program started as SyvaTro.exe starts it (BackgroundForm.InitializeSyvaTroSystem), in a working folder of
+    /// its own, on one UI thread for all tests; the radar stand-in plays back the strokes written to its folder.
+    /// </summary>
+    internal static class GolfProgram
+    {
+        public static readonly string StrokeFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SimulatorStrokes");
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        private static Thread ui;
+
+        /// <summary>Runs the scenario on the program's UI thread (started once) and rethrows what it throws.</summary>
+        public static void Run(Action scenario)
+        {
+            lock (work)
+            {
+                if (ui == null)
+                {
+                    ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+                    ui.SetApartmentState(ApartmentState.STA);
+                    ui.Start();
+                    Run(Start);
+                }
+            }
+            Exception error = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
+            {
+                try { scenario(); }
+                catch (Exception e) { error = e; }
+                finally { done.Set(); }
+            });
+            Assert(done.WaitOne(TimeSpan.FromMinutes(2)), "the scenario did not end");
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        private static void Start()
+        {
+            ApplicationInstanceManager.ApplicationInstanceWorkingFolder = Path.Combine(Path.GetTempPath(), "syvatro-golf-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(StrokeFolder);
+            foreach (string old in Directory.GetFiles(StrokeFolder, "*.xml"))
+                File.Delete(old);
+            new BackgroundForm().InitializeSyvaTroSystem();
+        }
+
+        /// <summary>Writes a shot (ball speed m/s, carry m) for the radar stand-in to play back.</summary>
+        public static void WriteStroke(float ballSpeed, float carry)
+        {
+            GolfStroke shot = new GolfStroke { DataGuid = Guid.NewGuid() };
+            shot.LaunchData.BallSpeed = new DataField<float>(ballSpeed, DataFieldType.Measured);
+            shot.LaunchData.SpinRate = new DataField<float>(300f, DataFieldType.Measured);
+            shot.FlightSegment.LandingDataFlatImpact.Position = new Vector3D(carry, 0f, -2f);
+            shot.FlightSegment.LandingDataFlatImpact.Type = DataFieldType.Measured;
+            // The stand-in plays the files in name order.
+            using (StreamWriter writer = File.CreateText(Path.Combine(StrokeFolder, DateTime.Now.Ticks + "-" + shot.DataGuid + ".xml")))
+                new XmlSerializer(typeof(GolfStroke)).Serialize(writer, shot);
+        }
+
+        /// <summary>
+        /// Opens a form modally (show), then on each timer tick runs the first step not yet done until it reports done;
+        /// after the timeout every open form is closed and the run fails.
+        /// </summary>
+        public static void Drive(Action show, params Func<bool>[] steps)
+        {
+            Queue<Func<bool>> todo = new Queue<Func<bool>>(steps);
+            Stopwatch clock = Stopwatch.StartNew();
+            Exception error = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        if (todo.Count > 0 && todo.Peek()())
+                            todo.Dequeue();
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                        todo.Clear();
+                    }
+                    if (todo.Count > 0 && clock.Elapsed < TimeSpan.FromSeconds(60) && error == null)
+                        return;
+                    timer.Stop();
+                    if (todo.Count > 0 || error != null)
+                        foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                            if (f.Modal)
+                                f.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                show();
+            }
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+            Assert(todo.Count == 0, "step " + (steps.Length - todo.Count + 1) + " of " + steps.Length + " did not happen");
+        }
+
+        /// <summary>The open form of that class (FormManager makes a new statistics form each time).</summary>
+        public static BaseForm OpenForm(string className)
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.GetType().Name == className && f.Visible)
+                    return (BaseForm)f;
+            return null;
+        }
+
+        private static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms)
+                yield return f;
+        }
+
+        /// <summary>A member the form keeps to itself (a control, or a protected method the user reaches by its menu).</summary>
+        public static object Member(object form, string name, params object[] args)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return field.GetValue(form);
+                MethodInfo method = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                if (method != null)
+                    return method.Invoke(form, args);
+            }
+            throw new MissingMemberException(form.GetType().Name, name);
+        }
+
+        /// <summary>Does what the user does by the form's menu (STATISTICS, END...): the call runs from the form's message loop.</summary>
+        public static void Later(Control form, string method)
+        {
+            form.BeginInvoke((Action)(() => Member(form, method)));
+        }
+
+        private static void Assert(bool condition, string message)
+        {
+            if (!condition)
+                throw new Xunit.Sdk.XunitException(message);
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GALVOTIX.Data;
+
+namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
+{
+    /// <summary>
+    /// A live session as BackgroundForm's workflow runs it once the start menu is passed: the session type's settings and
+    /// the live form opened by FormManager. The radar stand-in reports no licence, so the live form's usage check ends the
+    /// session with its "Time usage has expired" message; the two shots played back meanwhile reach the live form and are
+    /// persisted when it closes. The session is then opened offline in its statistics form, as ShowHistory does.
+    /// </summary>
+    internal class LiveStatSession
+    {
+        public List<Stroke> Strokes = new List<Stroke>();
+        public Stroke LiveStroke;
+        public string Expired;
+        public BaseForm Stat;
+        public List<string> StatBallSpeeds = new List<string>();
+        public List<string> ExpectedBallSpeeds = new List<string>();
+
+        public LiveStatSession(SessionType session, FormManager.FormType liveType, FormManager.FormType statType, string statGrid)
+        {
+            FormManager forms = FormManager.Instance;
+            StrokeManager strokeManager = StrokeManager.Instance;
+            Context context = Context.Instance;
+            forms.KillForm(FormManager.FormType.All);
+            context.SetCurrentApplicationSettings(session);
+            BaseForm live = forms.GetForm(liveType);
+            GolfProgram.Drive(() => forms.ShowForm(liveType, null),
+                () =>
+                {
+                    if (!live.Visible)
+                        return false;
+                    GolfProgram.WriteStroke(60f, 150f);
+                    GolfProgram.WriteStroke(65f, 170f);
+                    return true;
+                },
+                () =>
+                {
+                    MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                    if (message == null || strokeManager.StrokesList.Count < 2 || GolfProgram.Member(live, "currentStroke") != strokeManager.StrokesList[1])
+                        return false;
+                    Strokes.AddRange(strokeManager.StrokesList);
+                    LiveStroke = (Stroke)GolfProgram.Member(live, "currentStroke");
+                    Expired = message.Message;
+                    message.DialogResult = DialogResult.OK;
+                    return true;
+                });
+
+            context.IsOffline = true;
+            strokeManager.NewSession();
+            strokeManager.Load("IdentifierData_SessionGuid IN ('" + Strokes[0].SessionGuid + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
+            strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
+            GolfProgram.Drive(() => forms.ShowForm(statType, null),
+                () =>
+                {
+                    Stat = GolfProgram.OpenForm(statType.ToString());
+                    if (Stat == null)
+                        return false;
+                    Application.DoEvents();
+                    DataGridView rows = (DataGridView)GolfProgram.Member(GolfProgram.Member(Stat, statGrid), "dgDataPages");
+                    foreach (DataGridViewRow row in rows.Rows)
+                        foreach (DataGridViewCell cell in row.Cells)
+                            if (rows.Columns[cell.ColumnIndex].DataPropertyName == "BallSpeed")
+                                StatBallSpeeds.Add(cell.FormattedValue as string);
+                    foreach (Stroke stroke in Strokes)
+                        ExpectedBallSpeeds.Add(strokeManager.getStrokeValFormated(stroke, "BallSpeed"));
+                    GolfProgram.Later(Stat, "CloseApp");
+                    return true;
+                });
+            strokeManager.Clear();
+            context.IsOffline = false;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using GALVOTIX.Data;
+using Xunit;
+
+namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
+{
+    [Collection("017 forms")]
+    public class ShotAnalysisTests
+    {
+        [Fact]
+        public void LiveShotAnalysisTakesTwoPlayedBackStrokesAndItsStatisticsShowBoth()
+        {
+            GolfProgram.Run(() =>
+            {
+                LiveStatSession s = new LiveStatSession(SessionType.ShotAnalysis, FormManager.FormType.LiveShotAnalysis,
+                    FormManager.FormType.StatShotAnalysis, "strokesStatsGrid1");
+
+                Assert.Equal(2, s.Strokes.Count);
+                Assert.Equal(60f, s.Strokes[0].StrokeDataGolf.LaunchData.BallSpeed.Value);
+                Assert.Equal(65f, s.Strokes[1].StrokeDataGolf.LaunchData.BallSpeed.Value);
+                Assert.Same(s.Strokes[1], s.LiveStroke);
+                Assert.Contains("Time usage has expired", s.Expired);
+                Assert.IsType<StatShotAnalysis>(s.Stat);
+                Assert.Equal(s.ExpectedBallSpeeds, s.StatBallSpeeds);
+            });
+        }
+    }
+}
