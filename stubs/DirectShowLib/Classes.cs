@@ -56,16 +56,9 @@ namespace DirectShowLib.SBE
     public interface IStreamBufferSink
     {
         int LockProfile(string pszStreamBufferFilename);
-        int CreateRecorder(string pszFilename, int dwRecordType, out object pRecordingIUnknown);
-        int IsProfileLocked();
     }
 
-    public interface IStreamBufferSink2 : IStreamBufferSink
-    {
-        int UnlockProfile();
-    }
-
-    public interface IStreamBufferSink3 : IStreamBufferSink2
+    public interface IStreamBufferSink3 : IStreamBufferSink
     {
         int SetAvailableFilter(ref long prtMin);
     }
@@ -75,13 +68,8 @@ namespace DirectShowLib.SBE
         int SetStreamSink(IStreamBufferSink pIStreamBufferSink);
     }
 
-    public interface IStreamBufferMediaSeeking : IMediaSeeking
+    public interface IStreamBufferMediaSeeking2 : IMediaSeeking
     {
-    }
-
-    public interface IStreamBufferMediaSeeking2 : IStreamBufferMediaSeeking
-    {
-        int SetRateEx(double dRate, int dwFramesPerSec);
     }
 
 }

@@ -81,11 +81,6 @@ namespace DirectShowLib
         {
             return new DsLong(l);
         }
-
-        public static DsLong FromInt64(long l)
-        {
-            return new DsLong(l);
-        }
     }
 
     /// <summary>
@@ -135,15 +130,12 @@ namespace DirectShowLib
 
     public enum PinDirection
     {
-        Input,
-        Output
+        Input = 0
     }
 
     public enum FilterState
     {
-        Stopped,
-        Paused,
-        Running
+        Running = 2
     }
 
     public enum EventCode
@@ -162,7 +154,6 @@ namespace DirectShowLib
     [Flags]
     public enum WindowStyle
     {
-        Overlapped = 0x00000000,
         ClipChildren = 0x02000000,
         ClipSiblings = 0x04000000,
         Child = 0x40000000
@@ -171,10 +162,6 @@ namespace DirectShowLib
     [Flags]
     public enum VideoControlFlags
     {
-        None = 0x0,
-        FlipHorizontal = 0x0001,
-        FlipVertical = 0x0002,
-        ExternalTriggerEnable = 0x0004,
         Trigger = 0x0008
     }
 
@@ -183,12 +170,7 @@ namespace DirectShowLib
     {
         NoPositioning = 0x00,
         AbsolutePositioning = 0x01,
-        RelativePositioning = 0x02,
-        IncrementalPositioning = 0x03,
-        SeekToKeyFrame = 0x04,
-        ReturnTime = 0x08,
-        Segment = 0x10,
-        NoFlush = 0x20
+        Segment = 0x10
     }
 
     public static class MediaType
