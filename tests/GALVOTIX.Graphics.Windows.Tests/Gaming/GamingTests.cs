@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using GALVOTIX.Data;
+using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
+using Xunit;
+
+namespace GALVOTIX.Graphics.Windows.Tests.Gaming
+{
+    /// <summary>
+    /// The gaming screens as BackgroundForm's workflow opens them (session settings, then FormManager), behind the
+    /// licence check, in the program GolfProgram starts; strokes come from the radar stand-in's playback folder.
+    /// </summary>
+    [Collection("017 forms")]
+    public class GamingTests
+    {
+        [Fact]
+        public void ApproachTestScoresTwoPlayedBackStrokesAndItsStatisticsShowBoth()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                StrokeManager strokeManager = StrokeManager.Instance;
+                Context context = Context.Instance;
+                forms.KillForm(FormManager.FormType.All);
+                context.SetCurrentApplicationSettings(SessionType.GameDefaultTest);
+                BaseForm live = forms.GetForm(FormManager.FormType.LiveApproachTest);
+                List<Stroke> strokes = new List<Stroke>();
+                string expired = null;
+                SelectApproachDistance distance = null;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveApproachTest, null),
+                    () =>
+                    {
+                        distance = (SelectApproachDistance)GolfProgram.OpenForm("SelectApproachDistance");
+                        if (distance == null)
+                            return false;
+                        Click(distance, "btn100_Click");
+                        Click(distance, "btnOK_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (!live.Visible)
+                            return false;
+                        GolfProgram.WriteStroke(40f, 95f);
+                        GolfProgram.WriteStroke(42f, 103f);
+                        return true;
+                    },
+                    () =>
+                    {
+                        MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                        if (message == null || strokeManager.StrokesList.Count < 2 || (int)GolfProgram.Member(live, "strokeCount") < 2)
+                            return false;
+                        strokes.AddRange(strokeManager.StrokesList);
+                        expired = message.Message;
+                        message.DialogResult = DialogResult.OK;
+                        return true;
+                    });
+
+                Assert.Contains("Time usage has expired", expired);
+                // 95 m and 103 m, 2 m aside, from the pin at the chosen distance: the total is what its score table gives.
+                Score score = new Score(distance.Distance);
+                int expected = score.PointFromDistance(strokes[0].FlatDistFromPin) + score.PointFromDistance(strokes[1].FlatDistFromPin);
+                Assert.Equal(expected, (int)GolfProgram.Member(live, "points"));
+                Assert.True(expected > 0);
+
+                List<string> shown = new List<string>();
+                List<string> wanted = new List<string>();
+                context.IsOffline = true;
+                strokeManager.NewSession();
+                strokeManager.Load("IdentifierData_SessionGuid IN ('" + strokes[0].SessionGuid + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
+                strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
+                BaseForm stat = null;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.StatApproachTest, null),
+                    () =>
+                    {
+                        stat = GolfProgram.OpenForm("StatApproachTest");
+                        if (stat == null)
+                            return false;
+                        Application.DoEvents();
+                        DataGridView rows = (DataGridView)GolfProgram.Member(GolfProgram.Member(stat, "strokesStatsGrid1"), "dgDataPages");
+                        foreach (DataGridViewRow row in rows.Rows)
+                            foreach (DataGridViewCell cell in row.Cells)
+                                if (rows.Columns[cell.ColumnIndex].DataPropertyName == "BallSpeed")
+                                    shown.Add(cell.FormattedValue as string);
+                        foreach (Stroke stroke in strokes)
+                            wanted.Add(strokeManager.getStrokeValFormated(stroke, "BallSpeed"));
+                        GolfProgram.Later(stat, "CloseApp");
+                        return true;
+                    });
+                strokeManager.Clear();
+                context.IsOffline = false;
+
+                Assert.IsType<StatApproachTest>(stat);
+                Assert.Equal(wanted, shown);
+            });
+        }
+
+        /// <summary>Does what a press of the form's button does (its Click handler).</summary>
+        internal static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+    }
+}
