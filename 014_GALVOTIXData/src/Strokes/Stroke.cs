@@ -125,9 +125,32 @@ namespace GALVOTIX.Data
         #region Identity
         public Guid StrokeGuid { get { return strokeGuid; } set { strokeGuid = value; } }
 
-        public Guid GetGUID()
+        public string GetGUID()
         {
-            return strokeGuid;
+            return strokeGuid.ToString();
+        }
+
+        /// <summary>
+        /// Sets an item of a baseball stroke's conditions by its Guid as text ("PitcherGuid", "BatterGuid", "BatGuid",
+        /// "BaseballBallGuid"), taken from the user's lists (017 BaseFormLive writes the current items into the strokes).
+        /// </summary>
+        public string this[string field]
+        {
+            set
+            {
+                BaseballConditions baseball = StrokeConditionsBaseball;
+                UserManager users = Context.Instance.UserManager;
+                if (baseball == null || users == null)
+                    return;
+                Guid guid = new Guid(value);
+                switch (field)
+                {
+                    case "PitcherGuid": baseball.Pitcher = users.PitcherList.FindBy_PitcherGuid(guid); break;
+                    case "BatterGuid": baseball.Batter = users.BatterList.FindBy_BatterGuid(guid); break;
+                    case "BatGuid": baseball.Bat = users.BatList.FindBy_BatGuid(guid); break;
+                    case "BaseballBallGuid": baseball.Ball = users.BaseballBallList.FindBy_BaseballBallGuid(guid); break;
+                }
+            }
         }
 
         public IFinalData StrokeData

@@ -159,20 +159,25 @@ namespace GALVOTIX.Data
             StopTracking();
         }
 
-        public void StartTracking()
+        /// <summary>Sets the radar tracking in the current measurement mode; false without a radar.</summary>
+        public bool StartTracking()
         {
             IRadar r = radar;
             if (r == null)
-                return;
+                return false;
             r.MeasurementMode = Context.Instance.MeasurementMode;
             r.SetTracking();
+            return true;
         }
 
-        public void StopTracking()
+        /// <summary>Sets the radar to standby; false without a radar.</summary>
+        public bool StopTracking()
         {
             IRadar r = radar;
-            if (r != null)
-                r.SetStandby();
+            if (r == null)
+                return false;
+            r.SetStandby();
+            return true;
         }
 
         public void ShutDownSDK()

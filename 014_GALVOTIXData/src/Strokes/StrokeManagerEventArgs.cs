@@ -74,6 +74,9 @@ namespace GALVOTIX.Data
         }
 
         public StrokeSeries Series { get; private set; }
+
+        /// <summary>The same series (017 BaseFormStat reads it by this name).</summary>
+        public StrokeSeries StrokeSeries { get { return Series; } }
     }
 
     /// <summary>What a view or game gets from the live form of the StrokeManager's events.</summary>
