@@ -9,11 +9,8 @@ using System.Windows.Forms;
 using GALVOTIX;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.Conversions;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Graphics.Animation;
 using GALVOTIX.RenderMan;
-using GALVOTIX.RenderMan.General;
 using GALVOTIX.Office.Excel;
 
 using CrystalDecisions.CrystalReports.Engine;
@@ -369,7 +366,7 @@ namespace GALVOTIX.Graphics.Windows
                 {
                     path = Context.Instance.WorkingFolder + @"\Templates\excelexport_baseball.xlt";
                 }
-                Helper.OpenExcelTemplateAndRunMacro(path, "ThisWorkbook.NameofFile", dataFileName);
+                Helper.OpenExcelTemplateAndRunMacro(path, "ThisWorkbook.NameofFile", new object[] { dataFileName });
             }
             catch (Exception e)
             {
@@ -384,7 +381,7 @@ namespace GALVOTIX.Graphics.Windows
             {
                 // This path is resolved against the process's current directory, not
                 // Context.Instance.WorkingFolder.
-                Helper.OpenExcelTemplateAndRunMacro(Environment.CurrentDirectory + @"\Templates\csvexport.xlt", "ThisWorkbook.csvconvert", DataFileName);
+                Helper.OpenExcelTemplateAndRunMacro(Environment.CurrentDirectory + @"\Templates\csvexport.xlt", "ThisWorkbook.csvconvert", new object[] { DataFileName });
             }
             catch (Exception exc)
             {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using GALVOTIX.Data.Storage.Baseball.LocalItemsDS;
+using static GALVOTIX.Data.Storage.Baseball.LocalItemsDS;
 using GALVOTIX.Data;
 using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
 using GALVOTIX.SyvaTro.Data.Conditions;

@@ -331,7 +331,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.seriesSelectorGALVOTIX1.Location = new System.Drawing.Point(430, 2);
-            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SelectSingle;
+            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.SingleChoice;
             this.seriesSelectorGALVOTIX1.MouseShow = true;
             this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "";
             this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";
@@ -351,7 +351,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(318, 45);
             this.seriesSelectorGALVOTIX1.TabIndex = 44;
             this.seriesSelectorGALVOTIX1.UseInternalBackgroundGradient = false;
-            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
             // 
             // btnEditStrokeComment
             // 

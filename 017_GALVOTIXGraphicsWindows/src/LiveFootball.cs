@@ -10,7 +10,6 @@ using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Sensor.Interface;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Gaming;
-using GALVOTIX.Graphics.Windows.Forms;
 using GALVOTIX.Graphics.Windows;
 
 namespace GALVOTIX.Graphics.Windows

@@ -436,7 +436,7 @@ namespace GALVOTIX.Graphics.Windows
             this.selectItemControl.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.selectItemControl.ItemList = null;
             this.selectItemControl.ItemListTableName = null;
-            this.selectItemControl.ItemType = GALVOTIX.Graphics.Controls.ItemType.MANUFACTURERS;
+            this.selectItemControl.ItemType = GALVOTIX.Graphics.Controls.ItemType.BaseballBall;
             this.selectItemControl.LocallyChangeCurrentOnClick = true;
             this.selectItemControl.Location = new System.Drawing.Point(0, 0);
             this.selectItemControl.Margin = new System.Windows.Forms.Padding(2);

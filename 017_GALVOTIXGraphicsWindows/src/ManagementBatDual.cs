@@ -5,8 +5,6 @@ using GALVOTIX.Data.Storage.Baseball;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.Statistics.Individual;
-using GALVOTIX.Data.Config;
 
 namespace GALVOTIX.Graphics.Windows
 {
@@ -59,7 +57,7 @@ namespace GALVOTIX.Graphics.Windows
         private GALVOTIX.Graphics.Controls.Button btnEdit;
         private GALVOTIX.Graphics.Controls.Button btnAddItem;
         private System.ComponentModel.IContainer components;
-        private Label lbPageTitle;
+        private System.Windows.Forms.Label lbPageTitle;
         private CUBat cuBat1;
         private Timer timerSetModes;
 
@@ -464,7 +462,7 @@ namespace GALVOTIX.Graphics.Windows
             this.selectItemControl.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.selectItemControl.ItemList = null;
             this.selectItemControl.ItemListTableName = null;
-            this.selectItemControl.ItemType = GALVOTIX.Graphics.Controls.ItemType.Swing;
+            this.selectItemControl.ItemType = GALVOTIX.Graphics.Controls.ItemType.Bat;
             this.selectItemControl.LocallyChangeCurrentOnClick = true;
             this.selectItemControl.Location = new System.Drawing.Point(0, 0);
             this.selectItemControl.Margin = new System.Windows.Forms.Padding(2);

@@ -4,12 +4,9 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using GALVOTIX.Data;
-using GALVOTIX.Data.Schema;
 using GALVOTIX.Data.Storage.Baseball;
-using GALVOTIX.Data.DB;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.SyvaTro.Data;
-using GALVOTIX.SyvaTro.Data.Baseball;
 using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
 using Batter = GALVOTIX.Data.Storage.Baseball.LocalItemsDS.Batter;
 

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using GALVOTIX.Data.Storage;
+using TMOItemsDSTableAdapters = GALVOTIX.Data.Storage.TMOItemsDSTableAdapters;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.SyvaTro.Data.Conditions;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
-using GALVOTIX.SyvaTro.Data.Conditions.General;
 using TMOButton = GALVOTIX.Graphics.Controls.Button;
 using TMOLabel = System.Windows.Forms.Label;
 

@@ -3,31 +3,20 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using GALVOTIX.Utilities;
-using GALVOTIX.Utilities.Presentation;
 using GALVOTIX.Data;
 
-using GALVOTIX.Data.Statistics;
 using GALVOTIX.SyvaTro.Data.Conditions;
-using GALVOTIX.SyvaTro.Data.Protocol;
 
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Gaming.Baseball;
 
 using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
-using GALVOTIX.SyvaTro.Data.Plate;
 
-using GALVOTIX.Graphics.Controls.Video;
 
 using GALVOTIX.Data.Storage.Baseball;
-using AssetReportGenerator;
 using System.Drawing.Drawing2D;
 
 using GALVOTIX.Graphics;
-using GALVOTIX.Graphics.Controls.Geometry;
-using RenderMan.Abstract;
 
-using GALVOTIX.Utilities.Chilkat.Mail;
 using Excel = GALVOTIX.Office.Excel;
 
 namespace GALVOTIX.Graphics.Windows

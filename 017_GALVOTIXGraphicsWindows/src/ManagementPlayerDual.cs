@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.Utility;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.SyvaTro.Data.Conditions;
 
@@ -48,7 +47,7 @@ namespace GALVOTIX.Graphics.Windows
         private List<IItemSelectionControl> selectors;
         private System.ComponentModel.IContainer components;
         private GALVOTIX.Graphics.Controls.Button btnNext;
-        private Label lbPageTitle;
+        private System.Windows.Forms.Label lbPageTitle;
         private GALVOTIX.Graphics.Controls.Button btnEdit;
         private GALVOTIX.Graphics.Controls.Button btnAddItem;
         private Panel panelCUDItem;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
+using Label = System.Windows.Forms.Label;
 
 namespace GALVOTIX.Graphics.Windows
 {

@@ -88,7 +88,7 @@ namespace GALVOTIX.Graphics.Windows
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(738, 40);
             this.seriesSelectorGALVOTIX1.TabIndex = 0;
             this.seriesSelectorGALVOTIX1.UseInternalBackgroundGradient = false;
-            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
             // 
             // seriesStatsGrid1
             // 

@@ -70,7 +70,7 @@ namespace GALVOTIX.Graphics.Windows {
             InitializeComponent();
         }
 
-        private void seriesSelectorGALVOTIX1_OnSeriesSelectionChanged(object sender, GALVOTIX.Data.SeriesSelectionChangedEventArgs e) {
+        private void seriesSelectorGALVOTIX1_OnSeriesSelectionChanged(object sender, GALVOTIX.Graphics.Controls.SeriesSelectionChangedEventArgs e) {
             UpdateSelectedSeries();
         }
 
@@ -429,7 +429,7 @@ namespace GALVOTIX.Graphics.Windows {
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.seriesSelectorGALVOTIX1.InternalBackgroundGradientColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.seriesSelectorGALVOTIX1.Location = new System.Drawing.Point(2, 4);
-            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.DefaultMode;
+            this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGALVOTIX.SeriesSelectorMode.MultiChoice;
             this.seriesSelectorGALVOTIX1.MouseShow = true;
             this.seriesSelectorGALVOTIX1.MultiChoiceLabel = "SELECTED:";
             this.seriesSelectorGALVOTIX1.Name = "seriesSelectorGALVOTIX1";
@@ -449,7 +449,7 @@ namespace GALVOTIX.Graphics.Windows {
             this.seriesSelectorGALVOTIX1.Size = new System.Drawing.Size(738, 40);
             this.seriesSelectorGALVOTIX1.TabIndex = 0;
             this.seriesSelectorGALVOTIX1.UseInternalBackgroundGradient = false;
-            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Data.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
+            this.seriesSelectorGALVOTIX1.OnSeriesSelectionChanged += new GALVOTIX.Graphics.Controls.SeriesSelectionChanged(this.seriesSelectorGALVOTIX1_OnSeriesSelectionChanged);
             //
             //seriesStatsGrid1
             //

@@ -120,9 +120,23 @@ namespace GALVOTIX.Data.Storage.TMOItemsDSTableAdapters
         }
     }
 
-    public class ClubHeadTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.ClubHeadTemplatesDataTable> { }
+    public class ClubHeadTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.ClubHeadTemplatesDataTable>
+    {
+        /// <summary>The user's templates not deleted by the user.</summary>
+        public TMOItemsDS.ClubHeadTemplatesDataTable GetUserActiveData(Guid userGuid)
+        {
+            return Select("IdentifierData_UserGuid = @p0 AND (UserDeleted IS NULL OR UserDeleted = 0)", userGuid);
+        }
+    }
 
-    public class ClubShaftTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.ClubShaftTemplatesDataTable> { }
+    public class ClubShaftTemplatesTableAdapter : TableAdapterBase<TMOItemsDS.ClubShaftTemplatesDataTable>
+    {
+        /// <summary>The user's templates not deleted by the user.</summary>
+        public TMOItemsDS.ClubShaftTemplatesDataTable GetUserActiveData(Guid userGuid)
+        {
+            return Select("IdentifierData_UserGuid = @p0 AND (UserDeleted IS NULL OR UserDeleted = 0)", userGuid);
+        }
+    }
 
     public class ClubHeadTemplatesViewTableAdapter : TableAdapterBase<TMOItemsDS.ClubHeadTemplatesViewDataTable>
     {

@@ -233,6 +233,8 @@ namespace GALVOTIX.Data.Storage
 
         public virtual int Update(TTable table) { return Update(table.Select(null, null, DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted)); }
 
+        public virtual int Update(DataRow dataRow) { return Update(new DataRow[] { dataRow }); }
+
         /// <summary>Inserts, updates and deletes the rows by their RowState, keyed on the primary key.</summary>
         public virtual int Update(DataRow[] dataRows)
         {

@@ -227,6 +227,18 @@ namespace GALVOTIX.Data
 
         public Guid PlayerGuid { get { return Player == null ? Guid.Empty : Player.Guid; } }
         public string PlayerName { get { return Player == null ? string.Empty : Player.Name; } }
+        public string ClubName { get { return StrokeConditionsGolf == null || StrokeConditionsGolf.Club == null ? string.Empty : StrokeConditionsGolf.Club.Name; } }
+        public string BallName { get { return StrokeConditionsGolf == null || StrokeConditionsGolf.Ball == null ? string.Empty : StrokeConditionsGolf.Ball.Name; } }
+        public string PitcherName { get { return StrokeConditionsBaseball == null || StrokeConditionsBaseball.Pitcher == null ? string.Empty : StrokeConditionsBaseball.Pitcher.Name; } }
+        public string BatterName { get { return StrokeConditionsBaseball == null || StrokeConditionsBaseball.Batter == null ? string.Empty : StrokeConditionsBaseball.Batter.Name; } }
+        public string BatName { get { return StrokeConditionsBaseball == null || StrokeConditionsBaseball.Bat == null ? string.Empty : StrokeConditionsBaseball.Bat.Name; } }
+        public string BaseballBallName { get { return StrokeConditionsBaseball == null || StrokeConditionsBaseball.Ball == null ? string.Empty : StrokeConditionsBaseball.Ball.Name; } }
+        /// <summary>The user's note on the stroke (its conditions' DataNote; 017 EditStroke).</summary>
+        public string DataNote
+        {
+            get { return conditions == null ? string.Empty : conditions.DataNote; }
+            set { if (conditions != null) conditions.DataNote = value; }
+        }
         public Guid GroupGuid { get { return Player == null ? Guid.Empty : Player.GroupGuid; } }
         public string GroupName { get { return Player == null ? string.Empty : Player.GroupName; } }
         public Guid ClubGuid { get { return StrokeConditionsGolf == null ? Guid.Empty : StrokeConditionsGolf.Club.Guid; } }
