@@ -84,7 +84,7 @@ namespace DatabaseConversionCommandline.Tests
             Assert.Equal(3, TMOGeneralDS.Instance.GetData("SELECT * FROM StrokesSynch WHERE IdentifierData_SessionGuid = @p0", Guid.Parse(session)).Rows.Count);
             Assert.Equal(new[] { "Ann", "Bob" }, TMOGeneralDS.Instance.GetData("SELECT DISTINCT IdentifierData_PlayerName FROM StrokesSynch ORDER BY IdentifierData_PlayerName")
                 .Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
-            Assert.Equal(2, new ClubListProvider().GetList(Guid.Empty, false).Count);
+            Assert.Equal(3, new ClubListProvider().GetList(Guid.Empty, false).Count); // Driver, 7 Iron and the default club
         }
 
         [Fact]

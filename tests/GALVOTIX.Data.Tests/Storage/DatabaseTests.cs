@@ -23,13 +23,15 @@ namespace GALVOTIX.Data.Tests.Storage
                 Assert.Equal(ConnectionState.Open, ConnectionManager.Instance.State);
                 Assert.Equal(path, SyvaTroClientHelper.Instance.DataBaseFilePath);
                 // The tables of the schema are there, empty but for the shared rows of the empty Guid.
-                foreach (string table in new[] { "Balls", "Clubs", "IsUsersPlayer", "ClubHeadTemplatesView", "EventTable",
+                foreach (string table in new[] { "IsUsersPlayer", "ClubHeadTemplatesView", "EventTable",
                     "EventPlayerEventEventGroup", "StrokesSynch", "TMOCredentials", "SubscriptionsInfo" })
                 {
                     Assert.Equal(0, TMOGeneralDS.Instance.GetData("SELECT * FROM " + table).Rows.Count);
                 }
                 Assert.Equal("Generic", ((UsersTableAdapter)StorageTableAdaptersFactory.CreateTableAdapter(typeof(UsersTableAdapter))).GetUser(Guid.Empty).Single().Name);
                 Assert.Equal(Guid.Empty, new PitcherListProvider().GetList(Guid.NewGuid(), true).Single().Guid);
+                Assert.Equal(Guid.Empty, new BallListProvider().GetList(Guid.NewGuid(), true).Single().Guid);
+                Assert.Equal(Guid.Empty, new ClubListProvider().GetList(Guid.NewGuid(), true).Single().Guid);
                 ConnectionManager.Instance.Disconnect();
                 Assert.Equal(ConnectionState.Closed, ConnectionManager.Instance.State);
             }
@@ -86,7 +88,7 @@ namespace GALVOTIX.Data.Tests.Storage
 
                 DataBaseHelper.Instance.MaintainDB(SyvaTroClientHelper.Instance.ConnectionString);
 
-                Assert.Single(balls.GetList(Guid.Empty, false));
+                Assert.Equal(2, balls.GetList(Guid.Empty, false).Count);
             }
         }
     }

@@ -64,7 +64,7 @@ namespace GALVOTIX.Data.Tests.Storage
 
                 TMOItemsDS.ClubsDataTable read = provider.GetList(Owner, true);
 
-                Assert.Equal(2, read.Count);
+                Assert.Equal(3, read.Count);
                 TMOItemsDS.Club own = read.FindBy_IdentifierData_ClubGuid(club.Guid);
                 Assert.Equal("Driver", own.Name);
                 Assert.Equal(0.995, own.ClubLenght);
@@ -101,7 +101,7 @@ namespace GALVOTIX.Data.Tests.Storage
 
                 TMOItemsDS.BallsDataTable read = provider.AddNewBall(Owner, balls, ball);
 
-                TMOItemsDS.Ball stored = read.Single();
+                TMOItemsDS.Ball stored = read.Single(b => b.Guid != Guid.Empty);
                 Assert.Equal(ball.Guid, stored.Guid);
                 Assert.Equal("Range ball", stored.Name);
                 Assert.Equal(0.04593, stored.Mass);
