@@ -29,7 +29,9 @@ namespace GALVOTIX.Graphics.Controls {
             Point textOffset = new Point(0, 0);
 
             // A disabled control always uses the inactive images, whatever its state.
-            if (!this.Enabled) {
+            // Until the images exist nothing is drawn, as in the other states (Mono paints a
+            // control while its designer code still runs).
+            if (!this.Enabled && image_inactive != null) {
                 if (highlight) {
                     g.DrawImageUnscaled(image_highlight_inactive, 0, 0);
                 }

@@ -32,7 +32,7 @@ namespace GALVOTIX.Graphics.Controls
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox1.BackColor = this.BorderInteriorColor;
+            this.textBox1.BackColor = Opaque(this.BorderInteriorColor);
             this.textBox1.ForeColor = Color.White;
             this.textBox1.Name = "textBox1";
             this.textBox1.KeyDown += new KeyEventHandler(textBox1_KeyDownEnter);
@@ -208,7 +208,16 @@ namespace GALVOTIX.Graphics.Controls
 
         private void TextBox_changedBorderInteriorColor(object control, EventArgs ea)
         {
-            textBox1.BackColor = BorderInteriorColor;
+            textBox1.BackColor = Opaque(BorderInteriorColor);
+        }
+
+        /// <summary>
+        /// A WinForms text box takes no transparency, so a translucent interior colour is used
+        /// without its alpha.
+        /// </summary>
+        private static Color Opaque(Color color)
+        {
+            return Color.FromArgb(color.R, color.G, color.B);
         }
 
         private void textBox1_KeyDownEnter(object sender, KeyEventArgs e)
