@@ -36,7 +36,7 @@ namespace GALVOTIX.Graphics.Controls.Tests
             return stroke;
         }
 
-        [Fact(Skip = "waits for 014 StrokeSeries to expose the fields the grid binds (requests.md, h8 -> h5)")]
+        [Fact]
         public void FillsFromTheSeriesOfStrokes()
         {
             manager.Add(Shot(60f));
