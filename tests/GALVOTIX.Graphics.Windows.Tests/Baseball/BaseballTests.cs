@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using GALVOTIX.Data;
+using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
+using GALVOTIX.Graphics.Windows.Tests.Management;
+using GALVOTIX.SyvaTro.Data;
+using GALVOTIX.SyvaTro.Data.Stroke.Baseball;
+using Xunit;
+
+namespace GALVOTIX.Graphics.Windows.Tests.Baseball
+{
+    /// <summary>
+    /// A baseball session as the baseball menu's workflow runs it (SetupBaseball, NEXT; the session type's settings; the
+    /// live form by FormManager), in the program GolfProgram starts: the radar stand-in plays a pitch or a hit back, the
+    /// user ends the session, and the session is opened offline in its statistics form as ShowHistory does.
+    /// </summary>
+    [Collection("017 forms")]
+    public class BaseballTests
+    {
+        [Fact]
+        public void PlayedBackPitchReachesThePitchingStatistics()
+        {
+            GolfProgram.Run(() =>
+            {
+                BaseballStroke pitch = new BaseballStroke { DataGuid = Guid.NewGuid() };
+                pitch.PitchSegment.LaunchData.ReleaseSpeed = new DataField<float>(38f, DataFieldType.Measured);
+                List<Stroke> strokes = Session(pitch, SessionType.BaseballPitching, FormManager.FormType.LiveBaseballPitching,
+                    FormManager.FormType.StatBaseballPitching, out BaseForm stat, out int rows);
+
+                Assert.Equal(38f, strokes[0].StrokeDataBaseball.PitchSegment.LaunchData.ReleaseSpeed.Value);
+                Assert.IsType<StatBaseballPitching>(stat);
+                Assert.Equal(1, rows);
+            });
+        }
+
+        [Fact]
+        public void PlayedBackHitReachesTheBattingStatistics()
+        {
+            GolfProgram.Run(() =>
+            {
+                BaseballStroke hit = new BaseballStroke { DataGuid = Guid.NewGuid() };
+                hit.BattingSegment.LaunchData.BallSpeed = new DataField<float>(45f, DataFieldType.Measured);
+                List<Stroke> strokes = Session(hit, SessionType.BaseballBatting, FormManager.FormType.LiveBaseballBatting,
+                    FormManager.FormType.StatBaseballBatting, out BaseForm stat, out int rows);
+
+                Assert.Equal(45f, strokes[0].StrokeDataBaseball.BattingSegment.LaunchData.BallSpeed.Value);
+                Assert.IsType<StatBaseballBatting>(stat);
+                Assert.Equal(1, rows);
+            });
+        }
+
+        private static List<Stroke> Session(BaseballStroke shot, SessionType session, FormManager.FormType liveType,
+            FormManager.FormType statType, out BaseForm stat, out int rows)
+        {
+            FormManager forms = FormManager.Instance;
+            StrokeManager strokeManager = StrokeManager.Instance;
+            Context context = Context.Instance;
+            forms.KillForm(FormManager.FormType.All);
+            BaseForm setup = forms.GetForm(FormManager.FormType.SetupBaseball);
+            GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SetupBaseball, null),
+                () =>
+                {
+                    if (!setup.Visible)
+                        return false;
+                    Steps.Click(setup, "btnNext_Click");
+                    return true;
+                });
+            Assert.Equal(FormManager.FormNavigation.NEXT, setup.FormResult.NavigationType);
+
+            context.ApplicationMode = GALVOTIX.SyvaTro.Sensor.Interface.ApplicationMode.Baseball;
+            context.SetCurrentApplicationSettings(session);
+            BaseForm live = forms.GetForm(liveType);
+            List<Stroke> strokes = new List<Stroke>();
+            GolfProgram.Drive(() => forms.ShowForm(liveType, null),
+                () =>
+                {
+                    if (!live.Visible)
+                        return false;
+                    using (StreamWriter writer = File.CreateText(Path.Combine(GolfProgram.StrokeFolder, DateTime.Now.Ticks + "-" + shot.DataGuid + ".xml")))
+                        new XmlSerializer(typeof(BaseballStroke)).Serialize(writer, shot);
+                    return true;
+                },
+                () =>
+                {
+                    if (strokeManager.StrokesList.Count < 1)
+                        return false;
+                    strokes.AddRange(strokeManager.StrokesList);
+                    // The baseball live forms have no usage-time check: the user ends the session.
+                    GolfProgram.Later(live, "CloseApp");
+                    return true;
+                },
+                () =>
+                {
+                    MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                    if (question != null)
+                        question.DialogResult = DialogResult.Yes;
+                    return question != null;
+                });
+
+            context.IsOffline = true;
+            strokeManager.NewSession();
+            strokeManager.Load("IdentifierData_SessionGuid IN ('" + strokes[0].SessionGuid + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
+            strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
+            BaseForm shown = null;
+            int count = 0;
+            GolfProgram.Drive(() => forms.ShowForm(statType, null),
+                () =>
+                {
+                    shown = GolfProgram.OpenForm(statType.ToString());
+                    if (shown == null)
+                        return false;
+                    Application.DoEvents();
+                    count = ((DataGridView)GolfProgram.Member(GolfProgram.Member(shown, "strokesStatsGrid1"), "dgDataPages")).Rows.Count;
+                    GolfProgram.Later(shown, "CloseApp");
+                    return true;
+                });
+            strokeManager.Clear();
+            context.IsOffline = false;
+            stat = shown;
+            rows = count;
+            return strokes;
+        }
+    }
+}
