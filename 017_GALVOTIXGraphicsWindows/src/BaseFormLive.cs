@@ -1994,7 +1994,7 @@ namespace GALVOTIX.Graphics.Windows
             }
 
 
-            if( Context.Instance.CurrentSessionType != SessionType.BaseballMJLConnectedGame && Context.Instance.CurrentSessionType != SessionType.BaseballMlb )
+            if( null != trajectoryControl && Context.Instance.CurrentSessionType != SessionType.BaseballMJLConnectedGame && Context.Instance.CurrentSessionType != SessionType.BaseballMlb )
                 trajectoryControl.ChangeVisibilityEvent -= new VisibilityHandler( StopTrajectories );
             
             OnDisconnectListeners();
