@@ -16,7 +16,7 @@ namespace GALVOTIX.Data
     /// <summary>Strokes, series and their storage.</summary>
     public partial class StrokeManager
     {
-        private static readonly string[] golfSeriesFields = { "PlayerGuid", "ClubGuid", "BallGuid" };
+        private static readonly string[] golfSeriesFields = { "SessionGuid", "PlayerGuid", "ClubGuid", "BallGuid" };
         private static readonly string[] baseballSeriesFields = { "PitcherGuid", "BatterGuid", "BaseballBatGuid", "BaseballBallGuid" };
 
         private readonly List<Stroke> strokesList = new List<Stroke>();

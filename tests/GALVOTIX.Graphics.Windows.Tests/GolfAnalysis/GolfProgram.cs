@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GALVOTIX.Data;
+using GALVOTIX.Data.Storage;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;
 
@@ -57,6 +58,13 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             foreach (string old in Directory.GetFiles(StrokeFolder, "*.xml"))
                 File.Delete(old);
             new BackgroundForm().InitializeSyvaTroSystem();
+            // A club of the player's, as ManagementClub adds it (find your distance and fitting work per club).
+            UserManager users = Context.Instance.UserManager;
+            ClubListProvider clubs = new ClubListProvider();
+            TMOItemsDS.Club club = clubs.NewClub(users.CurrentUser.Guid, users.ClubList);
+            club.Name = "7 IRON";
+            clubs.AddNewClub(users.CurrentUser.Guid, users.ClubList, club);
+            users.SetCurrentClub(club.Guid);
         }
 
         /// <summary>Writes a shot (ball speed m/s, carry m) for the radar stand-in to play back.</summary>
@@ -126,7 +134,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 yield return f;
         }
 
-        /// <summary>A member the form keeps to itself (a control, or a protected method the user reaches by its menu).</summary>
+        /// <summary>A member the form keeps to itself: a control, or a method the user reaches by its menu or a button (an event handler is called as the click calls it).</summary>
         public static object Member(object form, string name, params object[] args)
         {
             for (Type t = form.GetType(); t != null; t = t.BaseType)
@@ -134,9 +142,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (field != null)
                     return field.GetValue(form);
-                MethodInfo method = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                MethodInfo method = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (method != null)
-                    return method.Invoke(form, args);
+                    return method.Invoke(form, method.GetParameters().Length == 2 ? new object[] { form, EventArgs.Empty } : args);
             }
             throw new MissingMemberException(form.GetType().Name, name);
         }

@@ -16,10 +16,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         public Stroke LiveStroke;
         public string Expired;
         public BaseForm Stat;
-        public List<string> StatBallSpeeds = new List<string>();
+        public List<string> StatBallSpeeds;
+        public List<string> SeriesBallSpeeds;
         public List<string> ExpectedBallSpeeds = new List<string>();
 
-        public LiveStatSession(SessionType session, FormManager.FormType liveType, FormManager.FormType statType, string statGrid)
+        public LiveStatSession(SessionType session, FormManager.FormType liveType, FormManager.FormType statType)
         {
             FormManager forms = FormManager.Instance;
             StrokeManager strokeManager = StrokeManager.Instance;
@@ -27,10 +28,18 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             forms.KillForm(FormManager.FormType.All);
             context.SetCurrentApplicationSettings(session);
             BaseForm live = forms.GetForm(liveType);
+            bool clubChosen = false;
             GolfProgram.Drive(() => forms.ShowForm(liveType, null),
                 () =>
                 {
-                    if (!live.Visible)
+                    // Find your distance asks for the club first: the player keeps the current one (OK).
+                    BaseForm club = GolfProgram.OpenForm("ManagementClub");
+                    if (club != null && !clubChosen)
+                    {
+                        clubChosen = true;
+                        GolfProgram.Later(club, "btnPrev_Click");
+                    }
+                    if (!live.Visible || club != null)
                         return false;
                     GolfProgram.WriteStroke(60f, 150f);
                     GolfProgram.WriteStroke(65f, 170f);
@@ -59,11 +68,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     if (Stat == null)
                         return false;
                     Application.DoEvents();
-                    DataGridView rows = (DataGridView)GolfProgram.Member(GolfProgram.Member(Stat, statGrid), "dgDataPages");
-                    foreach (DataGridViewRow row in rows.Rows)
-                        foreach (DataGridViewCell cell in row.Cells)
-                            if (rows.Columns[cell.ColumnIndex].DataPropertyName == "BallSpeed")
-                                StatBallSpeeds.Add(cell.FormattedValue as string);
+                    StatBallSpeeds = BallSpeeds(Stat, "strokesStatsGrid1");
+                    SeriesBallSpeeds = BallSpeeds(Stat, "seriesStatsGrid1");
                     foreach (Stroke stroke in Strokes)
                         ExpectedBallSpeeds.Add(strokeManager.getStrokeValFormated(stroke, "BallSpeed"));
                     GolfProgram.Later(Stat, "CloseApp");
@@ -71,6 +77,18 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 });
             strokeManager.Clear();
             context.IsOffline = false;
+        }
+
+        /// <summary>The ball speeds a statistics grid of the form shows (its rows as formatted).</summary>
+        private static List<string> BallSpeeds(BaseForm form, string grid)
+        {
+            List<string> shown = new List<string>();
+            DataGridView rows = (DataGridView)GolfProgram.Member(GolfProgram.Member(form, grid), "dgDataPages");
+            foreach (DataGridViewRow row in rows.Rows)
+                foreach (DataGridViewCell cell in row.Cells)
+                    if (rows.Columns[cell.ColumnIndex].DataPropertyName == "BallSpeed")
+                        shown.Add(cell.FormattedValue as string);
+            return shown;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             GolfProgram.Run(() =>
             {
                 LiveStatSession s = new LiveStatSession(SessionType.ShotAnalysis, FormManager.FormType.LiveShotAnalysis,
-                    FormManager.FormType.StatShotAnalysis, "strokesStatsGrid1");
+                    FormManager.FormType.StatShotAnalysis);
 
                 Assert.Equal(2, s.Strokes.Count);
                 Assert.Equal(60f, s.Strokes[0].StrokeDataGolf.LaunchData.BallSpeed.Value);
