@@ -372,6 +372,14 @@ namespace GALVOTIX.Data
             try
             {
                 Stroke stroke = Stroke.NewStroke();
+                // The player, club and ball are the ones chosen now (a contest changes the player between strokes).
+                UserManager users = Context.Instance.UserManager;
+                if (users != null && users.CurrentPlayer != null)
+                    CurrentGolfConditions.Player = users.CurrentPlayer;
+                if (users != null && users.CurrentClub != null)
+                    CurrentGolfConditions.Club = users.CurrentClub;
+                if (users != null && users.CurrentBall != null)
+                    CurrentGolfConditions.Ball = users.CurrentBall;
                 IConditions conditions = finalData is GALVOTIX.SyvaTro.Data.Stroke.Baseball.BaseballStroke
                     ? (IConditions)CurrentBaseballConditions
                     : CurrentGolfConditions;
