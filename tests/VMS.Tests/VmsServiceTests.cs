@@ -12,15 +12,29 @@ namespace VMS.Tests
     /// <summary>
     /// VMS.exe started as the README says (console mode), from a copy of the build output whose
     /// camera-server ports are moved (873x -> 876x), so that other tests running camera servers at
-    /// the same time do not meet this one. Stopped with Enter.
+    /// the same time do not meet this one. Stopped with Enter. Runs of this test from other checkouts
+    /// on this machine wait for each other (a listening port serves as the lock).
     /// </summary>
     public class VmsProcess : IDisposable
     {
         readonly Process _Process;
         readonly string _Folder;
+        readonly System.Net.Sockets.TcpListener _Lock = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 8769);
 
         public VmsProcess()
         {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    _Lock.Start();
+                    break;
+                }
+                catch (System.Net.Sockets.SocketException) when (i < 300)
+                {
+                    Thread.Sleep(1000);
+                }
+            }
             string output = AppDomain.CurrentDomain.BaseDirectory;
             _Folder = Path.Combine(Path.GetTempPath(), "vms-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Folder);
@@ -32,8 +46,11 @@ namespace VMS.Tests
                 else
                     File.Copy(file, target);
             }
-            ProcessStartInfo start = new ProcessStartInfo("mono", "VMS.exe") { WorkingDirectory = _Folder, UseShellExecute = false, RedirectStandardInput = true };
+            ProcessStartInfo start = new ProcessStartInfo("mono", "VMS.exe") { WorkingDirectory = _Folder, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             _Process = Process.Start(start);
+            // Its output (and that of the camera servers it starts) is read, so that a full pipe never stops them.
+            _Process.BeginOutputReadLine();
+            _Process.BeginErrorReadLine();
             // The service answers once its host is open.
             for (int i = 0; i < 60; i++)
             {
@@ -55,6 +72,7 @@ namespace VMS.Tests
             if (!_Process.WaitForExit(60000))
                 _Process.Kill();
             try { Directory.Delete(_Folder, true); } catch (IOException) { }
+            _Lock.Stop();
         }
     }
 

@@ -24,7 +24,6 @@ namespace SyvaTro.VMSInterface
             public FileStatus Status;
             public string FilePath;
             public VideoMetadata Metadata;
-            public string Message;
         }
 
         /// <summary>
@@ -126,7 +125,6 @@ namespace SyvaTro.VMSInterface
                 if (_Files.TryGetValue(fileIdentifier, out entry))
                 {
                     entry.Status = FileStatus.Error;
-                    entry.Message = message;
                     if (metadata != null)
                         entry.Metadata = metadata;
                     path = entry.FilePath;
