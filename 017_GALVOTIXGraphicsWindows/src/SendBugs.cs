@@ -7,11 +7,7 @@ using log4net;
 using System.IO;
 using System.Collections;
 using System.Xml;
-using Utility;
-using Ralsatia.AreaControlTools;
 using System.Text.RegularExpressions;
-using Utility.Bugs;
-using GALVOTIX.Office.Export.PDF;
 
 namespace GALVOTIX.Graphics.Windows
 {

@@ -4,13 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using GALVOTIX.Gaming;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Graphics.Controls.Keyboard;
-using GALVOTIX.Graphics.Windows.Helpers;
-using GALVOTIX.Gaming.JobSetup;
-using GALVOTIX.Gaming.SimData;
-using GALVOTIX.Gaming.Utilities;
+using static GALVOTIX.Graphics.Controls.Keyboard;
 using log4net;
-using GALVOTIX.Gaming.Units;
 using GALVOTIX.Graphics;
 
 namespace GALVOTIX.Graphics.Windows

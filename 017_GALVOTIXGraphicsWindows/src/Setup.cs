@@ -3,32 +3,13 @@ using System.Threading;
 using System.Drawing;
 
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Data.MDB;
-using GALVOTIX.Data.SQL;
 using GALVOTIX.SyvaTro;
-using GALVOTIX.SyvaTro.Data.CSharp;
-using Gaming.CSharp;
-using GALVOTIX.Graphics.Model;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using log4net;
-using Ralsatia.Rapiscan.RapiScreenManager;
-using Ralsatia.Rapiscan.RapiScreenManager.Methods.ScreenTest;
 
-using AATestTypes = Ralsatia.Rapiscan.RapiScreenManager.Methods.ScreenTest.AssuranceTestTypes;
 
-using GALVOTIX.Library.CSharp;
-using GALVOTIX.Library.Vehicles;
-using GALVOTIX.Library.Targets;
-using GALVOTIX.Library.Buildings;
-using GALVOTIX.Library.Cultural;
-using GALVOTIX.Library.Equipment;
-using GALVOTIX.Library.Bags;
-using GALVOTIX.Library.Containers;
-using GALVOTIX.Library.DataTypes;
 
-using GALVOTIX.SyvaTro.Sensor.CSharp;
 
 namespace GALVOTIX.Graphics.Windows {
 	public partial class Setup : BaseForm {
@@ -41,7 +22,6 @@ namespace GALVOTIX.Graphics.Windows {
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// These control fields stay null until they are assigned. Any code that reads them,

@@ -9,19 +9,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Text;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Configuration;
-using GALVOTIX.Data.Configuration.GolfConfigurationClient;
-using GALVOTIX.Data.ConfigurationClient;
 using GALVOTIX.Data.Synch;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.StrokeClients.Remote;
-using GALVOTIX.Data.Generator;
-using GALVOTIX.Gaming.Client;
-using GALVOTIX.Data.StrokeClients.Remote.GolfStrokeService;
 using GALVOTIX.Graphics.Controls;
 using System.Xml;
 using System.Threading;
-using GALVOTIX.Data.Configuration.GolfConfigurationClient.SyvaTroGolfConfigurationService;
 
 
 

@@ -3,25 +3,16 @@ using System;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 
-using GALVOTIX.Controls;
-using GALVOTIX.Controls.Windows;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Controls.Utilities;
 
 using GALVOTIX.Data;
-using GALVOTIX.Gaming.WageringSystem.WagerSiteTypes;
-using GALVOTIX.Gaming.WageringSystem.Randomizer;
-using GALVOTIX.Gaming.WageringSystem.IdentifierMappers;
 
-using GALVOTIX.Gaming.DataEntrySystem;
 
 using System.Windows.Forms;
 using System.Drawing;
 
-using GALVOTIX.IO.Utilities;
 using Microsoft.Win32;
 
-using GALVOTIX.Controls.FTP;
 
 using log4net;
 
@@ -29,7 +20,6 @@ using log4net.Config;
 using log4net.Appender;
 using System.Security.Cryptography;
 
-using GALVOTIX.Data.Utilities;
 using System.Drawing.Text;
 
 #region GALVOTIX

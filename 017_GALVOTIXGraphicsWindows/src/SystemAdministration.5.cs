@@ -2,22 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.Analysis.Syvatro.Stats;
-using GALVOTIX.Gaming.Object;
-using GALVOTIX.RenderMan.Syvatro;
-using GALVOTIX.DatabaseIO;
 using GALVOTIX.Office.Excel;
 using GALVOTIX.SyvaTro.Data;
-using GALVOTIX.VideoFile.Controls;
 using log4net;
 using ISSystem=System.IO;
-using Syvatro = GALVOTIX.RenderMan.Syvatro;
 using GALVOTIX.RenderMan;
 using GALVOTIX.SyvaTro.Sensor.Interface;
-using GALVOTIX.Analysis.Syvatro;
 using Ralsatia;
-using GALVOTIX.VideoAnalysis;
-using GALVOTIX.Face;
 using Size = System.Drawing.Size;
 
 namespace GALVOTIX.Graphics.Windows

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using log4net;
 using GALVOTIX.Data;
-using GALVOTIX.Common;
 using GALVOTIX.Graphics.Controls;
 
 namespace GALVOTIX.Graphics.Windows

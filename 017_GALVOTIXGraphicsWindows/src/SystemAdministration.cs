@@ -10,22 +10,13 @@ using System.Threading;
 using Microsoft.Win32;
 using System.Text;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Global;
 using GALVOTIX.Data.SQLCE;
 using GALVOTIX.Data.Storage;
-using GALVOTIX.Data.NQCE;
-using GALVOTIX.Data.Security;
-using GALVOTIX.Data.Settings;
-using GALVOTIX.Data.Global.Context;
 using GALVOTIX.Data.Speech;
 using GALVOTIX.Data.Synch;
-using GALVOTIX.Data.Update;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Sensor.Interface;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.SyvaTro.User;
-using GALVOTIX.SyvaTro.User.Gaming;
-using GALVOTIX.Graphics.Report;
 
 namespace GALVOTIX.Graphics.Windows
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Collections;
 using System.Collections.Generic;
-using GALVOTIX.Data.DataManagement;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
 using System.Drawing;
