@@ -36,12 +36,13 @@ namespace GALVOTIX.Data
         {
             None,
             Carry,
-            CARRY = Carry,
             FLAT = Carry,
             FLATCARRY = Carry,
             FlatDistance = Carry,
             Total,
             TOTAL = Total,
+            // 015's name for the carry read from the total carry point.
+            CARRY = Total,
             TotalDistance = Total,
             Distance,
             Points,
