@@ -415,6 +415,11 @@ namespace GALVOTIX.Graphics.Windows
 			this.cameraView1.TakePicture();
 		}
 
+		private void timerTargetTab_Tick(object sender, EventArgs e)
+		{
+			this.timerTargetTab.Stop();
+		}
+
 		private void tabPage_Target_Enter(object sender, EventArgs e)
 		{
 			this.timerTargetTab.Stop();

@@ -770,7 +770,7 @@ namespace GALVOTIX.Graphics.Windows {
 
 		private void tabPage_Diagnostic_Enter(object sender, EventArgs e) {
 			chkBufferedBugs.Checked = context.BufferedBugsCBValue;
-			UnsentBugs sentcomments = new UnsentBugs(); //store all the comments here and then build the table
+			GALVOTIX.Data.Storage.UnsentBugs sentcomments = new GALVOTIX.Data.Storage.UnsentBugs(); //store all the comments here and then build the table
 			sentcomments.Clear();
 			// The buffer file is stored encrypted. It is decrypted into memory and rewound before
 			// ReadXml.
@@ -815,7 +815,7 @@ namespace GALVOTIX.Graphics.Windows {
 		private void btnDeleteBufferedBugs_Click(object sender, EventArgs e) {
 			System.Windows.Forms.DialogResult r =MsgBox.ShowMessage("Are you sure to delete all the saved bugs/comments?",MsgType.WARNING,MsgButton.OK_CANCEL,this.Owner);
 			if (r == DialogResult.OK) {
-				UnsentBugs unsentcomments = new UnsentBugs(); //store all the comments here and then build the table
+				GALVOTIX.Data.Storage.UnsentBugs unsentcomments = new GALVOTIX.Data.Storage.UnsentBugs(); //store all the comments here and then build the table
 				unsentcomments.Clear();
 				FileStream fs = ApplicationInstanceManager.WorkingStreamFromApplication("UnsentBugs\\BufferedBugs.xml.ief");
 				System.IO.MemoryStream ms = new System.IO.MemoryStream();

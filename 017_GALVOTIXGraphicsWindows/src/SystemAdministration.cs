@@ -260,7 +260,7 @@ namespace GALVOTIX.Graphics.Windows
         }
 
         private void ConstructorCode() {
-            foreach (TabPage Tab in this.tabControl1.TabPages) {
+            foreach (System.Windows.Forms.TabPage Tab in this.tabControl1.TabPages) {
                 Tab.BackColor = Color.DarkGreen;
             }            
 

@@ -33,7 +33,7 @@ namespace GALVOTIX.Data
         private BaseballConditions currentBaseballConditions;
 
         public List<Stroke> StrokesList { get { return strokesList; } }
-        public List<StrokeSeries> SeriesList { get { return seriesList; } }
+        public List<StrokeSeries> SeriesList { get { return seriesList; } set { List<StrokeSeries> series = new List<StrokeSeries>(value); seriesList.Clear(); seriesList.AddRange(series); } }
         public List<string> SeriesFieldsList { get { return seriesFieldsList; } }
         public List<Stroke> NormalizedStrokesList { get { return normalizedStrokesList; } }
         public List<Stroke> RankedStrokesList { get { return rankedStrokesList; } }
