@@ -88,6 +88,28 @@ namespace GALVOTIX.Graphics.Windows
             //  Carry             Side Total        Dynamic loft
             //  Total             Time              Face Angle
             //  Vert. Land        Last Data
+            // Each field is bound to the stroke value named by its string (as in LiveShotAnalysis).
+            comboField_BallSpeed.Init(strokeManager, "BallSpeed", null, null, null);
+            comboField_VertLaunch.Init(strokeManager, "BallVerticalLaunchAngle", null, null, null);
+            comboField_LaunchSpin.Init(strokeManager, "SpinRate", null, null, null);
+            comboField_SmashFactor.Init(strokeManager, "SmashFactor", null, null, null);
+            comboField_CarryFlat.Init(strokeManager, "FlatCarryR", null, null, null);
+            comboField_Total.Init(strokeManager, "TotalCarryR", null, null, null);
+            comboField_VertLanding.Init(strokeManager, "FlatVerticalAngle", null, null, null);
+            comboField_HorizLaunch.Init(strokeManager, "BallHorizontalLaunchAngle", null, null, null);
+            comboField_SpinAxis.Init(strokeManager, "SpinAxisVertical", null, null, null);
+            comboField_MaxHeight.Init(strokeManager, "MaxHeightY", null, null, null);
+            comboField_SideFlat.Init(strokeManager, "FlatCarryZ", null, null, null);
+            comboField_SideTotal.Init(strokeManager, "TotalCarryZ", null, null, null);
+            comboField_TimeFlat.Init(strokeManager, "FlatTimeOfFlight", null, null, null);
+            comboField_LastData.Init(strokeManager, "ActualCarryR", null, null, null);
+            comboField_ClubSpeed.Init(strokeManager, "ClubSpeed", null, null, null);
+            comboField_VAOA.Init(strokeManager, "AngleOfAttackVertical", null, null, null);
+            comboField_HAOA.Init(strokeManager, "AngleOfAttackHorizontal", null, null, null);
+            comboField_VSwingPlane.Init(strokeManager, "SwingPlaneVertical", null, null, null);
+            comboField_HSwingPlane.Init(strokeManager, "SwingPlaneHorizontal", null, null, null);
+            comboField_DynamicLoft.Init(strokeManager, "DynamicLoft", null, null, null);
+            comboField_FaceAngle.Init(strokeManager, "FaceAngle", null, null, null);
             ComboFieldsPage page1 = new ComboFieldsPage("P1", true);
             ComboFieldsPage page2 = new ComboFieldsPage("P2", false);
             ComboFieldsPage page3 = new ComboFieldsPage("P3", false);

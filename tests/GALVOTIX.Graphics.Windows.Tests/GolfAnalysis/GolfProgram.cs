@@ -114,6 +114,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 timer.Start();
                 show();
             }
+            // Steps left when the form has closed by itself are checked once more (e.g. "the form is gone").
+            while (error == null && todo.Count > 0 && todo.Peek()())
+                todo.Dequeue();
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
             Assert(todo.Count == 0, "step " + (steps.Length - todo.Count + 1) + " of " + steps.Length + " did not happen");

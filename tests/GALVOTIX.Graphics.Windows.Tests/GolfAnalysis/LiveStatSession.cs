@@ -6,9 +6,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 {
     /// <summary>
     /// A live session as BackgroundForm's workflow runs it once the start menu is passed: the session type's settings and
-    /// the live form opened by FormManager. The radar stand-in reports no licence, so the live form's usage check ends the
-    /// session with its "Time usage has expired" message; the two shots played back meanwhile reach the live form and are
-    /// persisted when it closes. The session is then opened offline in its statistics form, as ShowHistory does.
+    /// the live form opened by FormManager. The radar stand-in reports no licence, so a live form with the usage check ends
+    /// the session with its "Time usage has expired" message (others are ended by END); the two shots played back meanwhile
+    /// reach the live form and are persisted when it closes. The session is then opened offline in its statistics form, as
+    /// ShowHistory does.
     /// </summary>
     internal class LiveStatSession
     {
@@ -28,7 +29,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             forms.KillForm(FormManager.FormType.All);
             context.SetCurrentApplicationSettings(session);
             BaseForm live = forms.GetForm(liveType);
-            bool clubChosen = false;
+            bool clubChosen = false, distanceChosen = false;
             GolfProgram.Drive(() => forms.ShowForm(liveType, null),
                 () =>
                 {
@@ -39,7 +40,15 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                         clubChosen = true;
                         GolfProgram.Later(club, "btnPrev_Click");
                     }
-                    if (!live.Visible || club != null)
+                    // Approach practice asks for the distance first: 100.
+                    BaseForm distance = GolfProgram.OpenForm("SelectApproachDistance");
+                    if (distance != null && !distanceChosen)
+                    {
+                        distanceChosen = true;
+                        GolfProgram.Later(distance, "btn100_Click");
+                        GolfProgram.Later(distance, "btnOK_Click");
+                    }
+                    if (!live.Visible || club != null || distance != null)
                         return false;
                     GolfProgram.WriteStroke(60f, 150f);
                     GolfProgram.WriteStroke(65f, 170f);
@@ -47,14 +56,29 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 },
                 () =>
                 {
-                    MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                    if (message == null || strokeManager.StrokesList.Count < 2 || GolfProgram.Member(live, "currentStroke") != strokeManager.StrokesList[1])
+                    if (strokeManager.StrokesList.Count < 2 || GolfProgram.Member(live, "currentStroke") != strokeManager.StrokesList[1])
                         return false;
                     Strokes.AddRange(strokeManager.StrokesList);
                     LiveStroke = (Stroke)GolfProgram.Member(live, "currentStroke");
-                    Expired = message.Message;
-                    message.DialogResult = DialogResult.OK;
+                    MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                    if (message != null)
+                    {
+                        Expired = message.Message;
+                        message.DialogResult = DialogResult.OK;
+                    }
+                    else
+                    {
+                        GolfProgram.Later(live, "CloseApp");
+                    }
                     return true;
+                },
+                () =>
+                {
+                    // END (a form without the usage check): the closing question is answered yes.
+                    MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                    if (question != null)
+                        question.DialogResult = DialogResult.Yes;
+                    return question != null || !live.Visible;
                 });
 
             context.IsOffline = true;
