@@ -804,21 +804,26 @@ namespace GALVOTIX.Graphics.Windows
                     {
                         case SessionType.FITTING:
 						case SessionType.FACTFINDER:
+                        case SessionType.B_Session: // LiveClubFitting's session
 							this.FormResult.FormType = FormManager.FormType.StatClubFitting;
                             break;
                         case SessionType.FYD:
+                        case SessionType.Normal: // LiveFindYourDistance's session
                             this.FormResult.FormType = FormManager.FormType.StatFindYourDistance;
                             break;
                         case SessionType.FOOTBALL:
+                        case SessionType.FootballSensorValidate: // LiveFootball's session
                             this.FormResult.FormType = FormManager.FormType.StatFootball;
                             break;
                         case SessionType.PRACTICE_APPROACH_GOLF:
 						case SessionType.APPROACH:
+                        case SessionType.RadarApproachPractice: // LiveApproachPractice's session
 							this.FormResult.FormType = FormManager.FormType.StatApproachPractice;
                             break;
                         case SessionType.TEST_APPROACH_GOLF:
                         case SessionType.EXAM:
 						case SessionType.APPROACH5:
+                        case SessionType.ApproachStatictics: // LiveApproachTest's session
 							this.FormResult.FormType = FormManager.FormType.StatApproachTest;
                             break;
 						case SessionType.GAPFITTING:
@@ -827,21 +832,27 @@ namespace GALVOTIX.Graphics.Windows
                         case SessionType.HMD:
                         case SessionType.SHOT:
 						case SessionType.CHIP:
+                        case SessionType.Loggning: // LiveShotAnalysis's session
 							this.FormResult.FormType = FormManager.FormType.StatShotAnalysis;
                             break;
                         case SessionType.SWING:
+                        case SessionType.Full: // LiveShotSwingAnalysis's session
                             this.FormResult.FormType = FormManager.FormType.StatShotSwingAnalysis;
                             break;
                         case SessionType.BP_MLB:
+                        case SessionType.BaseballPitching:
                             this.FormResult.FormType = FormManager.FormType.StatBaseballPitching;
                             break;
 						case SessionType.BP_PITCHING_BATTING_MLB:
+                        case SessionType.BaseballPitchingAndBatting:
 							this.FormResult.FormType = FormManager.FormType.StatBaseballPitchingAndBatting;
 							break;
 						case SessionType.BP_HITTING_MLB:
+                        case SessionType.BaseballBatting:
 							this.FormResult.FormType = FormManager.FormType.StatBaseballBatting;
 							break;
                         case SessionType.FIELD:
+                        case SessionType.LiveDrivingCompetition:
 							this.strokeManager.ClearSeriesFields();
                             // Here series are grouped by player and group instead of the default
                             // series fields set above.
@@ -850,6 +861,7 @@ namespace GALVOTIX.Graphics.Windows
                             this.FormResult.FormType = FormManager.FormType.StatDrivingCompetition;
                             break;
                         case SessionType.OPENPARK:
+                        case SessionType.NearestThePinCompetition:
 							this.strokeManager.ClearSeriesFields();
                             this.strokeManager.AddSeriesFields(new string[] { "PlayerGuid", "GroupGuid" });
 							this.FormResult.FormType = FormManager.FormType.StatNearestThePin;
