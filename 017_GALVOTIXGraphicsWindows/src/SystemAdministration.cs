@@ -533,7 +533,7 @@ namespace GALVOTIX.Graphics.Windows
                         try {
                             // A missing database is created by copying emptyDB.sdf. That relative
                             // path resolves against the process current directory.
-                            File.Copy("emptyDB.sdf", txtDatabasePath.Text);
+                            GALVOTIX.Data.Synch.DataBaseHelper.CreateDatabase(txtDatabasePath.Text);
                         }
                         catch (Exception ex) {
                             success = false;
