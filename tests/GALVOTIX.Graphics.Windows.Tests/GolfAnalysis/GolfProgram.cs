@@ -51,8 +51,12 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
 
+        /// <summary>Exceptions no form handled (SyvaTro.exe's Application.ThreadException shows them as "Unhandled Exception").</summary>
+        public static readonly List<Exception> Unhandled = new List<Exception>();
+
         private static void Start()
         {
+            Application.ThreadException += (s, e) => Unhandled.Add(e.Exception);
             ApplicationInstanceManager.ApplicationInstanceWorkingFolder = Path.Combine(Path.GetTempPath(), "syvatro-golf-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(StrokeFolder);
             foreach (string old in Directory.GetFiles(StrokeFolder, "*.xml"))
@@ -119,6 +123,12 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 todo.Dequeue();
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
+            if (Unhandled.Count > 0)
+            {
+                Exception first = Unhandled[0];
+                Unhandled.Clear();
+                throw new Xunit.Sdk.XunitException("unhandled in the message loop: " + first);
+            }
             Assert(todo.Count == 0, "step " + (steps.Length - todo.Count + 1) + " of " + steps.Length + " did not happen");
         }
 
