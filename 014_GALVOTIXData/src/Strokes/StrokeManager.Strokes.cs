@@ -457,7 +457,9 @@ namespace GALVOTIX.Data
                 }
                 foreach (Stroke stroke in new List<Stroke>(strokesList))
                 {
-                    if (stroke.StorageState == Stroke.StrokeStorageState.Unchanged || stroke.IsHistorical)
+                    // Every stroke of the session is written again: the edit dialogs change a stroke's note, player
+                    // or items in its conditions and then call Persist (017 EditStroke*, EditSeries*).
+                    if (stroke.IsHistorical)
                         continue;
                     TMOGeneralDS.StrokesSynchDataTable table = new TMOGeneralDS.StrokesSynchDataTable();
                     TMOGeneralDS.StrokesSynchRow row = table.NewStrokesSynchRow();
