@@ -5,8 +5,8 @@ using GALVOTIX.Data;
 namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 {
     /// <summary>
-    /// A live session as BackgroundForm's workflow runs it once the start menu is passed: the session type's settings and
-    /// the live form opened by FormManager. The radar stand-in reports no licence, so a live form with the usage check ends
+    /// A live session as BackgroundForm's workflow runs it once the start menu is passed: RadarAdjustTarget, the session
+    /// type's settings and the live form opened by FormManager. The radar stand-in reports no licence, so a live form with the usage check ends
     /// the session with its "Time usage has expired" message (others are ended by END); the two shots played back meanwhile
     /// reach the live form and are persisted when it closes. The session is then opened offline in its statistics form, as
     /// ShowHistory does.
@@ -16,6 +16,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         public List<Stroke> Strokes = new List<Stroke>();
         public Stroke LiveStroke;
         public string Expired;
+        public FormManager.FormNavigation Aimed;
         public BaseForm Stat;
         public List<string> StatBallSpeeds;
         public List<string> SeriesBallSpeeds;
@@ -27,6 +28,26 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             StrokeManager strokeManager = StrokeManager.Instance;
             Context context = Context.Instance;
             forms.KillForm(FormManager.FormType.All);
+            // ShowRadarAdjustTarget: with a camera interface the radar is aimed first (the picture starts after a
+            // moment), then NEXT.
+            FormManager.FormResult aimed = new FormManager.FormResult(FormManager.FormNavigation.NEXT);
+            if (strokeManager.CameraInterface != null)
+            {
+                System.Diagnostics.Stopwatch shown = new System.Diagnostics.Stopwatch();
+                GolfProgram.Drive(() => aimed = forms.ShowForm(FormManager.FormType.RadarAdjustTarget, null),
+                    () =>
+                    {
+                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
+                        if (target == null)
+                            return false;
+                        shown.Start();
+                        if (shown.ElapsedMilliseconds < 1500)
+                            return false;
+                        GolfProgram.Later(target, "btnNext_Click");
+                        return true;
+                    });
+            }
+            Aimed = aimed.NavigationType;
             context.SetCurrentApplicationSettings(session);
             BaseForm live = forms.GetForm(liveType);
             bool clubChosen = false, distanceChosen = false;

@@ -14,6 +14,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 LiveStatSession s = new LiveStatSession(SessionType.ShotAnalysis, FormManager.FormType.LiveShotAnalysis,
                     FormManager.FormType.StatShotAnalysis);
 
+                Assert.Equal(FormManager.FormNavigation.NEXT, s.Aimed);
                 Assert.Equal(2, s.Strokes.Count);
                 Assert.Equal(60f, s.Strokes[0].StrokeDataGolf.LaunchData.BallSpeed.Value);
                 Assert.Equal(65f, s.Strokes[1].StrokeDataGolf.LaunchData.BallSpeed.Value);
