@@ -325,7 +325,7 @@ namespace GALVOTIX.Graphics.Controls
                 //Some strange bug with the autosize-ness-functions that decreases the heigth of some rows so they get truncated... this is a try to worksaround that bug
                 for (int i = 0; i < dataGridView1.Columns.Count; i++)
                 {
-                    var currentFont = dataGridView1.Columns[i].InheritedStyle.Font;
+                    var currentFont = dataGridView1.Columns[i].InheritedStyle.Font ?? dataGridView1.Font; // Mono leaves the grid font out of a column's InheritedStyle
                     // MIN, MAX and CONSISTENCY cells get a font two points smaller than the
                     // column's font; AVERAGE keeps the full size. Font throws if the resulting
                     // size is not above zero, so column fonts must be larger than 2.

@@ -395,7 +395,8 @@ namespace GALVOTIX.Graphics.Controls
             //Reference-image-column
             DataGridViewImageColumn refImageColumn = new DataGridViewImageColumn(false);
             refImageColumn.Name = "ReferenceSeriesImage";
-            refImageColumn.Width = width;
+            // A width below MinimumWidth throws, so the zero width hides the column instead.
+            if (width > 0) refImageColumn.Width = width; else refImageColumn.Visible = false;
             refImageColumn.DisplayIndex = 2;
             refImageColumn.Image = CreateReferenceSeriesImage();
             refImageColumn.CellTemplate.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
