@@ -1,0 +1,162 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using GALVOTIX.Data;
+using GALVOTIX.Data.Synch;
+using GALVOTIX.Graphics.Controls;
+using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
+using GALVOTIX.Graphics.Windows.Tests.Management;
+using Xunit;
+
+namespace GALVOTIX.Graphics.Windows.Tests.Admin
+{
+    /// <summary>
+    /// Setup and System Administration as the start menu opens them (FormManager), in the program GolfProgram starts:
+    /// what the user changes there reaches the program when the form is left with BACK.
+    /// </summary>
+    [Collection("017 forms")]
+    public class AdminTests
+    {
+        [Fact]
+        public void SetupUnitChangeReachesContext()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                Context context = Context.Instance;
+                UnitMetrics other = context.Distance == UnitMetrics.DistanceMeter ? UnitMetrics.DistanceYard : UnitMetrics.DistanceMeter;
+                BaseForm setup = forms.GetForm(FormManager.FormType.Setup);
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.Setup, null),
+                    () =>
+                    {
+                        if (!setup.Visible)
+                            return false;
+                        Tab(setup, "tabPage_Unit");
+                        return true;
+                    },
+                    () =>
+                    {
+                        UnitSetup units = (UnitSetup)GolfProgram.Member(setup, "unitSetup1");
+                        units.rbDistanceUncheck();
+                        ((GALVOTIX.Graphics.Controls.RadioButton)GolfProgram.Member(units, other == UnitMetrics.DistanceMeter ? "rbMeter" : "rbYards")).Checked = true;
+                        Tab(setup, "tabPage_Overview");
+                        Steps.Click(setup, "button_Back_Click");
+                        return true;
+                    },
+                    () => !setup.Visible);
+
+                Assert.Equal(other, context.Distance);
+            });
+        }
+
+        [Fact]
+        public void NewDatabaseMadeInSystemAdministrationOpens()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                SyvaTroClientHelper client = SyvaTroClientHelper.Instance;
+                string old = client.DataBaseFilePath;
+                string path = Path.Combine(ApplicationInstanceManager.ApplicationInstanceWorkingFolder, "New" + Guid.NewGuid().ToString("N") + ".sdf");
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                try
+                {
+                    GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                        () =>
+                        {
+                            if (!admin.Visible)
+                                return false;
+                            Tab(admin, "tabPage_Database");
+                            return true;
+                        },
+                        () =>
+                        {
+                            if (!Ready(admin))
+                                return false;
+                            ((Control)GolfProgram.Member(admin, "txtDatabasePath")).Text = path;
+                            Steps.Click(admin, "btnBack_Click");
+                            return true;
+                        },
+                        () => Answer(DialogResult.Yes),
+                        () => !admin.Visible);
+
+                    Assert.Equal(path, client.DataBaseFilePath);
+                    // The program's own reads run on the new file: it holds the default club of a new database.
+                    Assert.Equal(1, new GALVOTIX.Data.Storage.ClubListProvider().GetList(Guid.Empty, true).Rows.Count);
+                }
+                finally
+                {
+                    StrokeManager.Instance.Clear();
+                    client.DataBaseFilePath = old;
+                    GALVOTIX.Data.SQLCE.ConnectionManager.Instance.SetConnectionStringFromPath(old);
+                }
+            });
+        }
+
+        [Fact]
+        public void CompanyLogoSavedIsReadBack()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                Panel panel = (Panel)GolfProgram.Member(admin, "panelPicture");
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        Tab(admin, "tabPage_Report");
+                        // What BROWSE does with the picture the user picks in the file dialog.
+                        Bitmap logo = new Bitmap(panel.Width, panel.Height);
+                        using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(logo))
+                            g.Clear(Color.Red);
+                        panel.BackgroundImage = logo;
+                        admin.GetType().GetField("bLogoUpdated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(admin, true);
+                        Steps.Click(admin, "btnBack_Click");
+                        return true;
+                    },
+                    () => Answer(DialogResult.Yes),
+                    () => !admin.Visible);
+
+                panel.BackgroundImage = null;
+                admin.GetType().GetField("bLogoLoaded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(admin, false);
+                Color read = Color.Empty;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        Tab(admin, "tabPage_Report");
+                        read = ((Bitmap)panel.BackgroundImage).GetPixel(panel.Width / 2, panel.Height / 2);
+                        Steps.Click(admin, "btnBack_Click");
+                        return true;
+                    },
+                    () => !admin.Visible);
+
+                Assert.Equal(Color.Red.ToArgb(), read.ToArgb());
+            });
+        }
+
+        internal static void Tab(Control form, string page)
+        {
+            ((TabControl)GolfProgram.Member(form, "tabControl1")).SelectedTab = (System.Windows.Forms.TabPage)GolfProgram.Member(form, page);
+        }
+
+        /// <summary>Its controls filled from the settings (its start-up timer, started as it loads, has ticked).</summary>
+        internal static bool Ready(BaseForm admin)
+        {
+            return admin.Visible && !((System.Windows.Forms.Timer)GolfProgram.Member(admin, "timerStartup")).Enabled;
+        }
+
+        internal static bool Answer(DialogResult answer)
+        {
+            MsgBox box = (MsgBox)GolfProgram.OpenForm("MsgBox");
+            if (box == null)
+                return false;
+            box.DialogResult = answer;
+            return true;
+        }
+    }
+}
