@@ -46,7 +46,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                     },
                     () => !setup.Visible);
 
-                Assert.Equal(other, context.Distance);
+                UnitMetrics chosen = context.Distance;
+                // The other tests share the program: the unit goes back as Setup would set it.
+                context.Distance = other == UnitMetrics.DistanceMeter ? UnitMetrics.DistanceYard : UnitMetrics.DistanceMeter;
+                context.NotifyUnitChanged();
+                Assert.Equal(other, chosen);
             });
         }
 
