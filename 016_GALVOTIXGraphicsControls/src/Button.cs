@@ -89,6 +89,7 @@ namespace GALVOTIX.Graphics.Controls {
         /// repaint is requested.
         /// </summary>
         protected override void OnSizeChanged(EventArgs e) {
+            base.OnSizeChanged(e); // Mono rebuilds the double buffer for the new size here
             UpdateTextSize();
             CreateButtonImages();
             AlignText();

@@ -248,6 +248,7 @@ namespace GALVOTIX.Graphics.Controls
 
         protected override void OnSizeChanged(EventArgs e)
         {
+            base.OnSizeChanged(e); // Mono rebuilds the double buffer for the new size here
             UpdateTextSize();
             // CreateButtonImages also refreshes the image position, so alignment follows the new
             // Width and Height.

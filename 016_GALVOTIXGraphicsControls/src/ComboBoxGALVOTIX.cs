@@ -247,7 +247,9 @@ namespace GALVOTIX.Graphics.Controls
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
-            ActiveControl = textBox1;
+            // Mono raises Enter again from inside this assignment (before the focus moves): once set, it stays.
+            if (ActiveControl != textBox1)
+                ActiveControl = textBox1;
         }
 
         private void ComboBoxGALVOTIX_Load(object sender, EventArgs e)

@@ -6,7 +6,7 @@ namespace GALVOTIX.Graphics.Controls
 {
     /// <summary>
     /// Borderless, topmost popup holding the drop-down list of ComboBoxGALVOTIX and
-    /// ComboBoxGALVOTIXMenu. The list fills the form, and the combo box sizes the form to the list.
+    /// ComboBoxGALVOTIXMenu. The list spans the form's width, and the combo box sizes the form to the list.
     /// </summary>
     public class ComboBoxGALVOTIXFloatingPanel : Form
     {
@@ -30,7 +30,9 @@ namespace GALVOTIX.Graphics.Controls
             this.listBoxGALVOTIX1.BackColor = System.Drawing.Color.Transparent;
             this.listBoxGALVOTIX1.BorderInteriorColor = System.Drawing.Color.FromArgb(0, 64, 0);
             this.listBoxGALVOTIX1.BorderType = GALVOTIX.Graphics.Controls.BorderType.full;
-            this.listBoxGALVOTIX1.Dock = System.Windows.Forms.DockStyle.Fill;
+            // Docked on top, not filling: the list snaps its height to whole lines, and filling a
+            // form of another height made the two resize each other for ever (seen under Mono).
+            this.listBoxGALVOTIX1.Dock = System.Windows.Forms.DockStyle.Top;
             this.listBoxGALVOTIX1.Location = new System.Drawing.Point(0, 0);
             this.listBoxGALVOTIX1.Name = "listBoxGALVOTIX1";
             this.listBoxGALVOTIX1.TabIndex = 0;

@@ -77,11 +77,12 @@ namespace GALVOTIX.Graphics.Controls
 					return; }
 				
 				_position_max = value;
-				if(_position > _position_max) {
-					_position = _position_max; }
-				// The maximum is kept no less than the minimum.
+				// The maximum is kept no less than the minimum (before the position is clamped to it,
+				// else a maximum below the minimum leaves the position there and the redraw moves it).
 				if(_position_max < _position_min) {
 					_position_max = _position_min; }
+				if(_position > _position_max) {
+					_position = _position_max; }
 
 				RecalcButtons_Redraw();
 				this.Invalidate();
