@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using GALVOTIX.Data;
-using GALVOTIX.Data.Storage;
 using GALVOTIX.Graphics.Controls;
-using GALVOTIX.RenderMan;
-using GALVOTIX.RenderMan.UserInterface.CustomControls;
-using GALVOTIX.SyvaTro.Data.Conditions;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
 using Xunit;
 
@@ -55,9 +51,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
                     () =>
                     {
                         MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                        if (message == null || strokeManager.StrokesList.Count < 2 || (int)GolfProgram.Member(live, "strokeCount") < 2)
+                        if (message == null || (int)GolfProgram.Member(live, "strokeCount") < 2)
                             return false;
-                        strokes.AddRange(strokeManager.StrokesList);
+                        strokes.AddRange((List<Stroke>)GolfProgram.Member(live, "strokes"));
                         expired = message.Message;
                         message.DialogResult = DialogResult.OK;
                         return true;
@@ -102,105 +98,34 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
         {
             GolfProgram.Run(() =>
             {
-                FormManager forms = FormManager.Instance;
-                Context context = Context.Instance;
-                EventManager events = EventManager.Instance;
-                forms.KillForm(FormManager.FormType.All);
-                context.SetCurrentApplicationSettings(SessionType.LiveDrivingCompetition);
-                // The default event: one shot each, ranked by carry; NEXT saves it and makes it the active event.
-                FormManager.FormResult config = null;
-                GolfProgram.Drive(() => config = forms.ShowForm(FormManager.FormType.DefaultEventConfigLDC, null),
-                    () =>
-                    {
-                        BaseForm form = GolfProgram.OpenForm("DefaultEventConfigLDC");
-                        if (form == null)
-                            return false;
-                        LDCConditionsControl conditions = (LDCConditionsControl)GolfProgram.Member(form, "ldcConditionsControl1");
-                        conditions.ShotsPerPlayer = 1;
-                        conditions.RankingFields = EventSettings.RankingFields.Carry;
-                        Click(form, "nextButton_Click");
-                        return true;
-                    });
-                Assert.Equal(FormManager.FormNavigation.NEXT, config.NavigationType);
-                // Its players, added as the player management and the event builder add them: Ann and Bob in one group.
-                Guid eventGuid = events.CurrentEvent.Guid;
-                Guid owner = ((IUserConditions)context.UserManager.CurrentUser).Guid;
-                EventListProvider eventList = events.EventListProvider;
-                EventDS.EventGroupDataTable groups = eventList.GetGroups(eventGuid);
-                EventDS.EventEventGroupDataTable references = eventList.GetEventEventGroupTable();
-                EventDS.EventGroupRow group = eventList.GetNewGroup(groups);
-                eventList.AddNewGroup(eventGuid, groups, references, group);
-                eventList.PersistEventGroupTable(groups);
-                eventList.PersistEventEventGroupTable(references);
-                PlayerListProvider playerList = new PlayerListProvider();
-                foreach (string name in new[] { "Ann", "Bob" })
-                {
-                    TMOItemsDS.User player = playerList.NewPlayer(context.UserManager.PlayerList);
-                    player.Name = name;
-                    context.UserManager.PlayerList = playerList.AddNewPlayer(owner, context.UserManager.PlayerList, player);
-                    eventList.AddPlayerToGroup(player.Guid, group.GroupGuid, eventGuid);
-                }
-                events.SetActiveEvent(eventGuid);
-                TMOItemsDS.User ann = events.GetPlayerAppearanceList()[0];
-                TMOItemsDS.User bob = events.GetPlayerAppearanceList()[1];
+                // One shot each, ranked by carry: Ann 200 m, then Bob 230 m.
+                Contest contest = new Contest(SessionType.LiveDrivingCompetition, FormManager.FormType.DefaultEventConfigLDC, "ldcConditionsControl1",
+                    c => { ((LDCConditionsControl)c).ShotsPerPlayer = 1; ((LDCConditionsControl)c).RankingFields = EventSettings.RankingFields.Carry; },
+                    FormManager.FormType.LiveDrivingCompetition, "StatDrivingCompetition", 200f, 230f);
 
-                // Ann drives first (200 m carry), then the game calls up Bob (230 m); the leader board shows Bob ahead, the
-                // statistics each player's drive.
-                List<string> ranking = new List<string>();
-                List<string> shown = null;
-                BaseForm live = null;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveDrivingCompetition, null),
-                    () =>
-                    {
-                        live = GolfProgram.OpenForm("LiveDrivingCompetition");
-                        if (live == null || context.UserManager.CurrentPlayer.Guid != ann.Guid)
-                            return false;
-                        GolfProgram.WriteStroke(60f, 200f);
-                        return true;
-                    },
-                    () =>
-                    {
-                        if (events.GetNumberOfStrokesForPlayer(ann.Guid) < 1 || context.UserManager.CurrentPlayer.Guid != bob.Guid)
-                            return false;
-                        GolfProgram.WriteStroke(66f, 230f);
-                        return true;
-                    },
-                    () =>
-                    {
-                        if (events.GetNumberOfStrokesForPlayer(bob.Guid) < 1)
-                            return false;
-                        RMLogic.Instance.Events.TriggerEvent("LBBUTTON_RELEASED");
-                        foreach (TMOItemsDS.User player in ((LeaderBoard3DBase)RMLogic.Instance.GuiManager.GetControl("leaderboard")).Ranking)
-                            ranking.Add(player.Name);
-                        // The menu's STATISTICS opens the competition's statistics form over the live window.
-                        live.BeginInvoke((Action)(() => RMLogic.Instance.Events.TriggerEvent("MAINMENU_STATISTICS_RELEASED")));
-                        return true;
-                    },
-                    () =>
-                    {
-                        BaseForm stat = GolfProgram.OpenForm("StatDrivingCompetition");
-                        if (stat == null)
-                            return false;
-                        shown = BallSpeeds(stat, "seriesStatsGrid1");
-                        GolfProgram.Later(stat, "CloseApp");
-                        return true;
-                    },
-                    () =>
-                    {
-                        if (GolfProgram.OpenForm("StatDrivingCompetition") != null)
-                            return false;
-                        RMLogic.Instance.Events.TriggerEvent("MAINMENU_END_RELEASED");
-                        return true;
-                    });
+                Assert.Equal(new[] { "Bob", "Ann" }, contest.Ranking);
+                Assert.Equal(230f, contest.BestValue, 0);
+                Assert.Equal(new[] { "134.2", "147.6" }, contest.StatBallSpeeds);
+            });
+        }
 
-                Assert.Equal(new[] { "Bob", "Ann" }, ranking);
-                Assert.Equal(230f, events.CurrentEventSettings.GetStrokeValue(events.GetBestStrokeForGroup(Guid.Empty)), 0);
-                Assert.Equal(new[] { "134.2", "147.6" }, shown);
+        [Fact]
+        public void NearestThePinRanksItsPlayersByTheirDistanceFromThePin()
+        {
+            GolfProgram.Run(() =>
+            {
+                // One shot each at the pin 100 (m or yd), ranked by carry: Ann lands at 120 m, Bob at 100 m.
+                Contest contest = new Contest(SessionType.NearestThePinCompetition, FormManager.FormType.DefaultEventConfigNTP, "ntpConditionsControl1",
+                    c => { ((NTPConditionsControl)c).ShotsPerPlayer = 1; ((NTPConditionsControl)c).PinDistanceTextBox.Text = "100"; ((NTPConditionsControl)c).RankingFields = EventSettings.RankingFields.Carry; },
+                    FormManager.FormType.NearestThePinWindow, "StatNearestThePin", 120f, 100f);
+
+                Assert.Equal(new[] { "Bob", "Ann" }, contest.Ranking);
+                Assert.Equal(new[] { "134.2", "147.6" }, contest.StatBallSpeeds);
             });
         }
 
         /// <summary>The ball speed of each row of the statistics form's grid (strokes, or series), as shown.</summary>
-        private static List<string> BallSpeeds(BaseForm stat, string grid)
+        internal static List<string> BallSpeeds(BaseForm stat, string grid)
         {
             List<string> shown = new List<string>();
             Application.DoEvents();
