@@ -17,36 +17,58 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 {
     /// <summary>
     /// The program started as SyvaTro.exe starts it (BackgroundForm.InitializeSyvaTroSystem), in a working folder of
-    /// its own, on one UI thread for all tests; the radar stand-in plays back the strokes written to its folder.
+    /// its own, on one UI thread for the tests; the radar stand-in plays back the strokes written to its folder.
     /// </summary>
     internal static class GolfProgram
     {
         public static readonly string StrokeFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SimulatorStrokes");
-        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
-        private static Thread ui;
+        private static readonly object sync = new object();
+        private static BlockingCollection<Action> work;
+        private static bool started;
 
-        /// <summary>Runs the scenario on the program's UI thread (started once) and rethrows what it throws.</summary>
+        /// <summary>
+        /// Runs the scenario on the program's UI thread (the program is started on the first) and rethrows what it throws.
+        /// A scenario that never ends keeps its thread: the next one gets a UI thread of its own.
+        /// </summary>
         public static void Run(Action scenario)
         {
-            lock (work)
+            BlockingCollection<Action> queue;
+            lock (sync)
             {
-                if (ui == null)
+                if (work == null)
                 {
-                    ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+                    BlockingCollection<Action> q = work = new BlockingCollection<Action>();
+                    Thread ui = new Thread(() =>
+                    {
+                        Application.ThreadException += (s, e) => Unhandled.Add(e.Exception);
+                        foreach (Action a in q.GetConsumingEnumerable())
+                            a();
+                    }) { IsBackground = true };
                     ui.SetApartmentState(ApartmentState.STA);
                     ui.Start();
-                    Run(Start);
+                    if (!started)
+                    {
+                        started = true;
+                        Run(Start);
+                    }
                 }
+                queue = work;
             }
             Exception error = null;
             ManualResetEvent done = new ManualResetEvent(false);
-            work.Add(() =>
+            queue.Add(() =>
             {
                 try { scenario(); }
                 catch (Exception e) { error = e; }
                 finally { done.Set(); }
             });
-            Assert(done.WaitOne(TimeSpan.FromMinutes(2)), "the scenario did not end");
+            if (!done.WaitOne(TimeSpan.FromMinutes(2)))
+            {
+                lock (sync)
+                    if (work == queue)
+                        work = null;
+                Assert(false, "the scenario did not end");
+            }
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -56,7 +78,6 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 
         private static void Start()
         {
-            Application.ThreadException += (s, e) => Unhandled.Add(e.Exception);
             ApplicationInstanceManager.ApplicationInstanceWorkingFolder = Path.Combine(Path.GetTempPath(), "syvatro-golf-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(StrokeFolder);
             foreach (string old in Directory.GetFiles(StrokeFolder, "*.xml"))
