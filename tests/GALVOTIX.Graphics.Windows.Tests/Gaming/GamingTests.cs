@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
+using GALVOTIX.RenderMan;
 using Xunit;
 
 namespace GALVOTIX.Graphics.Windows.Tests.Gaming
@@ -124,6 +125,86 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
             });
         }
 
+        [Fact]
+        public void TheSyvatroGameTakesAPlayedBackShotForThePlayerPickedOnItsScreen()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                Context context = Context.Instance;
+                forms.KillForm(FormManager.FormType.All);
+                context.SetCurrentApplicationSettings(SessionType.NearestThePinCompetition);
+                bool pickerShown = false;
+                int playerStrokes = 0;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.TheSyvatroGame, null),
+                    () =>
+                    {
+                        BaseForm live = GolfProgram.OpenForm("LiveSyvatroGameWindow");
+                        if (live == null)
+                            return false;
+                        // A free test event has no players: the game waits for the staff to pick one (OK keeps the current).
+                        pickerShown = ((Control)GolfProgram.Member(live, "quickPlayer")).Visible;
+                        Click(live, "QuickPlayerOk_Click");
+                        GolfProgram.WriteStroke(62f, 210f);
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (StrokeManager.Instance.StrokesList.Count < 1)
+                            return false;
+                        playerStrokes = EventManager.Instance.GetNumberOfStrokesForPlayer(context.UserManager.CurrentPlayer.Guid);
+                        RMLogic.Instance.Events.TriggerEvent("MAINMENU_END_RELEASED");
+                        return true;
+                    });
+                Stroke shot = StrokeManager.Instance.StrokesList[0];
+                StrokeManager.Instance.Clear();
+
+                Assert.True(pickerShown);
+                Assert.Equal(62f, shot.StrokeDataGolf.LaunchData.BallSpeed.Value);
+                Assert.Equal(1, playerStrokes);
+            });
+        }
+
+        [Fact]
+        public void GameAdministrationOpensForTheGamePickedFromTheEnginesList()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                forms.KillForm(FormManager.FormType.All);
+                List<string> games = new List<string>();
+                FormManager.FormResult picked = null;
+                GolfProgram.Drive(() => picked = forms.ShowForm(FormManager.FormType.GamingAdminSelectGame, null),
+                    () =>
+                    {
+                        BaseForm select = GolfProgram.OpenForm("GamingAdminSelectGame");
+                        if (select == null)
+                            return false;
+                        Controls.ListBox list = (Controls.ListBox)GolfProgram.Member(select, "listBox1");
+                        foreach (object game in list.Items)
+                            games.Add(game.ToString());
+                        list.SelectedIndex = 1;
+                        Click(select, "button1_Click");
+                        return true;
+                    });
+                FormManager.FormResult back = null;
+                GolfProgram.Drive(() => back = forms.ShowForm(picked.FormType, null),
+                    () =>
+                    {
+                        BaseForm admin = GolfProgram.OpenForm("GamingAdministration");
+                        if (admin == null)
+                            return false;
+                        Click(admin, "btnBack_Click");
+                        return true;
+                    });
+
+                Assert.Equal(new[] { "Longest Drive", "Nearest the Pin" }, games);
+                Assert.Equal(FormManager.FormType.GamingAdministration, picked.FormType);
+                Assert.Equal(@"Applications\Nearest the pin.xml", GamingAdministration.ApplicationXml);
+                Assert.Equal(FormManager.FormNavigation.BACK, back.NavigationType);
+            });
+        }
+
         /// <summary>The ball speed of each row of the statistics form's grid (strokes, or series), as shown.</summary>
         internal static List<string> BallSpeeds(BaseForm stat, string grid)
         {
@@ -143,7 +224,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
         /// <summary>Does what a press of the form's button does (its Click handler).</summary>
         internal static void Click(object form, string handler)
         {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            Type type = form.GetType();
+            while (type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly) == null)
+                type = type.BaseType;
+            type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
                 .Invoke(form, new object[] { form, EventArgs.Empty });
         }
     }
