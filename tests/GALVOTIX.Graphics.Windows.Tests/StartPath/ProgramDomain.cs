@@ -22,6 +22,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
         private static readonly string Exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SyvaTro.exe");
         private readonly AppDomain domain;
         private readonly ProgramDomain driver;
+        private readonly string dataHomeBefore;
 
         // In the program's domain.
         private readonly List<string> seen = new List<string>();
@@ -34,6 +35,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
 
         private ProgramDomain(string dataHome)
         {
+            dataHomeBefore = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
             domain = AppDomain.CreateDomain("SyvaTro-" + Guid.NewGuid().ToString("N"), null, new AppDomainSetup
             {
@@ -99,6 +101,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
         public void Dispose()
         {
             AppDomain.Unload(domain);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHomeBefore);
         }
 
         private void RunMain()
