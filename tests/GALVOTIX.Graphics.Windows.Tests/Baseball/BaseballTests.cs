@@ -85,9 +85,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 },
                 () =>
                 {
-                    if (strokeManager.StrokesList.Count < 1)
+                    Stroke played = strokeManager.StrokesList.Find(s => s.StrokeGuid == shot.DataGuid);
+                    if (played == null)
                         return false;
-                    strokes.AddRange(strokeManager.StrokesList);
+                    strokes.Add(played);
                     // The baseball live forms have no usage-time check: the user ends the session.
                     GolfProgram.Later(live, "CloseApp");
                     return true;

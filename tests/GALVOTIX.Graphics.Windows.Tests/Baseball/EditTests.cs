@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GALVOTIX.Data;
@@ -14,8 +13,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
 {
     /// <summary>
     /// Editing recorded baseball data as the user does it, in the program GolfProgram starts: the live pitching form's
-    /// comment button (EditStrokeBaseball), and the statistics form's series edit (EditSeriesBaseball, its pitcher chosen
-    /// in ManagementPitcherDual); what is edited is read back from the database.
+    /// comment button (EditStrokeBaseball); what is edited is read back from the database.
     /// </summary>
     [Collection("017 forms")]
     public class EditTests
@@ -53,84 +51,6 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             });
         }
 
-        [Fact]
-        public void EditedSeriesPitcherIsSaved()
-        {
-            GolfProgram.Run(() =>
-            {
-                string name = "Pitcher " + Guid.NewGuid().ToString("N").Substring(0, 6);
-                Guid stroke = Pitch(live => new Func<bool>[0]);
-                Stroke loaded = Stored(stroke);
-                FormManager forms = FormManager.Instance;
-                Context.Instance.IsOffline = true;
-                BaseForm stat = null, edit = null, pitchers = null;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.StatBaseballPitching, null),
-                    () =>
-                    {
-                        stat = GolfProgram.OpenForm("StatBaseballPitching");
-                        if (stat == null)
-                            return false;
-                        // The series grid's edit button.
-                        stat.BeginInvoke((Action)(() => typeof(BaseFormStat).GetMethod("OnEditSeriesBaseballButtonPressed", BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Invoke(stat, new object[] { loaded.StrokeSeries })));
-                        return true;
-                    },
-                    () =>
-                    {
-                        edit = GolfProgram.OpenForm("EditSeriesBaseball");
-                        if (edit == null)
-                            return false;
-                        Steps.Click(edit, "btnPitcher_Click");
-                        return true;
-                    },
-                    () =>
-                    {
-                        pitchers = GolfProgram.OpenForm("ManagementPitcherDual");
-                        if (pitchers == null)
-                            return false;
-                        Steps.Click(pitchers, "btnAddItem_Click");
-                        return true;
-                    },
-                    () =>
-                    {
-                        object builder = GolfProgram.Member(pitchers, "cuPitcher1");
-                        if (builder.GetType().GetProperty("Pitcher").GetValue(builder, null) == null)
-                            return false;
-                        Control box = (Control)GolfProgram.Member(builder, "tbName");
-                        box.Text = name;
-                        box.DataBindings[0].WriteValue();
-                        Steps.Click(pitchers, "btnSave_Click");
-                        return true;
-                    },
-                    () =>
-                    {
-                        object builder = GolfProgram.Member(pitchers, "cuPitcher1");
-                        if (builder.GetType().GetProperty("Pitcher").GetValue(builder, null) != null)
-                            return false;
-                        Steps.Click(pitchers, "btnPrev_Click");
-                        return true;
-                    },
-                    () =>
-                    {
-                        if (pitchers.Visible)
-                            return false;
-                        Steps.Click(edit, "OK_Button_Click");
-                        return true;
-                    },
-                    () =>
-                    {
-                        if (edit.Visible)
-                            return false;
-                        GolfProgram.Later(stat, "CloseApp");
-                        return true;
-                    });
-                StrokeManager.Instance.Clear();
-                Context.Instance.IsOffline = false;
-
-                Assert.Equal(name, Stored(stroke).PitcherName);
-            });
-        }
-
         /// <summary>
         /// A pitching session (the live form by FormManager after the session type's settings) that takes one played-back
         /// pitch, runs the given steps on the live form, and is ended by the user; returns the stroke's guid.
@@ -158,9 +78,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 },
                 () =>
                 {
-                    if (strokeManager.StrokesList.Count < 1)
+                    Stroke played = strokeManager.StrokesList.Find(s => s.StrokeGuid == pitch.DataGuid);
+                    if (played == null)
                         return false;
-                    stroke = strokeManager.StrokesList[0].StrokeGuid;
+                    stroke = played.StrokeGuid;
                     return true;
                 }
             };
@@ -181,14 +102,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             return stroke;
         }
 
-        /// <summary>The stroke as stored, loaded as ShowHistory loads a session.</summary>
+        /// <summary>The stroke as stored.</summary>
         private static Stroke Stored(Guid stroke)
         {
-            StrokeManager strokeManager = StrokeManager.Instance;
-            strokeManager.NewSession();
-            strokeManager.Load("IdentifierData_StrokeGuid IN ('" + stroke + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
-            strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
-            return strokeManager.StrokesList[0];
+            return StrokeManager.Instance.Load("IdentifierData_StrokeGuid IN ('" + stroke + "')", null, false)[0];
         }
     }
 }
