@@ -100,7 +100,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
 
         public void Dispose()
         {
-            AppDomain.Unload(domain);
+            // A thread of the program's that does not end (a radar or server thread in a native call) can hold up the
+            // unloading; the tests go on after a while without waiting for it.
+            Thread unload = new Thread(() => AppDomain.Unload(domain)) { IsBackground = true };
+            unload.Start();
+            unload.Join(TimeSpan.FromSeconds(20));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHomeBefore);
         }
 
