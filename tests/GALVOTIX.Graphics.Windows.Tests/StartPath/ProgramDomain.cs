@@ -100,6 +100,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
 
         public void Dispose()
         {
+            // A program a failed test left running is ended as the user ends it, so it does not keep the single-instance lock.
+            driver.EndHere();
             // A thread of the program's that does not end (a radar or server thread in a native call) can hold up the
             // unloading; the tests go on after a while without waiting for it.
             Thread unload = new Thread(() => AppDomain.Unload(domain)) { IsBackground = true };
@@ -164,6 +166,23 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
             }));
             main.Join(TimeSpan.FromSeconds(60));
             return exitCode;
+        }
+
+        private void EndHere()
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (main.IsAlive && DateTime.Now < end)
+            {
+                foreach (Form form in OpenForms())
+                {
+                    string name = form.GetType().Name;
+                    if (name == "MsgBox")
+                        form.BeginInvoke(new MethodInvoker(() => Press(form, "OK_Button")));
+                    else if (name.StartsWith("StartMenu"))
+                        form.BeginInvoke(new MethodInvoker(() => Press(form, "btnExit")));
+                }
+                main.Join(500);
+            }
         }
 
         private bool CoachSaysHere(string line)
