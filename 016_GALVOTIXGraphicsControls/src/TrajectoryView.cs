@@ -580,7 +580,7 @@ namespace GALVOTIX.Graphics.Controls
 
             if (null != buffer && null != backgroundBuffer)
             {
-                Bitmap bmpForReturn = new Bitmap(this.ClientRectangle.Width, this.ClientRectangle.Height, this.CreateGraphics());
+                Bitmap bmpForReturn = new Bitmap(this.ClientRectangle.Width, this.ClientRectangle.Height);
                 Graphics g = Graphics.FromImage(bmpForReturn);
 
 

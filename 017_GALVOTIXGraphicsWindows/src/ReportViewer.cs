@@ -1604,7 +1604,7 @@ public class ReportViewer : BaseForm
 	/// </summary>
 	private void PrepareFileNames()
 	{
-        string imageFolderPath = ApplicationInstanceManager.ApplicationInstanceWorkingFolder + "\\Reports\\";
+        string imageFolderPath = Path.Combine(ApplicationInstanceManager.ApplicationInstanceWorkingFolder, "Reports") + Path.DirectorySeparatorChar;
 
 		this.fnBallTop = imageFolderPath + "DispersionTop.png";
 		this.fnBallTopRotated = imageFolderPath + "DispersionTopRotated.png";
