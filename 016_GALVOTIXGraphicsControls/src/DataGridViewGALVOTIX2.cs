@@ -473,7 +473,11 @@ namespace GALVOTIX.Graphics.Controls
                 {
                     if (0 < r.Cells.Count)
                     {
+                        // Mono clears and reselects the row when the current cell is set (even to the same row) and
+                        // raises SelectionChanged again, which came back here for ever: not listened to meanwhile.
+                        dataGridView.SelectionChanged -= new System.EventHandler(this.selectionChanged);
                         dataGridView.CurrentCell = r.Cells[0];
+                        dataGridView.SelectionChanged += new System.EventHandler(this.selectionChanged);
                         SelectionChangedEventArgs eventArgs = new SelectionChangedEventArgs(r.Cells[0].RowIndex);
                         dg(dataGridView, eventArgs);
                     }
