@@ -1675,7 +1675,7 @@ namespace GALVOTIX.Graphics.Windows
         private FormManager.FormResult ShowBaseballPitchingAndBatting(ref object referer)
         {
             var r = new FormManager.FormResult(FormManager.FormNavigation.NONE);
-            while(r.NavigationType != FormManager.FormNavigation.NONE && r.NavigationType != FormManager.FormNavigation.BACK)
+            do
             {
                 r = formManager.ShowForm(FormManager.FormType.SetupBaseball, this);
                 if (FormManager.FormNavigation.NEXT == r.NavigationType)
@@ -1692,14 +1692,14 @@ namespace GALVOTIX.Graphics.Windows
                 {
                     r.NavigationType = FormManager.FormNavigation.BACK;
                 }
-            }
+            } while (r.NavigationType != FormManager.FormNavigation.NONE && r.NavigationType != FormManager.FormNavigation.BACK);
             return r;
         }
         
         private FormManager.FormResult ShowBaseballPitching(ref object referer)
         {
             var r = new FormManager.FormResult(FormManager.FormNavigation.NONE);
-            while (r.NavigationType != FormManager.FormNavigation.NONE && r.NavigationType != FormManager.FormNavigation.BACK)
+            do
             {
                 r = formManager.ShowForm(FormManager.FormType.SetupBaseball, this);
                 if (FormManager.FormNavigation.NEXT == r.NavigationType)
@@ -1716,14 +1716,14 @@ namespace GALVOTIX.Graphics.Windows
                 {
                     r.NavigationType = FormManager.FormNavigation.BACK;
                 }
-            }
+            } while (r.NavigationType != FormManager.FormNavigation.NONE && r.NavigationType != FormManager.FormNavigation.BACK);
             return r;
         }
 
         private FormManager.FormResult ShowBaseballBatting(ref object referer)
         {
             var r = new FormManager.FormResult(FormManager.FormNavigation.NONE);
-            while (r.NavigationType != FormManager.FormNavigation.NONE && r.NavigationType != FormManager.FormNavigation.BACK)
+            do
             {
                 r = formManager.ShowForm(FormManager.FormType.SetupBaseball, this);
                 if (FormManager.FormNavigation.NEXT == r.NavigationType)
@@ -1740,7 +1740,7 @@ namespace GALVOTIX.Graphics.Windows
                 {
                     r.NavigationType = FormManager.FormNavigation.BACK;
                 }
-            }
+            } while (r.NavigationType != FormManager.FormNavigation.NONE && r.NavigationType != FormManager.FormNavigation.BACK);
             return r;
         }
 
