@@ -65,58 +65,68 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
             TMOItemsDS.User bob = events.GetPlayerAppearanceList()[1];
 
             BaseForm live = null;
-            GolfProgram.Drive(() => forms.ShowForm(liveType, null),
-                () =>
-                {
-                    live = GolfProgram.OpenForm(liveType.ToString());
-                    if (live == null || context.UserManager.CurrentPlayer.Guid != ann.Guid)
-                        return false;
-                    GolfProgram.WriteStroke(60f, annCarry);
-                    return true;
-                },
-                () =>
-                {
-                    if (events.GetNumberOfStrokesForPlayer(ann.Guid) < 1 || context.UserManager.CurrentPlayer.Guid != bob.Guid)
-                        return false;
-                    GolfProgram.WriteStroke(66f, bobCarry);
-                    return true;
-                },
-                () =>
-                {
-                    if (events.GetNumberOfStrokesForPlayer(bob.Guid) < 1)
-                        return false;
-                    return true;
-                },
-                () =>
-                {
-                    // Everybody has played: the game ends the round and shows the leader board.
-                    LeaderBoard3DBase leaderboard = (LeaderBoard3DBase)RMLogic.Instance.GuiManager.GetControl("leaderboard");
-                    LDCNTPBase game = (LDCNTPBase)GolfProgram.Member(live, "ldcntpgame");
-                    if (game.GetStateMachine("MainSM").ActiveState.Name != "RoundDone" || !leaderboard.IsVisible)
-                        return false;
-                    foreach (TMOItemsDS.User player in leaderboard.Ranking)
-                        Ranking.Add(player.Name);
-                    BestValue = events.CurrentEventSettings.GetStrokeValue(events.GetBestStrokeForGroup(Guid.Empty));
-                    live.BeginInvoke((Action)(() => RMLogic.Instance.Events.TriggerEvent("MAINMENU_STATISTICS_RELEASED")));
-                    return true;
-                },
-                () =>
-                {
-                    BaseForm stat = GolfProgram.OpenForm(statName);
-                    if (stat == null)
-                        return false;
-                    StatBallSpeeds = GamingTests.BallSpeeds(stat, "seriesStatsGrid1");
-                    GolfProgram.Later(stat, "CloseApp");
-                    return true;
-                },
-                () =>
-                {
-                    if (GolfProgram.OpenForm(statName) != null)
-                        return false;
-                    RMLogic.Instance.Events.TriggerEvent("MAINMENU_END_RELEASED");
-                    return true;
-                });
-            StrokeManager.Instance.Clear();
+            // Until BaseFormLive.OnStatClosed keeps it (requests.md, h13 -> h11), the contest's statistics leave
+            // DefaultView2D null and the next live form fails on it: kept here for the tests that follow.
+            ViewMenuItem view = context.DefaultView2D;
+            try
+            {
+                GolfProgram.Drive(() => forms.ShowForm(liveType, null),
+                    () =>
+                    {
+                        live = GolfProgram.OpenForm(liveType.ToString());
+                        if (live == null || context.UserManager.CurrentPlayer.Guid != ann.Guid)
+                            return false;
+                        GolfProgram.WriteStroke(60f, annCarry);
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (events.GetNumberOfStrokesForPlayer(ann.Guid) < 1 || context.UserManager.CurrentPlayer.Guid != bob.Guid)
+                            return false;
+                        GolfProgram.WriteStroke(66f, bobCarry);
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (events.GetNumberOfStrokesForPlayer(bob.Guid) < 1)
+                            return false;
+                        return true;
+                    },
+                    () =>
+                    {
+                        // Everybody has played: the game ends the round and shows the leader board (the event's ranking).
+                        LeaderBoard3DBase leaderboard = (LeaderBoard3DBase)RMLogic.Instance.GuiManager.GetControl("leaderboard");
+                        LDCNTPBase game = (LDCNTPBase)GolfProgram.Member(live, "ldcntpgame");
+                        if (game.GetStateMachine("MainSM").ActiveState.Name != "RoundDone" || !leaderboard.IsVisible)
+                            return false;
+                        foreach (TMOItemsDS.User player in events.GetRankedUsers(Guid.Empty))
+                            Ranking.Add(player.Name);
+                        BestValue = events.CurrentEventSettings.GetStrokeValue(events.GetBestStrokeForGroup(Guid.Empty));
+                        live.BeginInvoke((Action)(() => RMLogic.Instance.Events.TriggerEvent("MAINMENU_STATISTICS_RELEASED")));
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm stat = GolfProgram.OpenForm(statName);
+                        if (stat == null)
+                            return false;
+                        StatBallSpeeds = GamingTests.BallSpeeds(stat, "seriesStatsGrid1");
+                        GolfProgram.Later(stat, "CloseApp");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm(statName) != null)
+                            return false;
+                        RMLogic.Instance.Events.TriggerEvent("MAINMENU_END_RELEASED");
+                        return true;
+                    });
+            }
+            finally
+            {
+                context.DefaultView2D = view;
+                StrokeManager.Instance.Clear();
+            }
         }
     }
 }

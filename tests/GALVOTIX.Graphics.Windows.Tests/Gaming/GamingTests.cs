@@ -136,28 +136,35 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
                 context.SetCurrentApplicationSettings(SessionType.NearestThePinCompetition);
                 bool pickerShown = false;
                 int playerStrokes = 0;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.TheSyvatroGame, null),
-                    () =>
-                    {
-                        BaseForm live = GolfProgram.OpenForm("LiveSyvatroGameWindow");
-                        if (live == null)
-                            return false;
-                        // A free test event has no players: the game waits for the staff to pick one (OK keeps the current).
-                        pickerShown = ((Control)GolfProgram.Member(live, "quickPlayer")).Visible;
-                        Click(live, "QuickPlayerOk_Click");
-                        GolfProgram.WriteStroke(62f, 210f);
-                        return true;
-                    },
-                    () =>
-                    {
-                        if (StrokeManager.Instance.StrokesList.Count < 1)
-                            return false;
-                        playerStrokes = EventManager.Instance.GetNumberOfStrokesForPlayer(context.UserManager.CurrentPlayer.Guid);
-                        RMLogic.Instance.Events.TriggerEvent("MAINMENU_END_RELEASED");
-                        return true;
-                    });
-                Stroke shot = StrokeManager.Instance.StrokesList[0];
-                StrokeManager.Instance.Clear();
+                Stroke shot = null;
+                try
+                {
+                    GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.TheSyvatroGame, null),
+                        () =>
+                        {
+                            BaseForm live = GolfProgram.OpenForm("LiveSyvatroGameWindow");
+                            if (live == null)
+                                return false;
+                            // A free test event has no players: the game waits for the staff to pick one (OK keeps the current).
+                            pickerShown = ((Control)GolfProgram.Member(live, "quickPlayer")).Visible;
+                            Click(live, "QuickPlayerOk_Click");
+                            GolfProgram.WriteStroke(62f, 210f);
+                            return true;
+                        },
+                        () =>
+                        {
+                            if (StrokeManager.Instance.StrokesList.Count < 1)
+                                return false;
+                            playerStrokes = EventManager.Instance.GetNumberOfStrokesForPlayer(context.UserManager.CurrentPlayer.Guid);
+                            RMLogic.Instance.Events.TriggerEvent("MAINMENU_END_RELEASED");
+                            return true;
+                        });
+                    shot = StrokeManager.Instance.StrokesList[0];
+                }
+                finally
+                {
+                    StrokeManager.Instance.Clear();
+                }
 
                 Assert.True(pickerShown);
                 Assert.Equal(62f, shot.StrokeDataGolf.LaunchData.BallSpeed.Value);
