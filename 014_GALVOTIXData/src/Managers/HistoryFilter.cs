@@ -18,6 +18,12 @@ namespace GALVOTIX.Data
 
         private DateTime from = DateTime.MinValue;
 
+        /// <summary>
+        /// The values of the filter's SQL, by parameter name (@hf_ and the column): the callers hand
+        /// only the SQL text to TMOGeneralDS.GetData, which takes the values from here.
+        /// </summary>
+        public static readonly Dictionary<string, object> SqlParameters = new Dictionary<string, object>();
+
         public string FilterDate { get; set; } = "<TODAY>";
         public string FilterSessionType { get; set; } = All;
 
@@ -57,7 +63,7 @@ namespace GALVOTIX.Data
         {
             List<string> conditions = new List<string>();
             if (!bNoDate && from != DateTime.MinValue && excludedColumn != DateColumn)
-                conditions.Add(string.Format("{0} >= '{1}'", DateColumn, from.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)));
+                conditions.Add(Parameter(DateColumn, ">=", from.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)));
             if (!bDateOnly)
             {
                 AddCondition(conditions, SessionTypeColumn, FilterSessionType, excludedColumn);
@@ -73,8 +79,13 @@ namespace GALVOTIX.Data
         {
             if (string.IsNullOrEmpty(value) || value == All || column == excludedColumn)
                 return;
-            // The values are text the user picked from the column's own distinct values; quotes are doubled.
-            conditions.Add(string.Format("{0} = '{1}'", column, value.Replace("'", "''")));
+            conditions.Add(Parameter(column, "=", value));
+        }
+
+        private static string Parameter(string column, string comparison, string value)
+        {
+            lock (SqlParameters) SqlParameters["@hf_" + column] = value;
+            return string.Format("{0} {1} @hf_{0}", column, comparison);
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Text;
@@ -49,6 +50,9 @@ namespace GALVOTIX.Data.Storage
             using (SqlCeDataAdapter adapter = new SqlCeDataAdapter(command))
             {
                 for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                lock (HistoryFilter.SqlParameters)
+                    foreach (KeyValuePair<string, object> parameter in HistoryFilter.SqlParameters)
+                        if (sql.Contains(parameter.Key)) command.Parameters.AddWithValue(parameter.Key, parameter.Value);
                 adapter.Fill(table);
             }
             return table;
