@@ -499,7 +499,8 @@ namespace GALVOTIX.Graphics.Windows
             // Closing statistics resets the Ralsatia data type to None. Any other type is kept.
             if (StrokeDataType.Ralsatia == context.StrokeDataType)
                 context.StrokeDataType = StrokeDataType.None;
-            context.DefaultView2D = currentViewMenuItem;
+            if (currentViewMenuItem != null) // the contest windows select no 2D view: the default view stays
+                context.DefaultView2D = currentViewMenuItem;
             
             ConditionalRefreshTrajectories();
             UpdateSeriesSelectorFromUserManager();
