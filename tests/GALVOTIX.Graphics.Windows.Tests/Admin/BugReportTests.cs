@@ -15,7 +15,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
     [Collection("017 forms")]
     public class BugReportTests
     {
-        [Fact(Skip = "Mono leaves System Administration disabled after the bug form closes by Hide(): FormManager.ShowForm re-enabling the owner is requested (h11)")]
+        [Fact]
         public void BugReportIsZippedIntoTheUnsentQueueAndListedOnTheDiagnoseTab()
         {
             GolfProgram.Run(() =>
