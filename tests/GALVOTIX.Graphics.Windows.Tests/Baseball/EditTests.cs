@@ -1,8 +1,12 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GALVOTIX.Data;
+using GALVOTIX.Data.Storage;
+using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
 using GALVOTIX.Graphics.Windows.Tests.Management;
 using GALVOTIX.SyvaTro.Data;
@@ -12,8 +16,9 @@ using Xunit;
 namespace GALVOTIX.Graphics.Windows.Tests.Baseball
 {
     /// <summary>
-    /// Editing recorded baseball data as the user does it, in the program GolfProgram starts: the live pitching form's
-    /// comment button (EditStrokeBaseball); what is edited is read back from the database.
+    /// Editing recorded data as the user does it, in the program GolfProgram starts: the live pitching form's comment
+    /// button (EditStrokeBaseball), and a golf statistics form's series edit (EditSeries, its player chosen in
+    /// ManagementPlayerDual); what is edited is read back from the database.
     /// </summary>
     [Collection("017 forms")]
     public class EditTests
@@ -48,6 +53,112 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 });
 
                 Assert.Equal(note, Stored(stroke).DataNote);
+            });
+        }
+
+        [Fact]
+        public void EditedSeriesPlayerIsSaved()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                StrokeManager strokeManager = StrokeManager.Instance;
+                Context context = Context.Instance;
+                UserManager users = context.UserManager;
+                // Another player of the user's, as ManagementPlayerDual adds one.
+                string name = "Player " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                PlayerListProvider players = new PlayerListProvider();
+                TMOItemsDS.User player = players.NewPlayer(users.PlayerList);
+                player.Name = name;
+                players.AddNewPlayer(users.CurrentUser.Guid, users.PlayerList, player);
+                string current = users.CurrentPlayer.Name;
+                // A shot analysis session of two played-back shots, ended by the licence's usage check, is stored.
+                forms.KillForm(FormManager.FormType.All);
+                context.SetCurrentApplicationSettings(SessionType.ShotAnalysis);
+                BaseForm live = forms.GetForm(FormManager.FormType.LiveShotAnalysis);
+                Guid[] strokes = null;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveShotAnalysis, null),
+                    () =>
+                    {
+                        if (!live.Visible)
+                            return false;
+                        GolfProgram.WriteStroke(60f, 150f);
+                        GolfProgram.WriteStroke(65f, 170f);
+                        return true;
+                    },
+                    () =>
+                    {
+                        MsgBox expired = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                        if (expired == null || strokeManager.StrokesList.Count < 2)
+                            return false;
+                        strokes = new[] { strokeManager.StrokesList[0].StrokeGuid, strokeManager.StrokesList[1].StrokeGuid };
+                        expired.DialogResult = DialogResult.OK;
+                        return true;
+                    });
+
+                // Offline in its statistics form (as ShowHistory opens it): the series grid's edit button, PLAYER, the
+                // user taps the new player and OK, then OK on the edit.
+                forms.KillForm(FormManager.FormType.All);
+                context.IsOffline = true;
+                strokeManager.NewSession();
+                strokeManager.Load("IdentifierData_StrokeGuid IN ('" + strokes[0] + "','" + strokes[1] + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
+                strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
+                BaseForm stat = null, list = null;
+                EditSeries edit = null;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.StatShotAnalysis, null),
+                    () =>
+                    {
+                        stat = GolfProgram.OpenForm("StatShotAnalysis");
+                        if (stat == null)
+                            return false;
+                        StrokeSeries series = strokeManager.StrokesList[0].StrokeSeries;
+                        stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "seriesStatsGrid1_OnEditSeriesButtonPressed", series)));
+                        return true;
+                    },
+                    () =>
+                    {
+                        edit = (EditSeries)GolfProgram.OpenForm("EditSeries");
+                        if (edit == null)
+                            return false;
+                        Steps.Click(edit, "btnPlayer_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        list = GolfProgram.OpenForm("ManagementPlayerDual");
+                        if (list == null)
+                            return false;
+                        SelectSimpleItem items = (SelectSimpleItem)GolfProgram.Member(list, "selectSimpleItem1");
+                        DataView rows = (DataView)((DataGridView_GALVOTIX)GolfProgram.Member(items, "dataGridView_GALVOTIX1")).DataGridView.DataSource;
+                        int index = 0;
+                        while (((TMOItemsDS.User)rows[index].Row).Name != name)
+                            index++;
+                        typeof(SelectSimpleItem).GetMethod("dataGridView_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(items, new object[] { null, new DataGridViewCellEventArgs(0, index) });
+                        Steps.Click(list, "btnPrev_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (list.Visible)
+                            return false;
+                        Steps.Click(edit, "btnOK_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (edit.Visible)
+                            return false;
+                        GolfProgram.Later(stat, "CloseApp");
+                        return true;
+                    });
+                strokeManager.Clear();
+                context.IsOffline = false;
+
+                Assert.Equal(name, edit.Series.GolfPlayer.Name);
+                Assert.All(edit.Series.Strokes, s => Assert.Equal(name, s.PlayerName));
+                Assert.All(strokes, s => Assert.Equal(name, Stored(s).PlayerName));
+                Assert.Equal(current, users.CurrentPlayer.Name);
             });
         }
 
