@@ -423,9 +423,10 @@ namespace GALVOTIX.Graphics.Windows
             if (strokeManager.SeriesList.Count > 0)
             {
                 // Select the series matching the current session and the current club.
-                List<object> definingFields = new List<object>(new object[] { this.context.CurrentSessionGuid, userManager.CurrentClub });
-                // Selects the series whose defining fields match the current session and the
-                // current club, in that order.
+                List<object> definingFields = new List<object>(new object[] { strokeManager.GetSeriesID(), userManager.CurrentPlayer, userManager.CurrentClub, userManager.CurrentBall });
+                // The values go in the order of the stroke manager's series fields (SessionGuid,
+                // PlayerGuid, ClubGuid, BallGuid); the selector matches SessionGuid by series ID,
+                // as BaseFormLive passes it.
                 seriesSelectorGALVOTIX1.SetSelectedSeriesFromFieldValues(definingFields);
             }
 
