@@ -5,6 +5,8 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;
+using GALVOTIX.SyvaTro.Sensor;
+using GALVOTIX.SyvaTro.Sensor.Interface;
 
 namespace GALVOTIX.Data
 {
@@ -223,14 +225,32 @@ namespace GALVOTIX.Data
                 stroke.TargetPoint = Context.Instance.TargetPosition;
         }
 
-        /// <summary>The optimal stroke of a series as the launch optimizer left it; null when there is none.</summary>
+        /// <summary>
+        /// The optimal stroke the launch optimizer (the radar's; here the radar stand-in's) works
+        /// out from the golf strokes of a series used in statistics, by the club fitting's
+        /// optimization method; kept as the series' OptimalStrokeData. Null without a series or
+        /// strokes, or when the method is NoOptimization.
+        /// </summary>
         public OptimalGolfStroke CalculateOptimalStrokeData(StrokeSeries series)
         {
             if (series == null)
                 return null;
-            if (series.OptimalStrokeData != null)
-                OptimalStrokeData = series.OptimalStrokeData;
-            return series.OptimalStrokeData;
+            LaunchOptimizationMethod method = Context.Instance.ClubFittingOptimizationMethod;
+            List<GolfStroke> strokes = new List<GolfStroke>();
+            foreach (Stroke stroke in series.Strokes)
+            {
+                if (stroke.StrokeDataGolf != null && (stroke.StrokeConditions == null || stroke.StrokeConditions.UseInStatistics))
+                    strokes.Add(stroke.StrokeDataGolf);
+            }
+            OptimalGolfStroke optimal = null;
+            if (method != LaunchOptimizationMethod.NoOptimization && strokes.Count > 0)
+            {
+                launchOptimizer.OptimizeMethod = method;
+                launchOptimizer.Conditions = series.StrokeConditions;
+                optimal = launchOptimizer.CalculateOptimalStroke(strokes.ToArray());
+            }
+            series.OptimalStrokeData = optimal;
+            return optimal;
         }
         #endregion
 

@@ -9,6 +9,7 @@ using GALVOTIX.SyvaTro.Data.Conditions;
 using GALVOTIX.SyvaTro.Data.Conditions.Baseball;
 using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;
+using GALVOTIX.SyvaTro.Sensor;
 using GALVOTIX.SyvaTro.Sensor.Interface;
 
 namespace GALVOTIX.Data
@@ -38,7 +39,18 @@ namespace GALVOTIX.Data
         public List<Stroke> NormalizedStrokesList { get { return normalizedStrokesList; } }
         public List<Stroke> RankedStrokesList { get { return rankedStrokesList; } }
         public StrokeSeries ReferenceSeries { get; set; }
-        public OptimalGolfStroke OptimalStrokeData { get; set; }
+        private readonly ILaunchOptimizer launchOptimizer = new LaunchOptimizer();
+
+        /// <summary>
+        /// The optimal stroke of the reference series (else the current one), worked out afresh
+        /// from its strokes each time it is read: the club fitting forms read it after a stroke, a
+        /// deletion or a change of the optimization method, and the series selector after making a
+        /// series the reference. Null when the method is NoOptimization.
+        /// </summary>
+        public OptimalGolfStroke OptimalStrokeData
+        {
+            get { return CalculateOptimalStrokeData(ReferenceSeries ?? currentSeries); }
+        }
 
         #region Session and conditions
         public Guid NewSession()
@@ -207,7 +219,6 @@ namespace GALVOTIX.Data
             rankedStrokesList = new List<Stroke>();
             currentSeries = null;
             ReferenceSeries = null;
-            OptimalStrokeData = null;
             cursor = 0;
         }
 

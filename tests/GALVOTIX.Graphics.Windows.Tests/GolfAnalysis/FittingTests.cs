@@ -1,4 +1,6 @@
 using GALVOTIX.Data;
+using GALVOTIX.SyvaTro.Data.Stroke.Golf;
+using GALVOTIX.SyvaTro.Sensor.Interface;
 using Xunit;
 
 namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
@@ -7,18 +9,35 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
     public class FittingTests
     {
         [Fact]
-        public void ClubFittingSessionShowsItsStrokesAndTheSeriesAverageComputedFromThem()
+        public void ClubFittingSessionShowsItsStrokesAndComputesTheOptimalValuesFromThem()
         {
             GolfProgram.Run(() =>
             {
-                LiveStatSession s = new LiveStatSession(SessionType.ClubFitting, FormManager.FormType.LiveClubFitting,
-                    FormManager.FormType.StatClubFitting);
+                Context.Instance.ClubFittingOptimizationMethod = LaunchOptimizationMethod.Optimize;
+                LiveStatSession s;
+                try
+                {
+                    s = new LiveStatSession(SessionType.ClubFitting, FormManager.FormType.LiveClubFitting,
+                        FormManager.FormType.StatClubFitting);
+                }
+                finally
+                {
+                    Context.Instance.ClubFittingOptimizationMethod = LaunchOptimizationMethod.NoOptimization;
+                }
 
                 Assert.Equal(2, s.Strokes.Count);
                 Assert.IsType<StatClubFitting>(s.Stat);
                 Assert.Equal(s.ExpectedBallSpeeds, s.StatBallSpeeds);
                 double average = (s.Strokes[0].GetValueAsDouble("BallSpeed") + s.Strokes[1].GetValueAsDouble("BallSpeed")) / 2;
                 Assert.Equal(new[] { StrokeManager.Instance.GetFormatVal(average, "BallSpeed", true) }, s.SeriesBallSpeeds);
+                // The optimum is the farther stroke (65 m/s, 170 m), the range the series' ball speeds.
+                foreach (OptimalGolfStroke optimal in new[] { s.LiveOptimal, s.StatOptimal })
+                {
+                    Assert.Equal(65f, optimal.OptimalData.BallSpeed.Optimal);
+                    Assert.Equal(60f, optimal.OptimalData.BallSpeed.Minimum);
+                    Assert.Equal(65f, optimal.OptimalData.BallSpeed.Maximum);
+                    Assert.Equal(170f, optimal.FlatData.Position.X);
+                }
             });
         }
 

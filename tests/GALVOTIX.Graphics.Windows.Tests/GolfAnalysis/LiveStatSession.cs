@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GALVOTIX.Data;
+using GALVOTIX.Graphics.Controls;
+using GALVOTIX.SyvaTro.Data.Stroke.Golf;
 
 namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 {
@@ -21,6 +23,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         public List<string> StatBallSpeeds;
         public List<string> SeriesBallSpeeds;
         public List<string> ExpectedBallSpeeds = new List<string>();
+        public OptimalGolfStroke LiveOptimal;
+        public OptimalGolfStroke StatOptimal;
 
         public LiveStatSession(SessionType session, FormManager.FormType liveType, FormManager.FormType statType)
         {
@@ -81,6 +85,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                         return false;
                     Strokes.AddRange(strokeManager.StrokesList);
                     LiveStroke = (Stroke)GolfProgram.Member(live, "currentStroke");
+                    if (live is LiveClubFitting)
+                        LiveOptimal = ((tvoOptimalData)GolfProgram.Member(live, "tvoOptimal")).OptimalStrokeData;
                     MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
                     if (message != null)
                     {
@@ -115,6 +121,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     Application.DoEvents();
                     StatBallSpeeds = BallSpeeds(Stat, "strokesStatsGrid1");
                     SeriesBallSpeeds = BallSpeeds(Stat, "seriesStatsGrid1");
+                    if (Stat is StatClubFitting)
+                        StatOptimal = ((SeriesOptimalStatsGrid)GolfProgram.Member(Stat, "seriesOptimalStatsGrid1")).OptimalStrokeData;
                     foreach (Stroke stroke in Strokes)
                         ExpectedBallSpeeds.Add(strokeManager.getStrokeValFormated(stroke, "BallSpeed"));
                     GolfProgram.Later(Stat, "CloseApp");
