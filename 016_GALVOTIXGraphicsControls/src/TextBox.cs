@@ -46,11 +46,12 @@ namespace GALVOTIX.Graphics.Controls
         }
 
         /// <summary>
-        /// The text the box starts with; setting it also replaces the current text.
+        /// The text the box starts with; setting it also replaces the current text. Read, it is the
+        /// text as the user left it (the forms read their entries by it).
         /// </summary>
         public virtual string InitialText
         {
-            get { return initialText; }
+            get { return textBox1.Text; }
             set
             {
                 initialText = value ?? "";

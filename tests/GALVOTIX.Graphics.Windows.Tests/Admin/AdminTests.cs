@@ -143,6 +143,67 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
             });
         }
 
+        [Fact]
+        public void SystemSettingsOpenOnlyWithTheSettingsPassword()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                Context context = Context.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                bool showHistorical = context.ShowHistorical, inverted = showHistorical;
+                int asked = 0;
+                Form settings = null;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        // Ctrl+S on any of the program's forms.
+                        admin.BeginInvoke((Action)(() => GolfProgram.Member(admin, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S))));
+                        return true;
+                    },
+                    () =>
+                    {
+                        Login login = (Login)Open("Login");
+                        if (login == null)
+                            return false;
+                        // A wrong password first: the login is shown again.
+                        login.txtPassword.Text = ++asked == 1 ? "golf" : "SETTINGS_PASSWORD_PLACEHOLDER";
+                        login.DialogResult = DialogResult.OK;
+                        return asked == 2;
+                    },
+                    () =>
+                    {
+                        settings = Open("SystemSettings");
+                        if (settings == null)
+                            return false;
+                        Steps.Click(settings, "btnContextInvertShowHistory_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        inverted = context.ShowHistorical;
+                        settings.Close();
+                        Steps.Click(admin, "btnBack_Click");
+                        return true;
+                    },
+                    () => !admin.Visible);
+                context.ShowHistorical = showHistorical;
+
+                Assert.Equal(2, asked);
+                Assert.Equal(!showHistorical, inverted);
+            });
+        }
+
+        private static Form Open(string name)
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.GetType().Name == name && f.Visible)
+                    return f;
+            return null;
+        }
+
         internal static void Tab(Control form, string page)
         {
             ((TabControl)GolfProgram.Member(form, "tabControl1")).SelectedTab = (System.Windows.Forms.TabPage)GolfProgram.Member(form, page);

@@ -9,8 +9,9 @@ using static GALVOTIX.Graphics.Windows.Tests.Admin.AdminTests;
 namespace GALVOTIX.Graphics.Windows.Tests.Admin
 {
     /// <summary>
-    /// BUG REPORT on System Administration's Diagnose tab, in the program GolfProgram starts: the bug service (stand-in)
-    /// can't be reached, so the report and a zip of the log files the form lists go to the unsent queue.
+    /// BUG REPORT and SEND COMMENTS on System Administration's Diagnose tab, in the program GolfProgram starts: the bug
+    /// service (stand-in) can't be reached, so the report (with a zip of the log files the form lists) or the comment goes
+    /// to the unsent queue.
     /// </summary>
     [Collection("017 forms")]
     public class BugReportTests
@@ -71,5 +72,54 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
             });
         }
 
+        [Fact]
+        public void CommentGoesIntoTheUnsentQueue()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                string comment = "Please add a wedge matrix " + System.Guid.NewGuid();
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        Tab(admin, "tabPage_Diagnostic");
+                        Steps.Click(admin, "btnComments_Click");
+                        return true;
+                    },
+                    // "Can not access the bug service. The bug will get queued and send later."
+                    () => Answer(DialogResult.OK),
+                    () =>
+                    {
+                        BaseForm comments = GolfProgram.OpenForm("SendComments");
+                        if (comments == null)
+                            return false;
+                        ((Control)GolfProgram.Member(comments, "tbComments")).Text = comment;
+                        Steps.Click(comments, "btnSend_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm("SendComments") != null || !admin.Enabled)
+                            return false;
+                        Steps.Click(admin, "btnBack_Click");
+                        return true;
+                    },
+                    () => !admin.Visible);
+
+                // The queue as UnsentBugs reads it back: encrypted at rest, the comment after the program version, no zip.
+                GALVOTIX.Data.Storage.UnsentBugs queue = new GALVOTIX.Data.Storage.UnsentBugs();
+                using (FileStream file = File.OpenRead(Path.Combine(ApplicationInstanceManager.ApplicationInstanceWorkingFolder, "UnsentBugs", "BufferedBugs.xml.ief")))
+                using (MemoryStream xml = new MemoryStream())
+                {
+                    FileManager.DecryptStream(file, xml);
+                    xml.Seek(0, SeekOrigin.Begin);
+                    queue.ReadXml(xml);
+                }
+                Assert.Contains(queue.dtUnsentBugs, bug => bug.Comments.StartsWith("[") && bug.Comments.EndsWith("]" + comment) && bug.ZipLogFileName == "NO");
+            });
+        }
     }
 }
