@@ -147,7 +147,7 @@ namespace GALVOTIX.Graphics.Windows
         private static ManagementBatDual managementBatDual;
         private static ManagementBaseballBallDual managementBaseballBallDual;
         private static StartMenuGolf startMenuGolf;
-        private static GamingAdminSelectGame startMenuGaming; // GamingAdminSelectGame is the gaming menu (Text "StartMenuGaming")
+        private static StartMenuGaming startMenuGaming;
         private static StartMenuBaseball startMenuBaseball;
         private static StartMenuClubFitting startMenuClubFitting;
         private static StartMenuTeachingPractice startMenuTeachingPractice;
@@ -315,7 +315,7 @@ namespace GALVOTIX.Graphics.Windows
 
             case FormType.StartMenuGaming:
                 if (startMenuGaming == null)
-                    startMenuGaming = new GamingAdminSelectGame();
+                    startMenuGaming = new StartMenuGaming();
                 return startMenuGaming;
 
             case FormType.StartMenuTeachingPractice:

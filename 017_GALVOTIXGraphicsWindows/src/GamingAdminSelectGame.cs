@@ -95,7 +95,7 @@ namespace GALVOTIX.Graphics.Windows
 			// Every item is a GameItems added by LoadGames, so this unboxing cast holds.
 			GamingAdministration.ApplicationXml = ((GameItems)this.listBox1.Items[this.listBox1.SelectedIndex]).XMLPath;
 
-			GotoApp(new FormManager.FormResult(FormManager.FormType.GamingAdministration));
+			GotoApp(new FormManager.FormResult(FormManager.FormNavigation.NONE, FormManager.FormType.GamingAdministration)); // BackgroundForm opens it on NONE
 		}
 
 		private void GamingAdminSelectGame_Load(object sender, EventArgs e)

@@ -18,6 +18,29 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
     public class GamingTests
     {
         [Fact]
+        public void GamingStartMenuHandsTheChosenGameToTheWorkflow()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                forms.KillForm(FormManager.FormType.All);
+                FormManager.FormResult chosen = null;
+                GolfProgram.Drive(() => chosen = forms.ShowForm(FormManager.FormType.StartMenuGaming, null),
+                    () =>
+                    {
+                        BaseForm menu = GolfProgram.OpenForm("StartMenuGaming");
+                        if (menu == null)
+                            return false;
+                        ((IButtonControl)GolfProgram.Member(menu, "btnApproachTest")).PerformClick();
+                        return true;
+                    });
+
+                Assert.Equal(FormManager.FormNavigation.NONE, chosen.NavigationType);
+                Assert.Equal(FormManager.FormType.LiveApproachTest, chosen.FormType);
+            });
+        }
+
+        [Fact]
         public void ApproachTestScoresTwoPlayedBackStrokesAndItsStatisticsShowBoth()
         {
             GolfProgram.Run(() =>
@@ -206,6 +229,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
                     });
 
                 Assert.Equal(new[] { "Longest Drive", "Nearest the Pin" }, games);
+                Assert.Equal(FormManager.FormNavigation.NONE, picked.NavigationType);
                 Assert.Equal(FormManager.FormType.GamingAdministration, picked.FormType);
                 Assert.Equal(@"Applications\Nearest the pin.xml", GamingAdministration.ApplicationXml);
                 Assert.Equal(FormManager.FormNavigation.BACK, back.NavigationType);
