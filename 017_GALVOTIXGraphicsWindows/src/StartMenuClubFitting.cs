@@ -450,12 +450,12 @@ namespace GALVOTIX.Graphics.Windows
 
         private void btnClubFitting_Click( object sender, EventArgs e )
         {
-            GotoApp( new FormManager.FormResult( FormManager.FormType.LiveClubFitting ) );
+            GotoApp( new FormManager.FormResult( FormManager.FormNavigation.NONE, FormManager.FormType.LiveClubFitting ) );
         }
 
         private void btnGapFitting_Click( object sender, EventArgs e )
         {
-            GotoApp( new FormManager.FormResult( FormManager.FormType.LiveGapFitting ) );
+            GotoApp( new FormManager.FormResult( FormManager.FormNavigation.NONE, FormManager.FormType.LiveGapFitting ) );
         }
 
         private void btnHelp_Click( object sender, EventArgs e )

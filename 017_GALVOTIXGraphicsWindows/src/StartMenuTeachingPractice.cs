@@ -55,7 +55,7 @@ namespace GALVOTIX.Graphics.Windows
         private void btnApproachPractice_Click(object sender, EventArgs e)
         {
             this.GotoApp(
-                new FormManager.FormResult(FormManager.FormType.LiveApproachPractice)
+                new FormManager.FormResult(FormManager.FormNavigation.NONE, FormManager.FormType.LiveApproachPractice)
                 );
         }
 
@@ -66,14 +66,14 @@ namespace GALVOTIX.Graphics.Windows
         private void btnShotSwingAnalysis_Click(object sender, EventArgs e)
         {
             this.GotoApp(
-                new FormManager.FormResult(FormManager.FormType.LiveShotSwingAnalysis)
+                new FormManager.FormResult(FormManager.FormNavigation.NONE, FormManager.FormType.LiveShotSwingAnalysis)
                 );
         }
 
         private void btnFindYourDistance_Click(object sender, EventArgs e)
         {
             this.GotoApp(
-                new FormManager.FormResult(FormManager.FormType.LiveFindYourDistance)
+                new FormManager.FormResult(FormManager.FormNavigation.NONE, FormManager.FormType.LiveFindYourDistance)
                 );
         }        
 
