@@ -2081,6 +2081,7 @@ namespace GALVOTIX.Graphics.Windows
       PrepareFormAlphaMenuStat();
 
       frmAlphaMenuStat.ShowDialog(this);
+      Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 
       AlphaMenuStat.MenuItems item = frmAlphaMenuStat.SelectedMenuOption;
 
@@ -2159,6 +2160,7 @@ namespace GALVOTIX.Graphics.Windows
       PrepareFormAlphaMenuLive();
 
       frmAlphaMenuLive.ShowDialog(this);
+      Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 
       switch (frmAlphaMenuLive.SelectedMenuOption)
       {
