@@ -474,12 +474,13 @@ namespace GALVOTIX.Graphics.Controls
                     if (0 < r.Cells.Count)
                     {
                         // Mono clears and reselects the row when the current cell is set (even to the same row) and
-                        // raises SelectionChanged again, which came back here for ever: not listened to meanwhile.
+                        // raises SelectionChanged again, which came back here for ever: not listened to meanwhile,
+                        // nor while the subscriber handles it (Mono reselects on the reset of a table it accepts).
                         dataGridView.SelectionChanged -= new System.EventHandler(this.selectionChanged);
                         dataGridView.CurrentCell = r.Cells[0];
-                        dataGridView.SelectionChanged += new System.EventHandler(this.selectionChanged);
                         SelectionChangedEventArgs eventArgs = new SelectionChangedEventArgs(r.Cells[0].RowIndex);
                         dg(dataGridView, eventArgs);
+                        dataGridView.SelectionChanged += new System.EventHandler(this.selectionChanged);
                     }
                 }
             }

@@ -41,6 +41,52 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             });
         }
 
+        /// <summary>
+        /// BackgroundForm's club fitting (ShowClubFitting): BACK on the radar aiming returns to the player setup, shown
+        /// again; its PREV ends the fitting.
+        /// </summary>
+        [Fact]
+        public void ClubFittingGoesBackFromTheRadarAimingToThePlayerSetupAndEndsByItsPrev()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager.Instance.KillForm(FormManager.FormType.All);
+                object[] referer = { GolfProgram.Background };
+                FormManager.FormResult result = null;
+                int setups = 0;
+                System.Diagnostics.Stopwatch aiming = new System.Diagnostics.Stopwatch();
+                GolfProgram.Drive(
+                    () => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowClubFitting",
+                        System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(GolfProgram.Background, referer),
+                    () => Setup(ref setups, "btnNext"),
+                    () =>
+                    {
+                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
+                        if (target == null)
+                            return false;
+                        aiming.Start();
+                        if (aiming.ElapsedMilliseconds < 1500)
+                            return false;
+                        GolfProgram.Press(target, "btnBack");
+                        return true;
+                    },
+                    () => Setup(ref setups, "btnPrev"));
+
+                Assert.Equal(2, setups);
+                Assert.Equal(FormManager.FormNavigation.PREV, result.NavigationType);
+            });
+        }
+
+        private static bool Setup(ref int setups, string button)
+        {
+            BaseForm setup = GolfProgram.OpenForm("ManagementPlayerDual");
+            if (setup == null || GolfProgram.OpenForm("RadarAdjustTarget") != null)
+                return false;
+            setups++;
+            GolfProgram.Press(setup, button);
+            return true;
+        }
+
         [Fact]
         public void GapFittingSessionShowsItsSeriesWithBothStrokes()
         {

@@ -26,6 +26,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         private static BlockingCollection<Action> work;
         private static bool started;
 
+        /// <summary>The program's background form, whose workflow opens the screens.</summary>
+        public static BackgroundForm Background;
+
         /// <summary>
         /// Runs the scenario on the program's UI thread (the program is started on the first) and rethrows what it throws.
         /// A scenario that never ends keeps its thread: the next one gets a UI thread of its own.
@@ -82,7 +85,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             Directory.CreateDirectory(StrokeFolder);
             foreach (string old in Directory.GetFiles(StrokeFolder, "*.xml"))
                 File.Delete(old);
-            new BackgroundForm().InitializeSyvaTroSystem();
+            Background = new BackgroundForm();
+            Background.InitializeSyvaTroSystem();
             // A club of the player's, as ManagementClub adds it (find your distance and fitting work per club).
             UserManager users = Context.Instance.UserManager;
             ClubListProvider clubs = new ClubListProvider();
@@ -187,6 +191,12 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         public static void Later(Control form, string method)
         {
             form.BeginInvoke((Action)(() => Member(form, method)));
+        }
+
+        /// <summary>Presses a button of the form as the user does (a disabled form takes no click); the click runs from the form's message loop.</summary>
+        public static void Press(Control form, string button)
+        {
+            form.BeginInvoke((Action)(() => ((IButtonControl)Member(form, button)).PerformClick()));
         }
 
         private static void Assert(bool condition, string message)

@@ -133,7 +133,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         }
 
         /// <summary>The ball speeds a statistics grid of the form shows (its rows as formatted).</summary>
-        private static List<string> BallSpeeds(BaseForm form, string grid)
+        internal static List<string> BallSpeeds(BaseForm form, string grid)
         {
             List<string> shown = new List<string>();
             DataGridView rows = (DataGridView)GolfProgram.Member(GolfProgram.Member(form, grid), "dgDataPages");

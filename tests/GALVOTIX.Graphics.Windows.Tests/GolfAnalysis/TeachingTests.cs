@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
 using GALVOTIX.Data;
 using Xunit;
 
@@ -19,6 +23,114 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 Assert.Same(s.Strokes[1], s.LiveStroke);
                 Assert.IsType<StatFindYourDistance>(s.Stat);
                 Assert.Equal(s.ExpectedBallSpeeds, s.StatBallSpeeds);
+            });
+        }
+
+        /// <summary>
+        /// BackgroundForm's approach practice (ShowGameAnalysisPractice): the radar is aimed, the live form asks for the distance;
+        /// the licence stand-in's usage check ends the session meanwhile, and the form's load goes on once the distance is
+        /// chosen. The player then opens the menu's STATISTICS with the buttons of the forms.
+        /// </summary>
+        [Fact]
+        public void ApproachPracticeAsTheWorkflowOpensItTakesTheMenuAfterTheDistanceAndItsStatisticsShowBothStrokes()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager.Instance.KillForm(FormManager.FormType.All);
+                object[] referer = { GolfProgram.Background };
+                FormManager.FormResult result = null;
+                string expired = null;
+                BaseForm live = null;
+                List<string> shown = null, expected = new List<string>();
+                Stopwatch aiming = new Stopwatch();
+                GolfProgram.Drive(
+                    () => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowGameAnalysisPractice",
+                        BindingFlags.Instance | BindingFlags.NonPublic).Invoke(GolfProgram.Background, referer),
+                    () =>
+                    {
+                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
+                        if (target == null)
+                            return false;
+                        aiming.Start();
+                        if (aiming.ElapsedMilliseconds < 1500)
+                            return false;
+                        GolfProgram.Press(target, "btnNext");
+                        return true;
+                    },
+                    () =>
+                    {
+                        MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                        if (message == null || GolfProgram.OpenForm("SelectApproachDistance") == null)
+                            return false;
+                        expired = message.Message;
+                        message.DialogResult = DialogResult.OK;
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm distance = GolfProgram.OpenForm("SelectApproachDistance");
+                        if (distance == null || GolfProgram.OpenForm("MsgBox") != null)
+                            return false;
+                        GolfProgram.Press(distance, "btn100");
+                        GolfProgram.Press(distance, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        live = GolfProgram.OpenForm("LiveApproachPractice");
+                        if (live == null || GolfProgram.OpenForm("SelectApproachDistance") != null)
+                            return false;
+                        GolfProgram.WriteStroke(60f, 150f);
+                        GolfProgram.WriteStroke(65f, 170f);
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (StrokeManager.Instance.StrokesList.Count < 2)
+                            return false;
+                        GolfProgram.Press(live, "btnMenu");
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm menu = GolfProgram.OpenForm("AlphaMenuLive");
+                        if (menu == null)
+                            return false;
+                        GolfProgram.Press(menu, "btnStatistics");
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm stat = GolfProgram.OpenForm("StatApproachPractice");
+                        if (stat == null)
+                            return false;
+                        Application.DoEvents();
+                        shown = LiveStatSession.BallSpeeds(stat, "strokesStatsGrid1");
+                        foreach (Stroke stroke in StrokeManager.Instance.StrokesList)
+                            expected.Add(StrokeManager.Instance.getStrokeValFormated(stroke, "BallSpeed"));
+                        GolfProgram.Later(stat, "CloseApp");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm("StatApproachPractice") != null)
+                            return false;
+                        GolfProgram.Later(live, "CloseApp");
+                        return true;
+                    },
+                    () =>
+                    {
+                        // END: the closing question is answered yes.
+                        MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                        if (question != null)
+                            question.DialogResult = DialogResult.Yes;
+                        return question != null || !live.Visible;
+                    });
+
+                Assert.Contains("Time usage has expired", expired);
+                Assert.Equal(2, shown.Count);
+                Assert.Equal(expected, shown);
+                Assert.Equal(FormManager.FormNavigation.HIDE, result.NavigationType);
             });
         }
     }
