@@ -1235,6 +1235,16 @@ namespace GALVOTIX.Graphics.Windows
     }
 
     /// <summary>
+    /// A dialog closed by Hide() leaves its owner disabled under Mono: the owner is enabled again.
+    /// </summary>
+    protected override void OnVisibleChanged(EventArgs e)
+    {
+      base.OnVisibleChanged(e);
+      if (!Visible && Owner != null)
+        Owner.Enabled = true;
+    }
+
+    /// <summary>
     /// The control lists are rebuilt here after base.OnLoad, so controls added between control
     /// creation and load are included.
     /// </summary>
@@ -2081,7 +2091,6 @@ namespace GALVOTIX.Graphics.Windows
       PrepareFormAlphaMenuStat();
 
       frmAlphaMenuStat.ShowDialog(this);
-      Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 
       AlphaMenuStat.MenuItems item = frmAlphaMenuStat.SelectedMenuOption;
 
@@ -2160,7 +2169,6 @@ namespace GALVOTIX.Graphics.Windows
       PrepareFormAlphaMenuLive();
 
       frmAlphaMenuLive.ShowDialog(this);
-      Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 
       switch (frmAlphaMenuLive.SelectedMenuOption)
       {

@@ -961,7 +961,6 @@ namespace GALVOTIX.Graphics.Windows
       try
       {
         IApplicationReportSettings report = frmReportViewer.GetReportSelections(this);
-        Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
         if (report == null)
           return;
 

@@ -984,7 +984,6 @@ namespace GALVOTIX.Graphics.Windows
                 DataExport export = new DataExport();
 
                 export.ShowDialog(this);
-                Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 
                 if ("OK" != export.result)
                 {

@@ -615,7 +615,6 @@ namespace GALVOTIX.Graphics.Windows
             // Blocks until the form closes. A form closed from ShowDialog is hidden rather than
             // disposed, which is what lets cached instances be shown again later.
             form.ShowDialog(owner);
-            if (owner != null) owner.Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
             if (owner is BaseForm)
                 (owner as BaseForm).OnDialogClosed();
 

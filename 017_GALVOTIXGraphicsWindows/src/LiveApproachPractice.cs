@@ -71,7 +71,6 @@ namespace GALVOTIX.Graphics.Windows
 			SelectApproachDistance frm = formManager.GetForm(FormManager.FormType.SelectApproachDistance) as SelectApproachDistance;
 			frm.SetTrajectoryView(trajectoryView_top);
 			frm.ShowDialog(this);
-			Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 			frm.Dispose();
 			frm = null;
 
