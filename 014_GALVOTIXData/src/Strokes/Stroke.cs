@@ -245,7 +245,7 @@ namespace GALVOTIX.Data
         public Guid BallGuid { get { return StrokeConditionsGolf == null ? Guid.Empty : StrokeConditionsGolf.Ball.Guid; } }
         public Guid PitcherGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Pitcher.Guid; } }
         public Guid BatterGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Batter.Guid; } }
-        public Guid BaseballBatGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Bat.Guid; } }
+        public Guid BatGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Bat.Guid; } }
         public Guid BaseballBallGuid { get { return StrokeConditionsBaseball == null ? Guid.Empty : StrokeConditionsBaseball.Ball.Guid; } }
         #endregion
 

@@ -18,7 +18,7 @@ namespace GALVOTIX.Data
     public partial class StrokeManager
     {
         private static readonly string[] golfSeriesFields = { "SessionGuid", "PlayerGuid", "ClubGuid", "BallGuid" };
-        private static readonly string[] baseballSeriesFields = { "PitcherGuid", "BatterGuid", "BaseballBatGuid", "BaseballBallGuid" };
+        private static readonly string[] baseballSeriesFields = { "PitcherGuid", "BatterGuid", "BatGuid", "BaseballBallGuid" };
 
         private readonly List<Stroke> strokesList = new List<Stroke>();
         private readonly List<Stroke> deletedStrokes = new List<Stroke>();
