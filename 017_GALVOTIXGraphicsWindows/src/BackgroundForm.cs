@@ -1178,6 +1178,7 @@ namespace GALVOTIX.Graphics.Windows
                     else if (FormManager.FormType.OpenHistoryBaseball == r.FormType)
                     {
                         r = ShowHistory(referer);
+                        formType = r.FormType;
                     }
 
                     BringToFront();
