@@ -147,7 +147,6 @@ namespace GALVOTIX.Graphics.Windows
             {
                 form.SetTrajectoryView(topView21);
                 form.ShowDialog(this);
-                Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 
                 this.ShowTrajectoryView(false);
                 this.BringToFront();
