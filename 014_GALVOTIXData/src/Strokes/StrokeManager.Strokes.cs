@@ -299,9 +299,11 @@ namespace GALVOTIX.Data
         #endregion
 
         #region Series
+        /// <summary>Leaves the series ID (SessionGuid): the forms' selections give it first, then the fields they add.</summary>
         public void ClearSeriesFields()
         {
             seriesFieldsList.Clear();
+            seriesFieldsList.Add("SessionGuid");
         }
 
         public void AddSeriesFields(string[] fields)
