@@ -52,6 +52,113 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             });
         }
 
+        [Fact]
+        public void PitchingBranchShowsThePitchInItsStatisticsAndGoesBackToTheLiveForm()
+        {
+            GolfProgram.Run(() =>
+            {
+                BaseballStroke shot = new BaseballStroke { DataGuid = Guid.NewGuid() };
+                shot.PitchSegment.LaunchData.ReleaseSpeed = new DataField<float>(38f, DataFieldType.Measured);
+                int rows = 0;
+                Stroke pitch = PlayBranch("ShowBaseballPitching", "LiveBaseballPitching", "StatBaseballPitching", shot, stat => rows = Rows(stat));
+
+                Assert.Equal(38f, pitch.StrokeDataBaseball.PitchSegment.LaunchData.ReleaseSpeed.Value);
+                Assert.Equal(1, rows);
+            });
+        }
+
+        /// <summary>
+        /// A baseball branch of BackgroundForm (e.g. ShowBaseballBatting: SetupBaseball, the radar aiming, the live form) with
+        /// the shot played back; the user opens the statistics from the live form's menu (seen gets them), closes them, back
+        /// in the live form ends the session. The shot as played.
+        /// </summary>
+        internal static Stroke PlayBranch(string branch, string liveForm, string statForm, BaseballStroke shot, Action<BaseForm> seen)
+        {
+            StrokeManager strokeManager = StrokeManager.Instance;
+            FormManager.Instance.KillForm(FormManager.FormType.All);
+            // workflow sets the mode before the branch
+            Context.Instance.ApplicationMode = GALVOTIX.SyvaTro.Sensor.Interface.ApplicationMode.Baseball;
+            object[] referer = { GolfProgram.Background };
+            Stroke played = null;
+            BaseForm live = null, stat = null;
+            Exception clicked = null;
+            System.Diagnostics.Stopwatch aiming = new System.Diagnostics.Stopwatch();
+            GolfProgram.Drive(() => typeof(BackgroundForm).GetMethod(branch, System.Reflection.BindingFlags.Instance
+                    | System.Reflection.BindingFlags.NonPublic).Invoke(GolfProgram.Background, referer),
+                () => Press("SetupBaseball", "btnNext"),
+                () =>
+                {
+                    BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
+                    if (target != null && !aiming.IsRunning)
+                        aiming.Start();
+                    if (target != null && aiming.ElapsedMilliseconds > 1500)
+                    {
+                        aiming.Reset();
+                        GolfProgram.Press(target, "btnNext");
+                    }
+                    live = GolfProgram.OpenForm(liveForm);
+                    if (live == null || target != null)
+                        return false;
+                    using (StreamWriter writer = File.CreateText(Path.Combine(GolfProgram.StrokeFolder, DateTime.Now.Ticks + "-" + shot.DataGuid + ".xml")))
+                        new XmlSerializer(typeof(BaseballStroke)).Serialize(writer, shot);
+                    return true;
+                },
+                () =>
+                {
+                    played = strokeManager.StrokesList.Find(s => s.StrokeGuid == shot.DataGuid);
+                    if (played == null)
+                        return false;
+                    // A real click shows what the menu's choices throw as "Unhandled Exception"; a posted one would hide it.
+                    live.BeginInvoke((Action)(() =>
+                    {
+                        try { ((IButtonControl)GolfProgram.Member(live, "btnMenu")).PerformClick(); }
+                        catch (Exception e) { clicked = e; }
+                    }));
+                    return true;
+                },
+                () => Press("AlphaMenuLive", "btnStatistics"),
+                () =>
+                {
+                    stat = GolfProgram.OpenForm(statForm);
+                    if (stat == null)
+                        return false;
+                    Application.DoEvents();
+                    seen(stat);
+                    GolfProgram.Later(stat, "CloseApp");
+                    return true;
+                },
+                () =>
+                {
+                    if (stat.Visible || !live.Visible)
+                        return false;
+                    GolfProgram.Later(live, "CloseApp");
+                    return true;
+                },
+                () =>
+                {
+                    MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                    if (question != null)
+                        question.DialogResult = DialogResult.Yes;
+                    return question != null;
+                });
+            if (clicked != null)
+                throw new Xunit.Sdk.XunitException("the live form's menu threw: " + clicked);
+            return played;
+        }
+
+        private static bool Press(string form, string button)
+        {
+            BaseForm shown = GolfProgram.OpenForm(form);
+            if (shown != null)
+                GolfProgram.Press(shown, button);
+            return shown != null;
+        }
+
+        internal static int Rows(BaseForm stat)
+        {
+            return ((DataGridView)GolfProgram.Member(GolfProgram.Member(stat, "strokesStatsGrid1"), "dgDataPages")).Rows.Count;
+        }
+
         private static List<Stroke> Session(BaseballStroke shot, SessionType session, FormManager.FormType liveType,
             FormManager.FormType statType, out BaseForm stat, out int rows)
         {

@@ -1,6 +1,9 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 using GALVOTIX.Data;
+using GALVOTIX.SyvaTro.Data;
+using GALVOTIX.SyvaTro.Data.Stroke.Baseball;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
 using GALVOTIX.Graphics.Windows.Tests.Management;
 using Xunit;
@@ -93,6 +96,63 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
                 strokeManager.Clear();
                 context.IsOffline = false;
                 Assert.NotNull(stat);
+            });
+        }
+
+        /// <summary>
+        /// The baseball history as BackgroundForm.ShowHistory runs it under the baseball menu: a batting session played in
+        /// the batting branch is chosen, its hit shows in the batting statistics, and closing them goes back to the history.
+        /// </summary>
+        [Fact]
+        public void BaseballHistoryOpensABattingSessionInTheBattingStatistics()
+        {
+            GolfProgram.Run(() =>
+            {
+                BaseballStroke shot = new BaseballStroke { DataGuid = Guid.NewGuid() };
+                shot.BattingSegment.LaunchData.BallSpeed = new DataField<float>(45f, DataFieldType.Measured);
+                Stroke hit = Baseball.BaseballTests.PlayBranch("ShowBaseballBatting", "LiveBaseballBatting", "StatBaseballBatting", shot, stat => { });
+                Context context = Context.Instance;
+                string menu = context.ApplicationMenu;
+                FormManager.Instance.KillForm(FormManager.FormType.All);
+                context.ApplicationMenu = "BASEBALL";
+                FormManager.FormResult result = null;
+                int rows = -1;
+                try
+                {
+                    GolfProgram.Drive(() => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowHistory",
+                            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(GolfProgram.Background, new object[] { GolfProgram.Background }),
+                        () =>
+                        {
+                            BaseForm history = GolfProgram.OpenForm("OpenHistoryBaseball");
+                            DataGridView grid = history == null ? null : (DataGridView)GolfProgram.Member(history, "dataGridView1");
+                            if (GolfProgram.OpenForm("Progress") != null || grid == null || grid.Rows.Count == 0)
+                                return false;
+                            grid.ClearSelection();
+                            foreach (DataGridViewRow row in grid.Rows)
+                                row.Selected = ((DataRowView)row.DataBoundItem).Row["IdentifierData_SessionGuid"].ToString() == hit.SessionGuid.ToString();
+                            Steps.Click(history, "btnOK_Click");
+                            return true;
+                        },
+                        () =>
+                        {
+                            BaseForm stat = GolfProgram.OpenForm("StatBaseballBatting");
+                            if (stat == null)
+                                return false;
+                            Application.DoEvents();
+                            rows = Baseball.BaseballTests.Rows(stat);
+                            GolfProgram.Later(stat, "CloseApp");
+                            return true;
+                        });
+                }
+                finally
+                {
+                    context.ApplicationMenu = menu;
+                    context.IsOffline = false;
+                    StrokeManager.Instance.Clear();
+                }
+
+                Assert.Equal(1, rows);
+                Assert.Equal(FormManager.FormType.OpenHistoryGolf, result.FormType); // ShowHistory: back to the history
             });
         }
     }
