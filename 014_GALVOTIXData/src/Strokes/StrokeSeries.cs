@@ -46,7 +46,8 @@ namespace GALVOTIX.Data
         private BaseballConditions FirstBaseball { get { return First == null ? null : First.StrokeConditionsBaseball; } }
 
         // The items of the series: set for a series of its own (a selector's new series), else
-        // those of its first stroke.
+        // those of its first stroke. A series without strokes has baseball items of its own, whose
+        // Guid and Name the series selector fills for its new series.
         private IPlayerConditions golfPlayer;
         private IClubConditions golfClub;
         private GALVOTIX.SyvaTro.Data.Conditions.Golf.IBallConditions golfBall;
@@ -75,25 +76,25 @@ namespace GALVOTIX.Data
 
         public IPitcherConditions Pitcher
         {
-            get { return pitcher ?? (FirstBaseball == null ? null : FirstBaseball.Pitcher); }
+            get { return pitcher ?? (FirstBaseball == null ? (pitcher = new GALVOTIX.SyvaTro.Data.Conditions.Baseball.PlayerConditions()) : FirstBaseball.Pitcher); }
             set { pitcher = value; }
         }
 
         public IBatterConditions Batter
         {
-            get { return batter ?? (FirstBaseball == null ? null : FirstBaseball.Batter); }
+            get { return batter ?? (FirstBaseball == null ? (batter = new GALVOTIX.SyvaTro.Data.Conditions.Baseball.PlayerConditions()) : FirstBaseball.Batter); }
             set { batter = value; }
         }
 
         public IBatConditions BaseballBat
         {
-            get { return baseballBat ?? (FirstBaseball == null ? null : FirstBaseball.Bat); }
+            get { return baseballBat ?? (FirstBaseball == null ? (baseballBat = new BatConditions()) : FirstBaseball.Bat); }
             set { baseballBat = value; }
         }
 
         public GALVOTIX.SyvaTro.Data.Conditions.Baseball.IBallConditions BaseballBall
         {
-            get { return baseballBall ?? (FirstBaseball == null ? null : FirstBaseball.Ball); }
+            get { return baseballBall ?? (FirstBaseball == null ? (baseballBall = new GALVOTIX.SyvaTro.Data.Conditions.Baseball.BallConditions()) : FirstBaseball.Ball); }
             set { baseballBall = value; }
         }
 
