@@ -39,7 +39,6 @@ namespace GALVOTIX.Graphics.Controls
             // Added last, so it docks before the grid's table fills the rest.
             this.Controls.Add(this.hScrollBar1);
 
-            this.DataGridView.SelectionChanged += new EventHandler(dataGridView_SelectionChanged);
             this.DataGridView.ColumnWidthChanged += new DataGridViewColumnEventHandler(dataGridView_ColumnWidthChanged);
         }
 
@@ -52,8 +51,13 @@ namespace GALVOTIX.Graphics.Controls
             set
             {
                 allowSelections = value;
+                // The rows stay selected (the forms act on the selected rows: a check box click, the
+                // chosen position); the selection is drawn in the rows' own colors.
                 if (!allowSelections)
-                    DataGridView.ClearSelection();
+                {
+                    DataGridView.RowsDefaultCellStyle.SelectionBackColor = DataGridView.RowsDefaultCellStyle.BackColor;
+                    DataGridView.RowsDefaultCellStyle.SelectionForeColor = DataGridView.RowsDefaultCellStyle.ForeColor;
+                }
             }
         }
 
@@ -129,12 +133,6 @@ namespace GALVOTIX.Graphics.Controls
                 column = DataGridView.Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
             if (column != null)
                 DataGridView.FirstDisplayedScrollingColumnIndex = column.Index;
-        }
-
-        private void dataGridView_SelectionChanged(object sender, EventArgs e)
-        {
-            if (!allowSelections)
-                DataGridView.ClearSelection();
         }
 
         private void dataGridView_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)

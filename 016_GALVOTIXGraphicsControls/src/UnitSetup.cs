@@ -76,13 +76,12 @@ namespace GALVOTIX.Graphics.Controls
             }
         }
 
-        private bool quickChangeUnit;
         public bool QuickChangeUnit
         {
             get
-            { return quickChangeUnit; }
+            { return chkQuickChangeUnits.Checked; }
             set
-            { quickChangeUnit = value; }
+            { chkQuickChangeUnits.Checked = value; }
         }
 
         private string distance;

@@ -744,6 +744,7 @@ namespace GALVOTIX.Graphics.Windows {
 
 		private void button2_Click(object sender, EventArgs e) {
 			formManager.ActiveBackgroundForm.SetupMonitor(true);
+			Enabled = true; // Mono leaves this form disabled when the monitor selector closes by Hide()
 		}
 
 		#region General test

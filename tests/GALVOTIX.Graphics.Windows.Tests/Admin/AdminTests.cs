@@ -1,8 +1,11 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using GALVOTIX.Data;
+using GALVOTIX.Data.Storage;
+using GALVOTIX.Data.Storage.TMOItemsDSTableAdapters;
 using GALVOTIX.Data.Synch;
 using GALVOTIX.Graphics.Controls;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
@@ -144,6 +147,97 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
         }
 
         [Fact]
+        public void MonitorSetupFromTheDisplayTabIsKeptAndTheFormAnswersAfterIt()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                MonitorSettings monitor = Context.Instance.MonitorSettings;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                bool ask = monitor.AskForMonitorSetup;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        Tab(admin, "tabPage_Display");
+                        Press(admin, "button2");
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm selector = GolfProgram.OpenForm("MonitorSelector");
+                        if (selector == null)
+                            return false;
+                        GolfProgram.Member(GolfProgram.Member(selector, "chkAskOnStartup"), "OnClick", EventArgs.Empty);
+                        Press(selector, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm("MonitorSelector") != null)
+                            return false;
+                        // BACK clicked as the user clicks it: a disabled form does not answer.
+                        Press(admin, "btnBackDisplay");
+                        return true;
+                    },
+                    () => !admin.Visible);
+
+                bool kept = monitor.AskForMonitorSetup;
+                monitor.AskForMonitorSetup = ask;
+                Assert.Equal(!ask, kept);
+            });
+        }
+
+        [Fact]
+        public void HeadTemplateHiddenOnTheClubsTabIsKeptInTheDatabase()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                // A head template of all players, stored as the club editor stores it.
+                TMOItemsDS.ClubHeadTemplatesDataTable table = new TMOItemsDS.ClubHeadTemplatesDataTable();
+                TMOItemsDS.ClubHeadTemplatesRow head = table.NewClubHeadTemplatesRow();
+                head.TemplateGuid = Guid.NewGuid();
+                head.rowguid = Guid.NewGuid();
+                head.IdentifierData_UserGuid = Guid.Empty;
+                head.HeadBrand = "ACME";
+                table.AddClubHeadTemplatesRow(head);
+                ((ClubHeadTemplatesTableAdapter)StorageTableAdaptersFactory.CreateTableAdapter(typeof(ClubHeadTemplatesTableAdapter))).Update(table);
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        Tab(admin, "tabPage_Clubs");
+                        return true;
+                    },
+                    () =>
+                    {
+                        // The user clicks the template's check box: the click selects its row, then reaches the cell.
+                        System.Windows.Forms.DataGridView grid = ((DataGridView_GALVOTIX)GolfProgram.Member(admin, "dgvHeadTemplates")).DataGridView;
+                        foreach (DataGridViewRow row in grid.Rows)
+                            if (((DataRowView)row.DataBoundItem)["TemplateGuid"].ToString() == head.TemplateGuid.ToString())
+                            {
+                                grid.CurrentCell = row.Cells[1];
+                                GolfProgram.Member(grid, "OnCellClick", new DataGridViewCellEventArgs(0, row.Index));
+                            }
+                        Press(admin, "btnBack_Clubs");
+                        return true;
+                    },
+                    () => !admin.Visible);
+
+                bool? visible = null;
+                ClubHeadTemplatesViewTableAdapter view = (ClubHeadTemplatesViewTableAdapter)StorageTableAdaptersFactory.CreateTableAdapter(typeof(ClubHeadTemplatesViewTableAdapter));
+                foreach (TMOItemsDS.ClubHeadTemplatesViewRow row in view.GetData(Guid.Empty))
+                    if (row.TemplateGuid == head.TemplateGuid)
+                        visible = row.Visibility;
+                Assert.False(visible);
+            });
+        }
+
+        [Fact]
         public void SystemSettingsOpenOnlyWithTheSettingsPassword()
         {
             GolfProgram.Run(() =>
@@ -202,6 +296,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                 if (f.GetType().Name == name && f.Visible)
                     return f;
             return null;
+        }
+
+        private static void Press(Control form, string button)
+        {
+            form.BeginInvoke((Action)(() => ((IButtonControl)GolfProgram.Member(form, button)).PerformClick()));
         }
 
         internal static void Tab(Control form, string page)
