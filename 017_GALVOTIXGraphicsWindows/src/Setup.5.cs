@@ -429,6 +429,7 @@ namespace GALVOTIX.Graphics.Windows
 			// We we run Tour we can't drag the Radar-glyph, so use another button
 			set.ChangeButtonToSetupView();
 			set.ShowDialog(this);
+			this.Enabled = true; // Mono leaves the owner disabled when the dialog closes by Hide()
 			this.tabControl1.SelectTab(0);
 		}
 

@@ -58,6 +58,41 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
         }
 
         [Fact]
+        public void SetupTargetTabOpensTheRadarTargetAndSetupAnswersAfterIt()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                BaseForm setup = forms.GetForm(FormManager.FormType.Setup);
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.Setup, forms.ActiveBackgroundForm),
+                    () =>
+                    {
+                        if (!setup.Visible)
+                            return false;
+                        setup.BeginInvoke((Action)(() => Tab(setup, "tabPage_Target")));
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
+                        if (target == null)
+                            return false;
+                        // OK in the setup view of the radar target.
+                        Press(target, "btnNext");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm("RadarAdjustTarget") != null || !setup.Enabled)
+                            return false;
+                        Press(setup, "button_Back");
+                        return true;
+                    },
+                    () => !setup.Visible);
+            });
+        }
+
+        [Fact]
         public void NewDatabaseMadeInSystemAdministrationOpens()
         {
             GolfProgram.Run(() =>
@@ -155,7 +190,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                 MonitorSettings monitor = Context.Instance.MonitorSettings;
                 BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
                 bool ask = monitor.AskForMonitorSetup;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                // Opened over the program's window, as the start menu opens it over itself.
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, forms.ActiveBackgroundForm),
                     () =>
                     {
                         if (!Ready(admin))
@@ -175,9 +211,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                     },
                     () =>
                     {
-                        if (GolfProgram.OpenForm("MonitorSelector") != null)
+                        // The form answers the user again (a form left disabled does not).
+                        if (GolfProgram.OpenForm("MonitorSelector") != null || !admin.Enabled)
                             return false;
-                        // BACK clicked as the user clicks it: a disabled form does not answer.
                         Press(admin, "btnBackDisplay");
                         return true;
                     },
@@ -232,7 +268,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                 ClubHeadTemplatesViewTableAdapter view = (ClubHeadTemplatesViewTableAdapter)StorageTableAdaptersFactory.CreateTableAdapter(typeof(ClubHeadTemplatesViewTableAdapter));
                 foreach (TMOItemsDS.ClubHeadTemplatesViewRow row in view.GetData(Guid.Empty))
                     if (row.TemplateGuid == head.TemplateGuid)
-                        visible = row.Visibility;
+                        visible = row.IsVisibilityNull() || row.Visibility;
                 Assert.False(visible);
             });
         }
