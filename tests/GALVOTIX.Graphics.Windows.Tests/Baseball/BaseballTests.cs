@@ -134,13 +134,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                     GolfProgram.Later(live, "CloseApp");
                     return true;
                 },
-                () =>
-                {
-                    MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                    if (question != null)
-                        question.DialogResult = DialogResult.Yes;
-                    return question != null;
-                });
+                GolfProgram.AnswerYes);
             if (clicked != null)
                 throw new Xunit.Sdk.XunitException("the live form's menu threw: " + clicked);
             return played;
@@ -200,13 +194,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                     GolfProgram.Later(live, "CloseApp");
                     return true;
                 },
-                () =>
-                {
-                    MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                    if (question != null)
-                        question.DialogResult = DialogResult.Yes;
-                    return question != null;
-                });
+                GolfProgram.AnswerYes);
 
             context.IsOffline = true;
             strokeManager.NewSession();

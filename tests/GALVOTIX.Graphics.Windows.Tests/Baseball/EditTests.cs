@@ -202,13 +202,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 GolfProgram.Later(live, "CloseApp");
                 return true;
             });
-            steps.Add(() =>
-            {
-                MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                if (question != null)
-                    question.DialogResult = DialogResult.Yes;
-                return question != null;
-            });
+            steps.Add(GolfProgram.AnswerYes);
             GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveBaseballPitching, null), steps.ToArray());
             return stroke;
         }

@@ -54,22 +54,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 object[] referer = { GolfProgram.Background };
                 FormManager.FormResult result = null;
                 int setups = 0;
-                System.Diagnostics.Stopwatch aiming = new System.Diagnostics.Stopwatch();
                 GolfProgram.Drive(
                     () => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowClubFitting",
                         System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(GolfProgram.Background, referer),
                     () => Setup(ref setups, "btnNext"),
-                    () =>
-                    {
-                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
-                        if (target == null)
-                            return false;
-                        aiming.Start();
-                        if (aiming.ElapsedMilliseconds < 1500)
-                            return false;
-                        GolfProgram.Press(target, "btnBack");
-                        return true;
-                    },
+                    GolfProgram.Aim("btnBack"),
                     () => Setup(ref setups, "btnPrev"));
 
                 Assert.Equal(2, setups);

@@ -187,6 +187,32 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             throw new MissingMemberException(form.GetType().Name, name);
         }
 
+        /// <summary>A step: once the radar target has been shown 1.5 s (its camera view has started), presses its button.</summary>
+        public static Func<bool> Aim(string button)
+        {
+            Stopwatch shown = new Stopwatch();
+            return () =>
+            {
+                BaseForm target = OpenForm("RadarAdjustTarget");
+                if (target == null)
+                    return false;
+                shown.Start();
+                if (shown.ElapsedMilliseconds < 1500)
+                    return false;
+                Press(target, button);
+                return true;
+            };
+        }
+
+        /// <summary>A step: the closing question is answered yes; done once it was there.</summary>
+        public static bool AnswerYes()
+        {
+            MsgBox question = (MsgBox)OpenForm("MsgBox");
+            if (question != null)
+                question.DialogResult = DialogResult.Yes;
+            return question != null;
+        }
+
         /// <summary>Does what the user does by the form's menu (STATISTICS, END...): the call runs from the form's message loop.</summary>
         public static void Later(Control form, string method)
         {

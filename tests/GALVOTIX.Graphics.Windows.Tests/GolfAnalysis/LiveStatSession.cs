@@ -37,19 +37,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             FormManager.FormResult aimed = new FormManager.FormResult(FormManager.FormNavigation.NEXT);
             if (strokeManager.CameraInterface != null)
             {
-                System.Diagnostics.Stopwatch shown = new System.Diagnostics.Stopwatch();
-                GolfProgram.Drive(() => aimed = forms.ShowForm(FormManager.FormType.RadarAdjustTarget, null),
-                    () =>
-                    {
-                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
-                        if (target == null)
-                            return false;
-                        shown.Start();
-                        if (shown.ElapsedMilliseconds < 1500)
-                            return false;
-                        GolfProgram.Later(target, "btnNext_Click");
-                        return true;
-                    });
+                GolfProgram.Drive(() => aimed = forms.ShowForm(FormManager.FormType.RadarAdjustTarget, null), GolfProgram.Aim("btnNext"));
             }
             Aimed = aimed.NavigationType;
             context.SetCurrentApplicationSettings(session);
@@ -102,10 +90,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 () =>
                 {
                     // END (a form without the usage check): the closing question is answered yes.
-                    MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                    if (question != null)
-                        question.DialogResult = DialogResult.Yes;
-                    return question != null || !live.Visible;
+                    return GolfProgram.AnswerYes() || !live.Visible;
                 });
 
             context.IsOffline = true;

@@ -42,21 +42,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 string expired = null;
                 BaseForm live = null;
                 List<string> shown = null, expected = new List<string>();
-                Stopwatch aiming = new Stopwatch();
                 GolfProgram.Drive(
                     () => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowGameAnalysisPractice",
                         BindingFlags.Instance | BindingFlags.NonPublic).Invoke(GolfProgram.Background, referer),
-                    () =>
-                    {
-                        BaseForm target = GolfProgram.OpenForm("RadarAdjustTarget");
-                        if (target == null)
-                            return false;
-                        aiming.Start();
-                        if (aiming.ElapsedMilliseconds < 1500)
-                            return false;
-                        GolfProgram.Press(target, "btnNext");
-                        return true;
-                    },
+                    GolfProgram.Aim("btnNext"),
                     () =>
                     {
                         MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
@@ -121,10 +110,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     () =>
                     {
                         // END: the closing question is answered yes.
-                        MsgBox question = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                        if (question != null)
-                            question.DialogResult = DialogResult.Yes;
-                        return question != null || !live.Visible;
+                        return GolfProgram.AnswerYes() || !live.Visible;
                     });
 
                 Assert.Contains("Time usage has expired", expired);
