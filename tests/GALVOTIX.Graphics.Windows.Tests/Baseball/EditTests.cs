@@ -72,29 +72,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 player.Name = name;
                 players.AddNewPlayer(users.CurrentUser.Guid, users.PlayerList, player);
                 string current = users.CurrentPlayer.Name;
-                // A shot analysis session of two played-back shots, ended by the licence's usage check, is stored.
-                forms.KillForm(FormManager.FormType.All);
-                context.SetCurrentApplicationSettings(SessionType.ShotAnalysis);
-                BaseForm live = forms.GetForm(FormManager.FormType.LiveShotAnalysis);
-                Guid[] strokes = null;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveShotAnalysis, null),
-                    () =>
-                    {
-                        if (!live.Visible)
-                            return false;
-                        GolfProgram.WriteStroke(60f, 150f);
-                        GolfProgram.WriteStroke(65f, 170f);
-                        return true;
-                    },
-                    () =>
-                    {
-                        MsgBox expired = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                        if (expired == null || strokeManager.StrokesList.Count < 2)
-                            return false;
-                        strokes = new[] { strokeManager.StrokesList[0].StrokeGuid, strokeManager.StrokesList[1].StrokeGuid };
-                        expired.DialogResult = DialogResult.OK;
-                        return true;
-                    });
+                Guid[] strokes = GolfProgram.StoreShotAnalysisSession().ConvertAll(s => s.StrokeGuid).ToArray();
 
                 // Offline in its statistics form (as ShowHistory opens it): the series grid's edit button, PLAYER, the
                 // user taps the new player and OK, then OK on the edit.

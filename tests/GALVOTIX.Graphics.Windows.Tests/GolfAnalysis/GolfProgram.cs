@@ -187,6 +187,36 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             throw new MissingMemberException(form.GetType().Name, name);
         }
 
+        /// <summary>A shot analysis session of two played-back shots, ended by the licence's usage check, is stored; its strokes.</summary>
+        public static List<Stroke> StoreShotAnalysisSession()
+        {
+            FormManager forms = FormManager.Instance;
+            StrokeManager strokeManager = StrokeManager.Instance;
+            forms.KillForm(FormManager.FormType.All);
+            Context.Instance.SetCurrentApplicationSettings(SessionType.ShotAnalysis);
+            BaseForm live = forms.GetForm(FormManager.FormType.LiveShotAnalysis);
+            List<Stroke> strokes = null;
+            Drive(() => forms.ShowForm(FormManager.FormType.LiveShotAnalysis, null),
+                () =>
+                {
+                    if (!live.Visible)
+                        return false;
+                    WriteStroke(60f, 150f);
+                    WriteStroke(65f, 170f);
+                    return true;
+                },
+                () =>
+                {
+                    MsgBox expired = (MsgBox)OpenForm("MsgBox");
+                    if (expired == null || strokeManager.StrokesList.Count < 2)
+                        return false;
+                    strokes = new List<Stroke>(strokeManager.StrokesList);
+                    expired.DialogResult = DialogResult.OK;
+                    return true;
+                });
+            return strokes;
+        }
+
         /// <summary>A step: once the radar target has been shown 1.5 s (its camera view has started), presses its button.</summary>
         public static Func<bool> Aim(string button)
         {

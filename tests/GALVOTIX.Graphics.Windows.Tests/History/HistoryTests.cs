@@ -25,29 +25,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
                 FormManager forms = FormManager.Instance;
                 StrokeManager strokeManager = StrokeManager.Instance;
                 Context context = Context.Instance;
-                // A shot analysis session of two played-back shots, ended by the licence's usage check, is stored.
-                forms.KillForm(FormManager.FormType.All);
-                context.SetCurrentApplicationSettings(SessionType.ShotAnalysis);
-                BaseForm live = forms.GetForm(FormManager.FormType.LiveShotAnalysis);
-                string session = null;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveShotAnalysis, null),
-                    () =>
-                    {
-                        if (!live.Visible)
-                            return false;
-                        GolfProgram.WriteStroke(60f, 150f);
-                        GolfProgram.WriteStroke(65f, 170f);
-                        return true;
-                    },
-                    () =>
-                    {
-                        MsgBox expired = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                        if (expired == null || strokeManager.StrokesList.Count < 2)
-                            return false;
-                        session = strokeManager.StrokesList[0].SessionGuid.ToString();
-                        expired.DialogResult = DialogResult.OK;
-                        return true;
-                    });
+                string session = GolfProgram.StoreShotAnalysisSession()[0].SessionGuid.ToString();
 
                 forms.KillForm(FormManager.FormType.All);
                 context.IsOffline = true;
