@@ -158,19 +158,16 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
         private int ExitHere(string applicationMenu)
         {
             Form menu = Find(OpenForms(), f => f.GetType().Name.StartsWith("StartMenu"));
-            menu.BeginInvoke(new MethodInvoker(() =>
-            {
-                if (applicationMenu != null)
-                    Context.Instance.ApplicationMenu = applicationMenu;
-                Press(menu, "btnExit");
-            }));
-            main.Join(TimeSpan.FromSeconds(60));
+            if (applicationMenu != null)
+                menu.Invoke(new MethodInvoker(() => Context.Instance.ApplicationMenu = applicationMenu));
+            EndHere();
             return exitCode;
         }
 
+        /// <summary>Presses EXIT on the start menu (and OK on a message box over it) until the program has ended.</summary>
         private void EndHere()
         {
-            DateTime end = DateTime.Now.AddSeconds(30);
+            DateTime end = DateTime.Now.AddSeconds(60);
             while (main.IsAlive && DateTime.Now < end)
             {
                 foreach (Form form in OpenForms())
