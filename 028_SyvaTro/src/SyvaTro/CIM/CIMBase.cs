@@ -378,8 +378,6 @@ namespace SyvaTro.CIM
                             for (int row = 0; row < bitmapData.Height; row++)
                             {
                                 CopyMemory(destination, source, cropped.widthStep);
-                                // ToInt32 assumes 32-bit addresses. In a 64-bit process, an
-                                // address above 2 GB would overflow.
                                 source = new IntPtr(source.ToInt64() + bitmapData.Stride);
                                 destination = new IntPtr(destination.ToInt64() + cropped.widthStep);
                             }
