@@ -37,8 +37,7 @@ namespace GALVOTIX.Graphics.Windows
                 return;
             }
 
-            // This is a static field of the base class, so each load points it at this form's
-            // control.
+            // This is a field of the base class, so each load points it at this form's control.
             base.trajectoryControl = this.trajectoryControl1;
             base.trajectoryControl.ChangeVisibilityEvent += new GameControl.VisibilityHandler(StopTrajectories);
 

@@ -422,7 +422,7 @@ namespace GALVOTIX.Graphics.Windows
             // Get the club and update series selector
             if (strokeManager.SeriesList.Count > 0)
             {
-                // Select the series matching the current session and the current club.
+                // Select the series matching the current session, player, club and ball.
                 List<object> definingFields = new List<object>(new object[] { strokeManager.GetSeriesID(), userManager.CurrentPlayer, userManager.CurrentClub, userManager.CurrentBall });
                 // The values go in the order of the stroke manager's series fields (SessionGuid,
                 // PlayerGuid, ClubGuid, BallGuid); the selector matches SessionGuid by series ID,

@@ -531,8 +531,7 @@ namespace GALVOTIX.Graphics.Windows
                     }
                     else {
                         try {
-                            // A missing database is created by copying emptyDB.sdf. That relative
-                            // path resolves against the process current directory.
+                            // A missing database is made from the schema, empty.
                             GALVOTIX.Data.Synch.DataBaseHelper.CreateDatabase(txtDatabasePath.Text);
                         }
                         catch (Exception ex) {

@@ -24,7 +24,6 @@ namespace GALVOTIX.Graphics.Windows
             if (!System.IO.File.Exists(databaseFile))
             {
                 // A missing database is seeded from emptyDB.sdf in the current directory.
-                // File.Copy throws if that template is absent.
                 string path = System.IO.Path.Combine(System.Environment.CurrentDirectory, "emptyDB.sdf");
                 // Without the template here, the database is made from the schema where it is
                 // prepared and connected (PrepareDatabaseForAIM, ConnectionManager.Connect).
