@@ -20,10 +20,6 @@ namespace GALVOTIX.Graphics.Windows {
 		private const int maxPictureCount = 1;
 
         /// <summary>
-        /// Required designer variable.
-        /// </summary>
-
-        /// <summary>
         /// These control fields stay null until they are assigned. Any code that reads them,
         /// including event handlers, must run after that assignment or it will throw a
         /// NullReferenceException.
