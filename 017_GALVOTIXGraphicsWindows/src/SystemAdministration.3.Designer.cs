@@ -665,6 +665,7 @@ namespace GALVOTIX.Graphics.Windows
             //
             // SystemAdministration
             //
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1024, 768);
             this.Controls.Add(this.tabControl1);
             this.Name = "SystemAdministration";
