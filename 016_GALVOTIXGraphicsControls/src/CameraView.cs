@@ -405,17 +405,22 @@ namespace GALVOTIX.Graphics.Controls
                     if (iCam.Enabled)
                     {
                         // bInit becomes true only when the camera is enabled and its Init raises
-                        // no COMException. LoadSettings still runs for a disabled camera, so the
-                        // line points come from the context either way.
+                        // nothing (a camera that is not found throws).
                         cameraController.Init(iCam.Name, pictureViewLiveCamera);
                         bInit = true;
                     }
-                    LoadSettings();
                 }
             }
-            catch (COMException e)
+            catch (Exception e)
             {
                 ErrorManager.LogError(log, "Init(Context,StrokeManager)", e);
+            }
+
+            // LoadSettings also runs for a disabled or failed camera, so the line points come from
+            // the context either way.
+            if (iCam != null)
+            {
+                LoadSettings();
             }
 
             // Overlays are built after LoadSettings because they are placed at the radar and user

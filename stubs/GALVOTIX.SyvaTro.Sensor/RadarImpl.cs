@@ -3,7 +3,8 @@
 // strokes: every *.xml file in the stroke folder (019's GolfStroke or BaseballStroke as XML, one
 // file per shot) is played once, in file-name order, raising the tracker's events in its order.
 // The stroke folder is the appSetting "RadarStrokeFolder" (default: SimulatorStrokes beside the
-// program); the camera type it reports is the appSetting "RadarCameraType" (a CameraType name).
+// program); the camera type it reports is the appSetting "RadarCameraType" (a CameraType name),
+// its camera enabled unless that is NotInstalled.
 // Its licence interface reports no licence.
 using System;
 using System.Collections.Generic;

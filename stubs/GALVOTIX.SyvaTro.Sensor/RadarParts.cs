@@ -1,6 +1,6 @@
 // Plain stand-ins (device) for the parts of the radar of part 020 that RadarImpl hands out:
 // configuration, licence (reports no licence), leveling (no inclinometer), camera (the type the
-// settings name) and radar messages.
+// settings name, enabled when that is a camera) and radar messages.
 using System;
 using System.Drawing;
 using GALVOTIX.SyvaTro.Sensor.Interface;
@@ -75,7 +75,8 @@ namespace GALVOTIX.SyvaTro.Sensor
         public event LevelChangedHandler OnLevelChanged;
     }
 
-    /// <summary>The radar camera: the type the settings name, 2048x1536 pixels over about 60 degrees.</summary>
+    /// <summary>The radar camera: the type the settings name, 2048x1536 pixels over about 60 degrees;
+    /// its software is enabled unless no camera is installed.</summary>
     internal class CameraImpl : ICamera
     {
         private const float AnglePerPixel = 0.0005113f;
@@ -84,6 +85,7 @@ namespace GALVOTIX.SyvaTro.Sensor
         public CameraImpl(CameraType type)
         {
             this.type = type;
+            Enabled = type != CameraType.NotInstalled;
         }
 
         public CameraType Type { get { return type; } }

@@ -465,11 +465,14 @@ namespace GALVOTIX.Graphics.Controls.Camera
         }
 
         /// <summary>
-        /// Streaming starts only for a PictureView. The crop rectangle is computed from the
-        /// parent's size before the timer starts, because TakePicture clones rect.
+        /// The camera's name is looked up in the VMS's camera list first. Streaming starts only for
+        /// a PictureView. The crop rectangle is computed from the parent's size before the timer
+        /// starts, because TakePicture clones rect.
         /// </summary>
         public void Init(string CameraFriendlyName, Control hControl)
         {
+            InitCameraInterface();
+
             if (hControl is PictureView)
             {
                 // Control scaling is too slow, so we need to resize the picturebox first
@@ -546,7 +549,8 @@ namespace GALVOTIX.Graphics.Controls.Camera
                 {
                     _canRetry--;
 
-                    // Init only recomputes rect when pvStreaming is a PictureView.
+                    // Init looks the camera up again; it recomputes rect only when pvStreaming is
+                    // a PictureView.
                     this.Init(_cameraName, pvStreaming);
 
                     return this.TakePicture();
