@@ -101,5 +101,19 @@ namespace VMS.Tests
             Assert.Empty(files);
             ((IClientChannel)vms).Close();
         }
+
+        [Fact]
+        public void WhitebalanceOfUnknownCameraAnswersAsItsSnapshot()
+        {
+            var factory = new ChannelFactory<SyvaTro.VMSInterface.IVideo>(new NetTcpBinding(SecurityMode.None), "net.tcp://localhost:8741/SyvaTroVideoManagement/Video");
+            SyvaTro.VMSInterface.IVideo video = factory.CreateChannel();
+            var unknown = new SyvaTro.VMSInterface.Camera { Name = "NoSuchCamera", Id = Guid.NewGuid() };
+
+            // No still of an unknown camera: an empty snapshot, and the white balance is left as it was.
+            using (Stream still = video.GetSnapshot(unknown, SyvaTro.VMSInterface.ImageType.Bmp))
+                Assert.Equal(-1, still.ReadByte());
+            video.UpdateWhitebalance(unknown);
+            ((IClientChannel)video).Close();
+        }
     }
 }
