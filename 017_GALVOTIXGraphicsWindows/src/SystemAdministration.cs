@@ -729,7 +729,7 @@ namespace GALVOTIX.Graphics.Windows
                 // backup leaves every list untouched. A failure in the restore loop can leave some
                 // lists replaced and others not, but the backups remain.
                 foreach (string fileName in filenames) {
-                    sfilePath = strPath + fileName;
+                    sfilePath = ApplicationInstanceManager.WorkingFilePathFromApplication(@"Users\SYVATRO\" + fileName);
                     bakfilePath = FileManager.GetUniqueFileNameUsingCounter(sfilePath, ".bak");
                     ErrorManager.LogDebug(BaseForm.log, "btnRestorePlayerClubBall_Click", "COPY: " + sfilePath + " -> " + bakfilePath);
                     File.Copy(sfilePath, bakfilePath, true);
@@ -737,7 +737,7 @@ namespace GALVOTIX.Graphics.Windows
 
                 string sDfilePath, sfilePathR;
                 foreach (string fileName in filenames) {
-                    sDfilePath = strPath + "default." + fileName;
+                    sDfilePath = ApplicationInstanceManager.WorkingFilePathFromApplication(@"Users\SYVATRO\default." + fileName);
                     sfilePathR = strPath + fileName;
                     ErrorManager.LogDebug(BaseForm.log, "btnRestorePlayerClubBall_Click", "COPY: " + sDfilePath + " -> " + sfilePathR);
                     File.Copy(sDfilePath, sfilePathR, true);

@@ -137,6 +137,56 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
         }
 
         [Fact]
+        public void RestoreOnTheSaveTabResetsTheUnits()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                Context context = Context.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                UnitMetrics[] before = { context.Temperature, context.Angle, context.Rotation, context.Velocity, context.Distance, context.Pressure };
+                context.Temperature = UnitMetrics.TemperatureFahrenheit;
+                context.Rotation = UnitMetrics.RevPerSec;
+                context.Velocity = UnitMetrics.Mph;
+                context.Distance = UnitMetrics.Meters;
+                context.Pressure = UnitMetrics.PressureBar;
+                UnitMetrics[] after = null;
+                try
+                {
+                    GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                        () =>
+                        {
+                            if (!Ready(admin))
+                                return false;
+                            Tab(admin, "tabPage_DataFile");
+                            Press(admin, "btnRestorePlayerClubBall");
+                            return true;
+                        },
+                        () => Answer(DialogResult.OK),
+                        () =>
+                        {
+                            after = new[] { context.Temperature, context.Angle, context.Rotation, context.Velocity, context.Distance, context.Pressure };
+                            Press(admin, "btnCancelDataFile");
+                            return true;
+                        },
+                        () => !admin.Visible);
+                }
+                finally
+                {
+                    context.Temperature = before[0];
+                    context.Angle = before[1];
+                    context.Rotation = before[2];
+                    context.Velocity = before[3];
+                    context.Distance = before[4];
+                    context.Pressure = before[5];
+                    context.NotifyUnitChanged();
+                }
+
+                Assert.Equal(new[] { UnitMetrics.DEGREES_CELSIUS, UnitMetrics.DEGREES, UnitMetrics.RPM, UnitMetrics.METERS_PER_SEC, UnitMetrics.YARDS, UnitMetrics.INCHES_OF_HG }, after);
+            });
+        }
+
+        [Fact]
         public void CompanyLogoSavedIsReadBack()
         {
             GolfProgram.Run(() =>
