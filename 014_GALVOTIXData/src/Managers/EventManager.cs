@@ -132,14 +132,11 @@ namespace GALVOTIX.Data
             CurrentEvent = row == null ? null : CreateEvent(row);
             currentEventSettings = CurrentEvent == null ? null : CurrentEvent.Settings;
             CurrentEventGroups = new List<EventDS.EventGroupRow>();
-            CurrentEventPlayers = new List<TMOItemsDS.User>();
             playerGroups.Clear();
             if (CurrentEvent != null)
             {
                 foreach (EventDS.EventGroupRow group in EventListProvider.GetGroups(eventGuid))
                     CurrentEventGroups.Add(group);
-                foreach (TMOItemsDS.User player in EventListProvider.GetPlayersByEvent(eventGuid))
-                    CurrentEventPlayers.Add(player);
             }
             UpdatePlayerAppearanceList();
             UpdateStrokesToCache();
@@ -201,9 +198,18 @@ namespace GALVOTIX.Data
 
         #region players
 
-        /// <summary>The event's players in playing order: by name, or by group then name (as the settings' Appearance says).</summary>
+        /// <summary>
+        /// Reads the event's players as stored (also those added since it became active) into CurrentEventPlayers and
+        /// puts them in playing order: by name, or by group then name (as the settings' Appearance says).
+        /// </summary>
         public void UpdatePlayerAppearanceList()
         {
+            CurrentEventPlayers = new List<TMOItemsDS.User>();
+            if (CurrentEvent != null)
+            {
+                foreach (TMOItemsDS.User player in EventListProvider.GetPlayersByEvent(CurrentEvent.Guid))
+                    CurrentEventPlayers.Add(player);
+            }
             List<TMOItemsDS.User> players = new List<TMOItemsDS.User>(CurrentEventPlayers);
             EventSettings.PlayerAppearance appearance = CurrentEventSettings.Appearance;
             if (appearance == EventSettings.PlayerAppearance.Name || appearance == EventSettings.PlayerAppearance.GroupName)

@@ -1,26 +1,30 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
 using GALVOTIX.Gaming.Games;
+using GALVOTIX.Graphics.Controls.EventControls;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
 using GALVOTIX.RenderMan;
 using GALVOTIX.RenderMan.UserInterface.CustomControls;
-using GALVOTIX.SyvaTro.Data.Conditions;
 
 namespace GALVOTIX.Graphics.Windows.Tests.Gaming
 {
     /// <summary>
     /// A competition as BackgroundForm's workflow runs it: the default event form (NEXT saves the event and makes it active),
-    /// its players Ann and Bob added as the player management and the event builder add them, then the live window, where
-    /// the game calls up Ann and then Bob for a played-back shot each and shows the leader board; the menu's STATISTICS
-    /// (the statistics form over the live window) and END.
+    /// then the live window, whose player picker comes up for the event without players. OK on an empty name first (nothing
+    /// is added); then, each time through the menu's PLAYER, a name typed into the picker and OK: Ann, then Bob.
+    /// The game calls up Bob (the last picked) and then Ann for a played-back shot each and shows the leader board; the
+    /// menu's STATISTICS (the statistics form over the live window) and END.
     /// </summary>
     internal class Contest
     {
         public List<string> Ranking = new List<string>();
         public List<string> StatBallSpeeds;
         public float BestValue;
+        /// <summary>The event's players and the new players after OK on the empty name.</summary>
+        public int AddedByEmptyName = -1;
 
         public Contest(SessionType session, FormManager.FormType configType, string conditionsField, Action<object> setConditions,
             FormManager.FormType liveType, string statName, float annCarry, float bobCarry)
@@ -43,27 +47,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
                 });
             Xunit.Assert.Equal(FormManager.FormNavigation.NEXT, config.NavigationType);
 
-            Guid eventGuid = events.CurrentEvent.Guid;
-            Guid owner = ((IUserConditions)context.UserManager.CurrentUser).Guid;
-            EventListProvider eventList = events.EventListProvider;
-            EventDS.EventGroupDataTable groups = eventList.GetGroups(eventGuid);
-            EventDS.EventEventGroupDataTable references = eventList.GetEventEventGroupTable();
-            EventDS.EventGroupRow group = eventList.GetNewGroup(groups);
-            eventList.AddNewGroup(eventGuid, groups, references, group);
-            eventList.PersistEventGroupTable(groups);
-            eventList.PersistEventEventGroupTable(references);
-            PlayerListProvider playerList = new PlayerListProvider();
-            foreach (string name in new[] { "Ann", "Bob" })
-            {
-                TMOItemsDS.User player = playerList.NewPlayer(context.UserManager.PlayerList);
-                player.Name = name;
-                context.UserManager.PlayerList = playerList.AddNewPlayer(owner, context.UserManager.PlayerList, player);
-                eventList.AddPlayerToGroup(player.Guid, group.GroupGuid, eventGuid);
-            }
-            events.SetActiveEvent(eventGuid);
-            TMOItemsDS.User ann = events.GetPlayerAppearanceList()[0];
-            TMOItemsDS.User bob = events.GetPlayerAppearanceList()[1];
-
+            int knownPlayers = context.UserManager.PlayerList.Count;
+            TMOItemsDS.User ann = null;
+            TMOItemsDS.User bob = null;
             BaseForm live = null;
             // Until BaseFormLive.OnStatClosed keeps it (requests.md, h13 -> h11), the contest's statistics leave
             // DefaultView2D null and the next live form fails on it: kept here for the tests that follow.
@@ -74,21 +60,40 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
                     () =>
                     {
                         live = GolfProgram.OpenForm(liveType.ToString());
-                        if (live == null || context.UserManager.CurrentPlayer.Guid != ann.Guid)
+                        if (live == null || !Picker(live).Visible)
                             return false;
-                        GolfProgram.WriteStroke(60f, annCarry);
+                        Picker(live).ButtonOk.PerformClick();
                         return true;
                     },
                     () =>
                     {
-                        if (events.GetNumberOfStrokesForPlayer(ann.Guid) < 1 || context.UserManager.CurrentPlayer.Guid != bob.Guid)
+                        if (Picker(live).Visible)
+                            return false;
+                        AddedByEmptyName = events.GetPlayerAppearanceList().Count + context.UserManager.PlayerList.Count - knownPlayers;
+                        return true;
+                    },
+                    PickNew(() => live, "Ann"),
+                    PickNew(() => live, "Bob"),
+                    () =>
+                    {
+                        List<TMOItemsDS.User> players = events.GetPlayerAppearanceList();
+                        ann = players.Find(p => p.Name == "Ann");
+                        bob = players.Find(p => p.Name == "Bob");
+                        if (context.UserManager.CurrentPlayer.Guid != bob.Guid)
                             return false;
                         GolfProgram.WriteStroke(66f, bobCarry);
                         return true;
                     },
                     () =>
                     {
-                        if (events.GetNumberOfStrokesForPlayer(bob.Guid) < 1)
+                        if (events.GetNumberOfStrokesForPlayer(bob.Guid) < 1 || context.UserManager.CurrentPlayer.Guid != ann.Guid)
+                            return false;
+                        GolfProgram.WriteStroke(60f, annCarry);
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (events.GetNumberOfStrokesForPlayer(ann.Guid) < 1)
                             return false;
                         return true;
                     },
@@ -127,6 +132,39 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
                 context.DefaultView2D = view;
                 StrokeManager.Instance.Clear();
             }
+        }
+
+        private static QuickPlayer Picker(BaseForm live)
+        {
+            return (QuickPlayer)GolfProgram.Member(live, "quickPlayer");
+        }
+
+        /// <summary>
+        /// Steps: the menu's PLAYER opens the picker; the name is typed over what the player box shows (the current player);
+        /// once the box reads the name, OK; the picker closes.
+        /// </summary>
+        private static Func<bool> PickNew(Func<BaseForm> live, string name)
+        {
+            int step = 0;
+            return () =>
+            {
+                QuickPlayer picker = Picker(live());
+                if (step == 3 || picker.Visible != (step > 0) || (step == 2 && ((Control)GolfProgram.Member(picker, "comboBoxPlayer")).Text != name))
+                    return step == 3 && !picker.Visible;
+                if (step == 0)
+                    RMLogic.Instance.Events.TriggerEvent("PLAYERBUTTON_RELEASED");
+                else if (step == 1)
+                {
+                    TextBoxBase box = (TextBoxBase)GolfProgram.Member(GolfProgram.Member(picker, "comboBoxPlayer"), "textBox1");
+                    box.SelectAll();
+                    foreach (char key in name)
+                        box.SelectedText = key.ToString();
+                }
+                else
+                    picker.ButtonOk.PerformClick();
+                step++;
+                return false;
+            };
         }
     }
 }

@@ -122,14 +122,15 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
         {
             GolfProgram.Run(() =>
             {
-                // One shot each, ranked by carry: Ann 200 m, then Bob 230 m.
+                // One shot each, ranked by carry: Bob 230 m, then Ann 200 m.
                 Contest contest = new Contest(SessionType.LiveDrivingCompetition, FormManager.FormType.DefaultEventConfigLDC, "ldcConditionsControl1",
                     c => { ((LDCConditionsControl)c).ShotsPerPlayer = 1; ((LDCConditionsControl)c).RankingFields = EventSettings.RankingFields.Carry; },
                     FormManager.FormType.LiveDrivingCompetition, "StatDrivingCompetition", 200f, 230f);
 
+                Assert.Equal(0, contest.AddedByEmptyName);
                 Assert.Equal(new[] { "Bob", "Ann" }, contest.Ranking);
                 Assert.Equal(230f, contest.BestValue, 0);
-                Assert.Equal(new[] { "134.2", "147.6" }, contest.StatBallSpeeds);
+                Assert.Equal(new[] { "147.6", "134.2" }, contest.StatBallSpeeds);
             });
         }
 
@@ -138,13 +139,13 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
         {
             GolfProgram.Run(() =>
             {
-                // One shot each at the pin 100 (m or yd), ranked by carry: Ann lands at 120 m, Bob at 100 m.
+                // One shot each at the pin 100 (m or yd), ranked by carry: Bob lands at 120 m, Ann at 100 m.
                 Contest contest = new Contest(SessionType.NearestThePinCompetition, FormManager.FormType.DefaultEventConfigNTP, "ntpConditionsControl1",
                     c => { ((NTPConditionsControl)c).ShotsPerPlayer = 1; ((NTPConditionsControl)c).PinDistanceTextBox.Text = "100"; ((NTPConditionsControl)c).RankingFields = EventSettings.RankingFields.Carry; },
-                    FormManager.FormType.NearestThePinWindow, "StatNearestThePin", 120f, 100f);
+                    FormManager.FormType.NearestThePinWindow, "StatNearestThePin", 100f, 120f);
 
-                Assert.Equal(new[] { "Bob", "Ann" }, contest.Ranking);
-                Assert.Equal(new[] { "134.2", "147.6" }, contest.StatBallSpeeds);
+                Assert.Equal(new[] { "Ann", "Bob" }, contest.Ranking);
+                Assert.Equal(new[] { "147.6", "134.2" }, contest.StatBallSpeeds);
             });
         }
 
