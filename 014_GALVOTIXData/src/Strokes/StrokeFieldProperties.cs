@@ -48,11 +48,12 @@ namespace GALVOTIX.Data
             {
                 PropertyDescriptorCollection own = base.GetProperties(attributes);
                 List<PropertyDescriptor> all = new List<PropertyDescriptor>();
+                // A field the class also has as a property of its own (Stroke.FlatCarryR, SI) is bound as the field.
                 foreach (PropertyDescriptor p in own)
-                    all.Add(p);
+                    if (StrokeFields.Get(p.Name) == null)
+                        all.Add(p);
                 foreach (string field in StrokeFields.Names)
-                    if (own.Find(field, false) == null)
-                        all.Add(new FieldProperty(field, type));
+                    all.Add(new FieldProperty(field, type));
                 return new PropertyDescriptorCollection(all.ToArray(), true);
             }
         }

@@ -23,6 +23,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         public List<string> StatBallSpeeds;
         public List<string> SeriesBallSpeeds;
         public List<string> ExpectedBallSpeeds = new List<string>();
+        public List<string> StatCarries;
+        public List<string> ExpectedCarries = new List<string>();
+        public List<string> OptimalRow;
         public OptimalGolfStroke LiveOptimal;
         public OptimalGolfStroke StatOptimal;
 
@@ -106,10 +109,20 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     Application.DoEvents();
                     StatBallSpeeds = BallSpeeds(Stat, "strokesStatsGrid1");
                     SeriesBallSpeeds = BallSpeeds(Stat, "seriesStatsGrid1");
+                    StatCarries = BallSpeeds(Stat, "strokesStatsGrid1", "FlatCarryR");
                     if (Stat is StatClubFitting)
-                        StatOptimal = ((SeriesOptimalStatsGrid)GolfProgram.Member(Stat, "seriesOptimalStatsGrid1")).OptimalStrokeData;
+                    {
+                        SeriesOptimalStatsGrid optimal = (SeriesOptimalStatsGrid)GolfProgram.Member(Stat, "seriesOptimalStatsGrid1");
+                        StatOptimal = optimal.OptimalStrokeData;
+                        OptimalRow = new List<string>();
+                        foreach (DataGridViewCell cell in ((DataGridView)GolfProgram.Member(optimal, "dataGridView1")).Rows[0].Cells)
+                            OptimalRow.Add(cell.OwningColumn.DataPropertyName + " " + cell.FormattedValue);
+                    }
                     foreach (Stroke stroke in Strokes)
+                    {
                         ExpectedBallSpeeds.Add(strokeManager.getStrokeValFormated(stroke, "BallSpeed"));
+                        ExpectedCarries.Add(strokeManager.getStrokeValFormated(stroke, "FlatCarryR"));
+                    }
                     GolfProgram.Later(Stat, "CloseApp");
                     return true;
                 });
@@ -117,14 +130,14 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             context.IsOffline = false;
         }
 
-        /// <summary>The ball speeds a statistics grid of the form shows (its rows as formatted).</summary>
-        internal static List<string> BallSpeeds(BaseForm form, string grid)
+        /// <summary>The ball speeds (or another field's values) a statistics grid of the form shows (its rows as formatted).</summary>
+        internal static List<string> BallSpeeds(BaseForm form, string grid, string field = "BallSpeed")
         {
             List<string> shown = new List<string>();
             DataGridView rows = (DataGridView)GolfProgram.Member(GolfProgram.Member(form, grid), "dgDataPages");
             foreach (DataGridViewRow row in rows.Rows)
                 foreach (DataGridViewCell cell in row.Cells)
-                    if (rows.Columns[cell.ColumnIndex].DataPropertyName == "BallSpeed")
+                    if (rows.Columns[cell.ColumnIndex].DataPropertyName == field)
                         shown.Add(cell.FormattedValue as string);
             return shown;
         }

@@ -22,6 +22,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 Assert.Contains("Time usage has expired", s.Expired);
                 Assert.IsType<StatShotAnalysis>(s.Stat);
                 Assert.Equal(s.ExpectedBallSpeeds, s.StatBallSpeeds);
+                // CARRY [yd] (the program's distance unit): Stroke's own FlatCarryR is SI.
+                Assert.Equal(UnitMetrics.Yards, Context.Instance.Distance);
+                Assert.Equal(s.ExpectedCarries, s.StatCarries);
             });
         }
     }
