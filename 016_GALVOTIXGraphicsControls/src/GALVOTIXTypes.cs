@@ -186,9 +186,13 @@ namespace GALVOTIX.Data
             return name.Replace('_', ' ').ToUpperInvariant();
         }
 
+        /// <summary>
+        /// The session type a stroke names; an empty or unknown name (a 3.1 stroke has none) gives SHOT, the session type
+        /// BaseOpenHistory.OKClick starts from (its statistics: shot analysis).
+        /// </summary>
         public static SessionType String2SessionType(string text)
         {
-            return (SessionType)Enum.Parse(typeof(SessionType), text, true);
+            return FromString(text, SessionType.SHOT);
         }
 
         /// <summary>
@@ -196,13 +200,18 @@ namespace GALVOTIX.Data
         /// </summary>
         public static TrajectoryGridType GetTrajectoryGridTypeFromString(string text)
         {
+            return FromString(text, default(TrajectoryGridType));
+        }
+
+        private static T FromString<T>(string text, T unknown)
+        {
             try
             {
-                return (TrajectoryGridType)Enum.Parse(typeof(TrajectoryGridType), text, true);
+                return (T)Enum.Parse(typeof(T), text, true);
             }
             catch (ArgumentException)
             {
-                return default(TrajectoryGridType);
+                return unknown;
             }
         }
     }

@@ -78,6 +78,53 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
         }
 
         /// <summary>
+        /// A session converted from a 3.1 database without session types (008 stores Stroke.FromXml31's strokes through the
+        /// stroke manager) is stored without a type: the history (BackgroundForm.ShowHistory) opens it on OK.
+        /// </summary>
+        [Fact]
+        public void HistoryOpensASessionStoredWithoutAType()
+        {
+            GolfProgram.Run(() =>
+            {
+                StrokeManager strokeManager = StrokeManager.Instance;
+                Guid session = Guid.NewGuid();
+                FormManager.Instance.KillForm(FormManager.FormType.All);
+                strokeManager.Clear();
+                DateTime today = DateTime.Today; // the history lists the sessions of <TODAY> first
+                strokeManager.Add(Stroke.FromXml31("<Stroke><IdentifierData.sGUID>" + Guid.NewGuid() + "</IdentifierData.sGUID><IdentifierData.SessionGuid>"
+                    + session + "</IdentifierData.SessionGuid><IdentifierData.dateTimeInfo.year>" + today.Year + "</IdentifierData.dateTimeInfo.year>"
+                    + "<IdentifierData.dateTimeInfo.month>" + today.Month + "</IdentifierData.dateTimeInfo.month><IdentifierData.dateTimeInfo.day>"
+                    + today.Day + "</IdentifierData.dateTimeInfo.day><LaunchData.ballVelocity>61.5</LaunchData.ballVelocity></Stroke>", null, null, null));
+                strokeManager.Persist();
+                strokeManager.Clear();
+                string opened = null;
+                try
+                {
+                    GolfProgram.Drive(() => typeof(BackgroundForm).GetMethod("ShowHistory",
+                            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(GolfProgram.Background, new object[] { GolfProgram.Background }),
+                        Choose("OpenHistoryGolf", session.ToString()),
+                        () =>
+                        {
+                            foreach (Form f in Application.OpenForms)
+                                if (f.Visible && f.GetType().Name.StartsWith("Stat"))
+                                    opened = f.GetType().Name;
+                            if (opened == null)
+                                return false;
+                            GolfProgram.Later(GolfProgram.OpenForm(opened), "CloseApp");
+                            return true;
+                        });
+                }
+                finally
+                {
+                    Context.Instance.IsOffline = false;
+                    strokeManager.Clear();
+                }
+
+                Assert.Equal("StatShotAnalysis", opened);
+            });
+        }
+
+        /// <summary>
         /// The baseball history as BackgroundForm.ShowHistory runs it under the baseball menu: a batting session played in
         /// the batting branch is chosen, its hit shows in the batting statistics, and closing them goes back to the history.
         /// </summary>
@@ -99,18 +146,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
                 {
                     GolfProgram.Drive(() => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowHistory",
                             System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(GolfProgram.Background, new object[] { GolfProgram.Background }),
-                        () =>
-                        {
-                            BaseForm history = GolfProgram.OpenForm("OpenHistoryBaseball");
-                            DataGridView grid = history == null ? null : (DataGridView)GolfProgram.Member(history, "dataGridView1");
-                            if (GolfProgram.OpenForm("Progress") != null || grid == null || grid.Rows.Count == 0)
-                                return false;
-                            grid.ClearSelection();
-                            foreach (DataGridViewRow row in grid.Rows)
-                                row.Selected = ((DataRowView)row.DataBoundItem).Row["IdentifierData_SessionGuid"].ToString() == hit.SessionGuid.ToString();
-                            Steps.Click(history, "btnOK_Click");
-                            return true;
-                        },
+                        Choose("OpenHistoryBaseball", hit.SessionGuid.ToString()),
                         () =>
                         {
                             BaseForm stat = GolfProgram.OpenForm("StatBaseballBatting");
@@ -132,6 +168,23 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
                 Assert.Equal(1, rows);
                 Assert.Equal(FormManager.FormType.OpenHistoryGolf, result.FormType); // ShowHistory: back to the history
             });
+        }
+
+        /// <summary>A step: once the history (form) lists its sessions, the session's rows are selected and OK pressed.</summary>
+        private static Func<bool> Choose(string form, string session)
+        {
+            return () =>
+            {
+                BaseForm history = GolfProgram.OpenForm(form);
+                DataGridView grid = history == null ? null : (DataGridView)GolfProgram.Member(history, "dataGridView1");
+                if (GolfProgram.OpenForm("Progress") != null || grid == null || grid.Rows.Count == 0)
+                    return false;
+                grid.ClearSelection();
+                foreach (DataGridViewRow row in grid.Rows)
+                    row.Selected = ((DataRowView)row.DataBoundItem).Row["IdentifierData_SessionGuid"].ToString() == session;
+                Steps.Click(history, "btnOK_Click");
+                return true;
+            };
         }
     }
 }
