@@ -75,6 +75,8 @@ namespace GALVOTIX.Data.Storage
             if (newest.Count == 0) return;
             StrokesSynchDataTable strokes = new StrokesSynchDataTable();
             Guid session = Guid.NewGuid();
+            // StrokeManager.Load reads a stroke from its XML: each copy's XML takes its new identity too.
+            Stroke copy = Stroke.FromXml(newest[0].StrokeXml);
             for (int i = 0; i < count; i++)
             {
                 StrokesSynchRow row = strokes.NewStrokesSynchRow();
@@ -82,6 +84,13 @@ namespace GALVOTIX.Data.Storage
                 row.IdentifierData_StrokeGuid = Guid.NewGuid();
                 row.IdentifierData_SessionGuid = session;
                 row.IdentifierData_DateTimeInfo_DateTime = DateTime.Now.AddSeconds(i);
+                if (copy != null)
+                {
+                    copy.StrokeGuid = row.IdentifierData_StrokeGuid;
+                    copy.SessionGuid = session;
+                    copy.StrokeConditions.DateTime = row.IdentifierData_DateTimeInfo_DateTime;
+                    row.StrokeXml = copy.GetAsXML(true, null, true);
+                }
                 strokes.AddStrokesSynchRow(row);
             }
             adapter.Update(strokes);

@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Xml.Serialization;
 using GALVOTIX.Data;
+using GALVOTIX.Data.Storage;
 using GALVOTIX.Data.Tests.Storage;
 using GALVOTIX.SyvaTro.Data;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;
@@ -89,6 +90,26 @@ namespace GALVOTIX.Data.Tests.Strokes
             Assert.Equal(61.5, back.GetValueAsDouble("BallSpeed"), 3);
             Assert.Equal(stroke.FlatCarryR, back.FlatCarryR, 3);
             Assert.Same(back, manager.GetStroke(0));
+        }
+
+        /// <summary>System Administration's generate-strokes action copies the newest stroke: the copies load as strokes of their own.</summary>
+        [Fact]
+        public void GeneratedTestStrokesLoadAsDistinctStrokesOfTheirNewSession()
+        {
+            Stroke source = PlayBack(Shot());
+            manager.Persist();
+            manager.Clear();
+
+            TMOGeneralDS.Instance.GenerateTestStrokes(2);
+            List<Stroke> copies = manager.Load("IdentifierData_StrokeGuid <> '" + source.StrokeGuid + "'", null, true);
+
+            Assert.Equal(2, copies.Count);
+            Assert.NotEqual(copies[0].StrokeGuid, copies[1].StrokeGuid);
+            Assert.Equal(copies[0].SessionGuid, copies[1].SessionGuid);
+            Assert.NotEqual(source.SessionGuid, copies[0].SessionGuid);
+            manager.RemoveStroke(copies[0]);
+            manager.Persist();
+            Assert.Single(manager.Load("IdentifierData_StrokeGuid = '" + source.StrokeGuid + "'", null, false));
         }
 
         [Fact]
