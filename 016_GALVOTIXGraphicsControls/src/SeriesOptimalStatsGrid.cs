@@ -333,7 +333,8 @@ namespace GALVOTIX.Graphics.Controls
 			// Empty text is left out of the formatter, so the cell stays blank.
 			if(!initialResponse.Equals(String.Empty)) {
 				// Makes sure the presentation of the strings are conforming to the rules in the pres. mgr.
-				initialResponse = StrokeManager.Instance.GetFormatVal((object)initialResponse, (string)df.dataFieldIdentifier, false).ToString();
+				// The optimizer's values are SI, as the trajectory overlay and the club fitting report take them.
+				initialResponse = StrokeManager.Instance.GetFormatVal((object)initialResponse, (string)df.dataFieldIdentifier, true).ToString();
 			}
 			return initialResponse;
 		}

@@ -3,7 +3,7 @@
 // measured strokes it is given. The optimal stroke is the stroke that goes farthest by the
 // optimize method (Height: apex; Total and Optimize: total, or the carry of a stroke without a
 // total; the others: flat carry); its ball speed, spin rate and vertical launch angle are the
-// optimal values, each with the strokes' lowest and highest value as range; the trajectory area
+// optimal values (SI: m/s, rad/s, rad), each with the strokes' lowest and highest value as range; the trajectory area
 // lies between the lowest and the highest measured trajectory. A simulated stroke is the measured
 // stroke (of several, the one nearest their average carry). Conditions are kept but change nothing.
 using System;
@@ -62,7 +62,7 @@ namespace GALVOTIX.SyvaTro.Sensor
             optimal.BounceSegments = best.BounceSegments;
             OptimalData data = new OptimalData();
             data.BallSpeed = Parameter(best, strokeDataArray, l => l.BallSpeed);
-            data.SpinRate = Parameter(best, strokeDataArray, l => l.SpinRate);
+            data.SpinRate = Parameter(best, strokeDataArray, l => l.SpinRate, 2.0 * Math.PI);
             data.VerticalLaunchAngle = Parameter(best, strokeDataArray, l => l.BallVerticalAngle);
             data.TrajectoryArea = Area(strokeDataArray);
             optimal.OptimalData = data;
@@ -87,7 +87,8 @@ namespace GALVOTIX.SyvaTro.Sensor
             }
         }
 
-        private static OptimalParameter Parameter(GolfStroke best, GolfStroke[] strokes, Func<FlightLaunchData, DataField<float>> field)
+        /// <summary>The optimum of a launch value in SI (factor: the launch data's spin rate in rev/s is given in rad/s).</summary>
+        private static OptimalParameter Parameter(GolfStroke best, GolfStroke[] strokes, Func<FlightLaunchData, DataField<float>> field, double factor = 1.0)
         {
             OptimalParameter parameter = new OptimalParameter();
             bool any = false;
@@ -96,12 +97,12 @@ namespace GALVOTIX.SyvaTro.Sensor
                 DataField<float> value = field(stroke.LaunchData);
                 if (!value.HasValue)
                     continue;
-                parameter.Minimum = any ? Math.Min(parameter.Minimum, value.Value) : value.Value;
-                parameter.Maximum = any ? Math.Max(parameter.Maximum, value.Value) : value.Value;
+                parameter.Minimum = any ? Math.Min(parameter.Minimum, value.Value * factor) : value.Value * factor;
+                parameter.Maximum = any ? Math.Max(parameter.Maximum, value.Value * factor) : value.Value * factor;
                 any = true;
             }
             if (field(best.LaunchData).HasValue)
-                parameter.Optimal = field(best.LaunchData).Value;
+                parameter.Optimal = field(best.LaunchData).Value * factor;
             return parameter;
         }
 

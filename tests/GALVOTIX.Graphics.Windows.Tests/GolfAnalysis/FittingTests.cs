@@ -38,6 +38,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     Assert.Equal(65f, optimal.OptimalData.BallSpeed.Maximum);
                     Assert.Equal(170f, optimal.FlatData.Position.X);
                 }
+                // The optimum row in its headers' units, as the farther stroke's row shows the same values.
+                foreach (string field in new[] { "BallSpeed", "SpinRate", "FlatCarryR" })
+                    Assert.Contains(field + " " + StrokeManager.Instance.getStrokeValFormated(s.Strokes[1], field), s.OptimalRow);
             });
         }
 
