@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
+using GALVOTIX.SyvaTro.Data.Conditions;
+using GALVOTIX.SyvaTro.Data.Conditions.Golf;
 using GALVOTIX.SyvaTro.Data.Stroke.Golf;
 using GALVOTIX.SyvaTro.Sensor;
 using GALVOTIX.SyvaTro.Sensor.Interface;
@@ -197,10 +199,7 @@ namespace GALVOTIX.Data
             return nearest;
         }
 
-        /// <summary>
-        /// The normalized strokes. No trajectory model for other conditions is at hand here, so a
-        /// stroke's normalized values are its measured values.
-        /// </summary>
+        /// <summary>The normalized strokes (CalculateStrokeFields) of the manager's strokes.</summary>
         public void UpdateNormalizedStrokeData()
         {
             List<Stroke> normalized = new List<Stroke>();
@@ -212,10 +211,29 @@ namespace GALVOTIX.Data
             normalizedStrokesList = normalized;
         }
 
+        /// <summary>
+        /// The stroke's normalized stroke: its measured launch flown by the radar SDK's launch optimizer under the
+        /// normalizer's conditions (SetupNormalization's weather and course), with the stroke's own identity, session,
+        /// items and target. A stroke without golf data is its own normalized stroke.
+        /// </summary>
         public void CalculateStrokeFields(Stroke stroke)
         {
-            stroke.Normalized = stroke;
-            stroke.IsNormalized = true;
+            Stroke normalized = stroke;
+            if (stroke.StrokeDataGolf != null && stroke.StrokeConditionsGolf != null)
+            {
+                GolfConditions normalizer = Context.Instance.StrokeConditionsGolfNormalizer;
+                GolfConditions conditions = new GolfConditions(stroke.StrokeConditionsGolf);
+                conditions.Weather = new WeatherConditions(normalizer.Weather);
+                conditions.Course = new CourseConditions(normalizer.Course);
+                launchOptimizer.Conditions = normalizer;
+                normalized = new Stroke();
+                normalized.InitStroke(launchOptimizer.CalculateSimulatedStroke(stroke.StrokeDataGolf), conditions, stroke.ApplicationMode);
+                normalized.SetConditions(conditions);
+                normalized.StrokeGuid = stroke.StrokeGuid;
+                normalized.TargetPoint = stroke.TargetPoint;
+            }
+            stroke.Normalized = normalized;
+            normalized.IsNormalized = true;
         }
 
         /// <summary>Fields a stroke takes from the session rather than from the radar: the target.</summary>

@@ -67,6 +67,8 @@ namespace GALVOTIX.Data
         {
             NewSession();
             SensorInit();
+            // New normalization conditions (SetupNormalization): the strokes are normalized again before the forms redraw.
+            Context.Instance.OnNormalizedParametersChanged += (sender, e) => UpdateNormalizedStrokeData();
             try
             {
                 SDKManager.Instance.Initialize();

@@ -36,6 +36,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                 strokeManager.Load("IdentifierData_SessionGuid IN ('" + session.Strokes[0].SessionGuid + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
                 strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
                 BaseForm stat = null;
+                Stroke measured = null;
                 GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.StatShotAnalysis, null),
                     () =>
                     {
@@ -64,6 +65,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                     {
                         if (GolfProgram.OpenForm("SetupNormalization") != null)
                             return false;
+                        measured = strokeManager.StrokesList[0];
                         GolfProgram.Later(stat, "CloseApp");
                         return true;
                     });
@@ -77,6 +79,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                 Assert.Equal(GroundType.Hard, context.StrokeConditionsGolfNormalizer.Course.GroundType);
                 Assert.Equal(StrokeDataType.NORMALIZED, normalized);
                 Assert.Equal(1, notified);
+                // The stroke's normalized stroke is flown (the launch optimizer) under the conditions entered.
+                Assert.NotSame(measured, measured.Normalized);
+                Assert.Equal(context.StrokeConditionsGolfNormalizer.Weather.Temperature, measured.Normalized.StrokeConditionsGolf.Weather.Temperature);
+                Assert.Equal(GroundType.Hard, measured.Normalized.StrokeConditionsGolf.Course.GroundType);
+                Assert.Equal(measured.SessionGuid, measured.Normalized.SessionGuid);
             });
         }
 
