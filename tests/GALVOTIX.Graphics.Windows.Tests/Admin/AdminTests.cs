@@ -345,7 +345,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                     },
                     () =>
                     {
-                        Login login = (Login)Open("Login");
+                        Login login = (Login)GolfProgram.Open("Login");
                         if (login == null)
                             return false;
                         // A wrong password first: the login is shown again.
@@ -355,7 +355,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                     },
                     () =>
                     {
-                        settings = Open("SystemSettings");
+                        settings = GolfProgram.Open("SystemSettings");
                         if (settings == null)
                             return false;
                         Steps.Click(settings, "btnContextInvertShowHistory_Click");
@@ -374,14 +374,6 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                 Assert.Equal(2, asked);
                 Assert.Equal(!showHistorical, inverted);
             });
-        }
-
-        private static Form Open(string name)
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f.GetType().Name == name && f.Visible)
-                    return f;
-            return null;
         }
 
         private static void Press(Control form, string button)

@@ -60,7 +60,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
                             error = box.Message;
                             box.DialogResult = DialogResult.OK;
                         }
-                        if (error == null && (viewer == null || GolfProgram.OpenForm("Progress") != null))
+                        if (error == null && (viewer == null || GolfProgram.Open("Progress") != null))
                             return false;
                         if (viewer != null)
                         {

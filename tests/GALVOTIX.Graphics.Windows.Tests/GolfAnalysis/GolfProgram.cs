@@ -62,7 +62,13 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             queue.Add(() =>
             {
                 try { scenario(); }
-                catch (Exception e) { error = e; }
+                catch (Exception e)
+                {
+                    error = e;
+                    // The next scenario starts as a scenario that ends leaves the program: online, no session loaded.
+                    StrokeManager.Instance.Clear();
+                    Context.Instance.IsOffline = false;
+                }
                 finally { done.Set(); }
             });
             if (!done.WaitOne(TimeSpan.FromMinutes(2)))
@@ -111,7 +117,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 
         /// <summary>
         /// Opens a form modally (show), then on each timer tick runs the first step not yet done until it reports done;
-        /// after the timeout every open form is closed and the run fails.
+        /// after the timeout (or a step's exception) every open form is closed and the run fails.
         /// </summary>
         public static void Drive(Action show, params Func<bool>[] steps)
         {
@@ -135,10 +141,17 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     if (todo.Count > 0 && clock.Elapsed < TimeSpan.FromSeconds(60) && error == null)
                         return;
                     timer.Stop();
+                    // A failed scenario leaves no form of its own open, nor a live or statistics form listening to Context (as END leaves them).
                     if (todo.Count > 0 || error != null)
                         foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                        {
+                            if ((f is BaseFormLive || f is BaseFormStat) && ((BaseForm)f).IsListenersConnected)
+                                Member(f, "DisconnectListeners");
                             if (f.Modal)
                                 f.DialogResult = DialogResult.Cancel;
+                            else if (f != Background)
+                                f.Hide();
+                        }
                 };
                 timer.Start();
                 show();
@@ -157,12 +170,17 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             Assert(todo.Count == 0, "step " + (steps.Length - todo.Count + 1) + " of " + steps.Length + " did not happen");
         }
 
-        /// <summary>The open form of that class (FormManager makes a new statistics form each time).</summary>
+        /// <summary>The open form of that class (FormManager makes a new statistics form each time); Open finds a plain Form (Progress, Login) too.</summary>
         public static BaseForm OpenForm(string className)
+        {
+            return (BaseForm)Open(className);
+        }
+
+        public static Form Open(string className)
         {
             foreach (Form f in Application.OpenForms)
                 if (f.GetType().Name == className && f.Visible)
-                    return (BaseForm)f;
+                    return f;
             return null;
         }
 

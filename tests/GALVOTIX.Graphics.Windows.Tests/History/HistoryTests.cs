@@ -41,7 +41,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
                         if (history == null)
                             return false;
                         DataGridView grid = (DataGridView)GolfProgram.Member(history, "dataGridView1");
-                        if (GolfProgram.OpenForm("Progress") != null || grid == null || grid.Rows.Count == 0)
+                        if (GolfProgram.Open("Progress") != null || grid == null || grid.Rows.Count == 0)
                             return false;
                         const string column = "IdentifierData_SessionGuid"; // BaseOpenHistory.fieldNameSessionGuid
                         grid.ClearSelection();
@@ -177,7 +177,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
             {
                 BaseForm history = GolfProgram.OpenForm(form);
                 DataGridView grid = history == null ? null : (DataGridView)GolfProgram.Member(history, "dataGridView1");
-                if (GolfProgram.OpenForm("Progress") != null || grid == null || grid.Rows.Count == 0)
+                if (GolfProgram.Open("Progress") != null || grid == null || grid.Rows.Count == 0)
                     return false;
                 grid.ClearSelection();
                 foreach (DataGridViewRow row in grid.Rows)
