@@ -235,17 +235,13 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             return strokes;
         }
 
-        /// <summary>A step: once the radar target has been shown 1.5 s (its camera view has started), presses its button.</summary>
+        /// <summary>A step: once the radar target shows its camera's first picture, presses its button.</summary>
         public static Func<bool> Aim(string button)
         {
-            Stopwatch shown = new Stopwatch();
             return () =>
             {
                 BaseForm target = OpenForm("RadarAdjustTarget");
-                if (target == null)
-                    return false;
-                shown.Start();
-                if (shown.ElapsedMilliseconds < 1500)
+                if (target == null || (int)Member(target, "pictureCount") == 0)
                     return false;
                 Press(target, button);
                 return true;
