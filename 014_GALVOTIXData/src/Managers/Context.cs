@@ -750,26 +750,26 @@ namespace GALVOTIX.Data
         #region item selectors
 
         public ItemSelectorSettings PlayerSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200);
+            .Column("_Name", "NAME", UnitType.None, 200);
 
         public ItemSelectorSettings ClubSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200)
-            .Column("Type", "TYPE", UnitType.None, 100);
+            .Column("_IdentifierData_ClubName", "NAME", UnitType.None, 200)
+            .Column("_HeadType", "TYPE", UnitType.None, 100);
 
         public ItemSelectorSettings BallSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200);
+            .Column("_IdentifierData_BallName", "NAME", UnitType.None, 200);
 
         public ItemSelectorSettings PitcherSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200);
+            .Column("_Name", "NAME", UnitType.None, 200);
 
         public ItemSelectorSettings BatterSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200);
+            .Column("_Name", "NAME", UnitType.None, 200);
 
         public ItemSelectorSettings BatSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200);
+            .Column("_Name", "NAME", UnitType.None, 200);
 
         public ItemSelectorSettings BaseballBallSelectorSettings { get; } = new ItemSelectorSettings()
-            .Column("Name", "NAME", UnitType.None, 200);
+            .Column("_Name", "NAME", UnitType.None, 200);
 
         #endregion
     }

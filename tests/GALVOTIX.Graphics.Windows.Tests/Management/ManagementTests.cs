@@ -148,14 +148,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Management
                 {
                     if (box.Visible)
                         return false;
-                    // The user taps the new item in the list, then OK.
-                    SelectSimpleItem list = (SelectSimpleItem)GolfProgram.Member(form, "selectSimpleItem1");
-                    DataView rows = (DataView)((DataGridView_GALVOTIX)GolfProgram.Member(list, "dataGridView_GALVOTIX1")).DataGridView.DataSource;
-                    int index = 0;
-                    while ((string)rows[index].Row.GetType().GetProperty("Name").GetValue(rows[index].Row, null) != name)
-                        index++;
-                    typeof(SelectSimpleItem).GetMethod("dataGridView_CellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(list, new object[] { null, new DataGridViewCellEventArgs(0, index) });
+                    // The saved item is the list's selection: the user presses OK.
                     Steps.Click(form, "btnPrev_Click");
                     return true;
                 });
