@@ -689,6 +689,10 @@ namespace GALVOTIX.Graphics.Controls
 
 		private void dataGridView_GALVOTIX1_selectionChangedHandler(object sender, SelectionChangedEventArgs e)
 		{
+			// A row made current in code (Mono reselects it meanwhile) is not the user's choice: this handler's writes
+			// to the table reset the grid's rows under the current cell being set (reopening a selector threw).
+			if (loadingDataGrid)
+				return;
 			DataRow row = ((DataRowView) bindingSource.List[e.selectedrow]).Row;
 			// The first primary key column of every item table must hold the item Guid.
 			var selectedGuid = (Guid) row[row.Table.PrimaryKey[0]];

@@ -11,7 +11,7 @@ using Xunit;
 namespace GALVOTIX.Graphics.Windows.Tests.Management
 {
     /// <summary>
-    /// The player, club and ball screens as the start menu opens them (FormManager, change mode), in the program
+    /// The player, club, ball and pitcher screens as the start menus open them (FormManager, change mode), in the program
     /// GolfProgram starts: an item added the way the user adds it is stored and is what the selection then commits.
     /// </summary>
     [Collection("017 forms")]
@@ -42,6 +42,46 @@ namespace GALVOTIX.Graphics.Windows.Tests.Management
 
                 Assert.Contains(name, Names(new BallListProvider().GetList(users.CurrentUser.Guid, true)));
                 Assert.Equal(name, users.CurrentBall.Name);
+            });
+        }
+
+        [Fact]
+        public void PitchersAddedAndSavedAreCurrentAndThePitchersOpenAgain()
+        {
+            GolfProgram.Run(() =>
+            {
+                UserManager users = Context.Instance.UserManager;
+                FormManager forms = FormManager.Instance;
+                BaseForm form = forms.GetForm(FormManager.FormType.ManagementPitcherDual);
+                string first = "Pitcher " + Guid.NewGuid().ToString("N").Substring(0, 6), second = first + "b";
+                // Each pitcher: ADD, the name typed (leaving the box writes it), SAVE, OK; then the list again (its current
+                // pitcher is not its first row), OK.
+                foreach (string added in new[] { first, second, null })
+                {
+                    GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.ManagementPitcherDual, null),
+                        () =>
+                        {
+                            if (!form.Visible)
+                                return false;
+                            Steps.Click(form, added == null ? "btnPrev_Click" : "btnAddItem_Click");
+                            return true;
+                        },
+                        () =>
+                        {
+                            CUPitcher editor = (CUPitcher)GolfProgram.Member(form, "cuPitcher1");
+                            if (added == null)
+                                return true;
+                            if (editor.Pitcher == null)
+                                return false;
+                            Control box = (Control)GolfProgram.Member(editor, "tbName");
+                            box.Text = added;
+                            box.DataBindings[0].WriteValue();
+                            Steps.Click(form, "btnSave_Click");
+                            Steps.Click(form, "btnPrev_Click");
+                            return true;
+                        });
+                    Assert.Equal(added ?? second, users.CurrentPitcher.Name);
+                }
             });
         }
 
