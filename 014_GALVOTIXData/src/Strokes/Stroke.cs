@@ -115,6 +115,7 @@ namespace GALVOTIX.Data
             conditions.DateTime = DateTime.Now;
             conditions.ApplicationMode = mode.ToString();
             conditions.UseInStatistics = true;
+            conditions.DataNote = string.Empty;
             if (conditions is GolfConditions && ((GolfConditions)conditions).Tracking != null)
             {
                 Vector3D target = ((GolfConditions)conditions).Tracking.TargetPosition;

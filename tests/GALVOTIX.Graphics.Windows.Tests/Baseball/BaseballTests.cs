@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GALVOTIX.Data;
+using GALVOTIX.Data.Storage.Baseball;
 using GALVOTIX.Graphics.Windows.Tests.GolfAnalysis;
 using GALVOTIX.Graphics.Windows.Tests.Management;
 using GALVOTIX.SyvaTro.Data;
@@ -49,6 +50,25 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 Assert.Equal(45f, strokes[0].StrokeDataBaseball.BattingSegment.LaunchData.BallSpeed.Value);
                 Assert.IsType<StatBaseballBatting>(stat);
                 Assert.Equal(1, rows);
+            });
+        }
+
+        [Fact]
+        public void PitchingSessionWithANewPitcherIsStoredWithThatPitcher()
+        {
+            GolfProgram.Run(() =>
+            {
+                // A pitcher of the user's, as ManagementPitcherDual's ADD and SAVE make one, is the current pitcher.
+                UserManager users = Context.Instance.UserManager;
+                PitcherListProvider pitchers = new PitcherListProvider();
+                LocalItemsDS.Pitcher pitcher = pitchers.NewPitcher(users.CurrentUser.Guid, users.PitcherList);
+                pitcher.Name = "Pitcher " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                pitchers.AddNewPitcher(users.CurrentUser.Guid, users.PitcherList, pitcher);
+                users.SetCurrentPitcher(pitcher.Guid);
+
+                Guid stroke = EditTests.Pitch(1, live => new Func<bool>[0])[0];
+
+                Assert.Equal(pitcher.Name, EditTests.Stored(stroke).PitcherName);
             });
         }
 

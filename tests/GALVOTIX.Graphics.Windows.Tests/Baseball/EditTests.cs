@@ -17,8 +17,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
 {
     /// <summary>
     /// Editing recorded data as the user does it, in the program GolfProgram starts: the live pitching form's comment
-    /// button (EditStrokeBaseball), and a golf statistics form's series edit (EditSeries, its player chosen in
-    /// ManagementPlayerDual); what is edited is read back from the database.
+    /// button (EditStrokeBaseball), a pitching statistics form's stroke and series edits, and a golf statistics form's
+    /// series edit (EditSeries, its player chosen in ManagementPlayerDual); what is edited is read back from the database.
     /// </summary>
     [Collection("017 forms")]
     public class EditTests
@@ -29,7 +29,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             GolfProgram.Run(() =>
             {
                 string note = "note " + Guid.NewGuid().ToString("N").Substring(0, 6);
-                Guid stroke = Pitch(live =>
+                Guid stroke = Pitch(1, live =>
                 {
                     Control edit = null;
                     return new Func<bool>[]
@@ -50,9 +50,59 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                         },
                         () => !edit.Visible
                     };
-                });
+                })[0];
 
                 Assert.Equal(note, Stored(stroke).DataNote);
+            });
+        }
+
+        [Fact]
+        public void StrokeNoteMakesTheSeriesNotesVarious()
+        {
+            GolfProgram.Run(() =>
+            {
+                StrokeManager strokeManager = StrokeManager.Instance;
+                Guid[] strokes = Pitch(2, live => new Func<bool>[0]);
+
+                // The second pitch's edit button, a note, OK; then the series' edit button.
+                BaseForm edit = null;
+                string notes = null;
+                InStatistics(strokes, FormManager.FormType.StatBaseballPitching,
+                    stat =>
+                    {
+                        Stroke second = strokeManager.StrokesList[1];
+                        stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "strokesStatsGrid1_OnEditStrokeButtonPressed", 1, second)));
+                        return true;
+                    },
+                    stat =>
+                    {
+                        edit = GolfProgram.OpenForm("EditStrokeBaseball");
+                        if (edit == null)
+                            return false;
+                        ((Control)GolfProgram.Member(edit, "txtNotes")).Text = "windy";
+                        Steps.Click(edit, "OK_Button_Click");
+                        return true;
+                    },
+                    stat =>
+                    {
+                        if (edit.Visible)
+                            return false;
+                        StrokeSeries series = strokeManager.StrokesList[0].StrokeSeries;
+                        stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "seriesStatsGrid1_OnEditSeriesButtonPressed", series)));
+                        return true;
+                    },
+                    stat =>
+                    {
+                        edit = GolfProgram.OpenForm("EditSeriesBaseball");
+                        if (edit == null)
+                            return false;
+                        notes = ((Control)GolfProgram.Member(edit, "txtNotes")).Text;
+                        Steps.Click(edit, "Cancel_Button_Click");
+                        return true;
+                    },
+                    stat => !edit.Visible);
+
+                Assert.Equal("[various]", notes);
             });
         }
 
@@ -61,10 +111,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
         {
             GolfProgram.Run(() =>
             {
-                FormManager forms = FormManager.Instance;
                 StrokeManager strokeManager = StrokeManager.Instance;
-                Context context = Context.Instance;
-                UserManager users = context.UserManager;
+                UserManager users = Context.Instance.UserManager;
                 // Another player of the user's, as ManagementPlayerDual adds one.
                 string name = "Player " + Guid.NewGuid().ToString("N").Substring(0, 6);
                 PlayerListProvider players = new PlayerListProvider();
@@ -74,26 +122,17 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 string current = users.CurrentPlayer.Name;
                 Guid[] strokes = GolfProgram.StoreShotAnalysisSession().ConvertAll(s => s.StrokeGuid).ToArray();
 
-                // Offline in its statistics form (as ShowHistory opens it): the series grid's edit button, PLAYER, the
-                // user taps the new player and OK, then OK on the edit.
-                forms.KillForm(FormManager.FormType.All);
-                context.IsOffline = true;
-                strokeManager.NewSession();
-                strokeManager.Load("IdentifierData_StrokeGuid IN ('" + strokes[0] + "','" + strokes[1] + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
-                strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
-                BaseForm stat = null, list = null;
+                // The series grid's edit button, PLAYER, the user taps the new player and OK, then OK on the edit.
+                BaseForm list = null;
                 EditSeries edit = null;
-                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.StatShotAnalysis, null),
-                    () =>
+                InStatistics(strokes, FormManager.FormType.StatShotAnalysis,
+                    stat =>
                     {
-                        stat = GolfProgram.OpenForm("StatShotAnalysis");
-                        if (stat == null)
-                            return false;
                         StrokeSeries series = strokeManager.StrokesList[0].StrokeSeries;
                         stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "seriesStatsGrid1_OnEditSeriesButtonPressed", series)));
                         return true;
                     },
-                    () =>
+                    stat =>
                     {
                         edit = (EditSeries)GolfProgram.OpenForm("EditSeries");
                         if (edit == null)
@@ -101,7 +140,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                         Steps.Click(edit, "btnPlayer_Click");
                         return true;
                     },
-                    () =>
+                    stat =>
                     {
                         list = GolfProgram.OpenForm("ManagementPlayerDual");
                         if (list == null)
@@ -116,22 +155,14 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                         Steps.Click(list, "btnPrev_Click");
                         return true;
                     },
-                    () =>
+                    stat =>
                     {
                         if (list.Visible)
                             return false;
                         Steps.Click(edit, "btnOK_Click");
                         return true;
                     },
-                    () =>
-                    {
-                        if (edit.Visible)
-                            return false;
-                        GolfProgram.Later(stat, "CloseApp");
-                        return true;
-                    });
-                strokeManager.Clear();
-                context.IsOffline = false;
+                    stat => !edit.Visible);
 
                 Assert.Equal(name, edit.Series.GolfPlayer.Name);
                 Assert.All(edit.Series.Strokes, s => Assert.Equal(name, s.PlayerName));
@@ -141,10 +172,10 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
         }
 
         /// <summary>
-        /// A pitching session (the live form by FormManager after the session type's settings) that takes one played-back
-        /// pitch, runs the given steps on the live form, and is ended by the user; returns the stroke's guid.
+        /// A pitching session (the live form by FormManager after the session type's settings) that takes the played-back
+        /// pitches, runs the given steps on the live form, and is ended by the user; returns the strokes' guids.
         /// </summary>
-        private static Guid Pitch(Func<BaseForm, Func<bool>[]> onLive)
+        internal static Guid[] Pitch(int pitches, Func<BaseForm, Func<bool>[]> onLive)
         {
             FormManager forms = FormManager.Instance;
             StrokeManager strokeManager = StrokeManager.Instance;
@@ -152,27 +183,23 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             forms.KillForm(FormManager.FormType.All);
             context.SetCurrentApplicationSettings(SessionType.BaseballPitching);
             BaseForm live = forms.GetForm(FormManager.FormType.LiveBaseballPitching);
-            BaseballStroke pitch = new BaseballStroke { DataGuid = Guid.NewGuid() };
-            pitch.PitchSegment.LaunchData.ReleaseSpeed = new DataField<float>(36f, DataFieldType.Measured);
-            Guid stroke = Guid.Empty;
+            Guid[] strokes = new Guid[pitches];
             var steps = new System.Collections.Generic.List<Func<bool>>
             {
                 () =>
                 {
                     if (!live.Visible)
                         return false;
-                    using (StreamWriter writer = File.CreateText(Path.Combine(GolfProgram.StrokeFolder, DateTime.Now.Ticks + "-" + pitch.DataGuid + ".xml")))
-                        new XmlSerializer(typeof(BaseballStroke)).Serialize(writer, pitch);
+                    for (int i = 0; i < pitches; i++)
+                    {
+                        BaseballStroke pitch = new BaseballStroke { DataGuid = strokes[i] = Guid.NewGuid() };
+                        pitch.PitchSegment.LaunchData.ReleaseSpeed = new DataField<float>(36f, DataFieldType.Measured);
+                        using (StreamWriter writer = File.CreateText(Path.Combine(GolfProgram.StrokeFolder, DateTime.Now.Ticks + "-" + i + "-" + pitch.DataGuid + ".xml")))
+                            new XmlSerializer(typeof(BaseballStroke)).Serialize(writer, pitch);
+                    }
                     return true;
                 },
-                () =>
-                {
-                    Stroke played = strokeManager.StrokesList.Find(s => s.StrokeGuid == pitch.DataGuid);
-                    if (played == null)
-                        return false;
-                    stroke = played.StrokeGuid;
-                    return true;
-                }
+                () => Array.TrueForAll(strokes, g => strokeManager.StrokesList.Exists(s => s.StrokeGuid == g))
             };
             steps.AddRange(onLive(live));
             steps.Add(() =>
@@ -182,11 +209,37 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             });
             steps.Add(GolfProgram.AnswerYes);
             GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.LiveBaseballPitching, null), steps.ToArray());
-            return stroke;
+            return strokes;
+        }
+
+        /// <summary>
+        /// The stored strokes offline in their statistics form, as ShowHistory opens a session: the steps run on the form
+        /// (each one until it is done), then the form is closed.
+        /// </summary>
+        private static void InStatistics(Guid[] strokes, FormManager.FormType type, params Func<BaseForm, bool>[] steps)
+        {
+            StrokeManager strokeManager = StrokeManager.Instance;
+            FormManager.Instance.KillForm(FormManager.FormType.All);
+            Context.Instance.IsOffline = true;
+            strokeManager.NewSession();
+            strokeManager.Load("IdentifierData_StrokeGuid IN ('" + string.Join("','", strokes) + "')", " IdentifierData_DateTimeInfo_DateTime ", true);
+            strokeManager.SetConditionsFromStroke(strokeManager.StrokesList[0]);
+            BaseForm stat = null;
+            var all = new System.Collections.Generic.List<Func<bool>> { () => (stat = GolfProgram.OpenForm(type.ToString())) != null };
+            foreach (Func<BaseForm, bool> step in steps)
+                all.Add(() => step(stat));
+            all.Add(() =>
+            {
+                GolfProgram.Later(stat, "CloseApp");
+                return true;
+            });
+            GolfProgram.Drive(() => FormManager.Instance.ShowForm(type, null), all.ToArray());
+            strokeManager.Clear();
+            Context.Instance.IsOffline = false;
         }
 
         /// <summary>The stroke as stored.</summary>
-        private static Stroke Stored(Guid stroke)
+        internal static Stroke Stored(Guid stroke)
         {
             return StrokeManager.Instance.Load("IdentifierData_StrokeGuid IN ('" + stroke + "')", null, false)[0];
         }

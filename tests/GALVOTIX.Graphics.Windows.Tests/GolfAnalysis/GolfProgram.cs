@@ -200,7 +200,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     return field.GetValue(form);
                 MethodInfo method = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (method != null)
-                    return method.Invoke(form, method.GetParameters().Length == 2 ? new object[] { form, EventArgs.Empty } : args);
+                    return method.Invoke(form, method.GetParameters().Length == 2 && args.Length == 0 ? new object[] { form, EventArgs.Empty } : args);
             }
             throw new MissingMemberException(form.GetType().Name, name);
         }
