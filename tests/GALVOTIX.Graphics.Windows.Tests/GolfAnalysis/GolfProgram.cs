@@ -248,6 +248,34 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             };
         }
 
+        /// <summary>
+        /// A step for a live form whose load opens a dialog before it tracks (the club, the distance): the usage check's first
+        /// tick comes while the dialog is open (the licence stand-in grants no time) and its expiry message is answered over it
+        /// (expired gets its text); then the dialog's buttons are pressed. Done once the dialog has gone and the load goes on.
+        /// </summary>
+        public static Func<bool> ChooseAfterExpiry(string dialog, Action<string> expired, params string[] buttons)
+        {
+            bool answered = false, pressed = false;
+            return () =>
+            {
+                BaseForm chooser = OpenForm(dialog);
+                MsgBox message = (MsgBox)OpenForm("MsgBox");
+                if (!answered && chooser != null && message != null)
+                {
+                    expired(message.Message);
+                    message.DialogResult = DialogResult.OK;
+                    answered = true;
+                }
+                else if (answered && !pressed && chooser != null && message == null)
+                {
+                    foreach (string button in buttons)
+                        Press(chooser, button);
+                    pressed = true;
+                }
+                return pressed && chooser == null;
+            };
+        }
+
         /// <summary>A step: the closing question is answered yes; done once it was there.</summary>
         public static bool AnswerYes()
         {

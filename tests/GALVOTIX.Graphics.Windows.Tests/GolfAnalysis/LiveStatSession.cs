@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GALVOTIX.Data;
@@ -10,8 +11,9 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
     /// A live session as BackgroundForm's workflow runs it once the start menu is passed: RadarAdjustTarget, the session
     /// type's settings and the live form opened by FormManager. The radar stand-in reports no licence, so a live form with the usage check ends
     /// the session with its "Time usage has expired" message (others are ended by END); the two shots played back meanwhile
-    /// reach the live form and are persisted when it closes. The session is then opened offline in its statistics form, as
-    /// ShowHistory does.
+    /// reach the live form and are persisted when it closes. Find your distance's message comes over its club chooser: the load
+    /// goes on, the session takes the shots (the form, no longer listening, shows none) and END persists them. The session is
+    /// then opened offline in its statistics form, as ShowHistory does.
     /// </summary>
     internal class LiveStatSession
     {
@@ -45,26 +47,12 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
             Aimed = aimed.NavigationType;
             context.SetCurrentApplicationSettings(session);
             BaseForm live = forms.GetForm(liveType);
-            bool clubChosen = false, distanceChosen = false;
-            GolfProgram.Drive(() => forms.ShowForm(liveType, null),
+            // Find your distance and gap fitting (LiveFindYourDistance) ask for the club first: the player keeps the current one (PREV).
+            Func<bool> club = live is LiveFindYourDistance ? GolfProgram.ChooseAfterExpiry("ManagementClub", m => Expired = m, "btnPrev") : () => true;
+            GolfProgram.Drive(() => forms.ShowForm(liveType, null), club,
                 () =>
                 {
-                    // Find your distance asks for the club first: the player keeps the current one (OK).
-                    BaseForm club = GolfProgram.OpenForm("ManagementClub");
-                    if (club != null && !clubChosen)
-                    {
-                        clubChosen = true;
-                        GolfProgram.Later(club, "btnPrev_Click");
-                    }
-                    // Approach practice asks for the distance first: 100.
-                    BaseForm distance = GolfProgram.OpenForm("SelectApproachDistance");
-                    if (distance != null && !distanceChosen)
-                    {
-                        distanceChosen = true;
-                        GolfProgram.Later(distance, "btn100_Click");
-                        GolfProgram.Later(distance, "btnOK_Click");
-                    }
-                    if (!live.Visible || club != null || distance != null)
+                    if (!live.Visible)
                         return false;
                     GolfProgram.WriteStroke(60f, 150f);
                     GolfProgram.WriteStroke(65f, 170f);
@@ -72,7 +60,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 },
                 () =>
                 {
-                    if (strokeManager.StrokesList.Count < 2 || GolfProgram.Member(live, "currentStroke") != strokeManager.StrokesList[1])
+                    // A live form whose load the expiry ended listens no more: the session takes the strokes, the form shows none.
+                    if (strokeManager.StrokesList.Count < 2 || (live.IsListenersConnected && GolfProgram.Member(live, "currentStroke") != strokeManager.StrokesList[1]))
                         return false;
                     Strokes.AddRange(strokeManager.StrokesList);
                     LiveStroke = (Stroke)GolfProgram.Member(live, "currentStroke");

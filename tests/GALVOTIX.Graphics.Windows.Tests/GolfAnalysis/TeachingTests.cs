@@ -20,7 +20,6 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
 
                 Assert.Equal(2, s.Strokes.Count);
                 Assert.Equal("7 IRON", s.Strokes[0].StrokeConditionsGolf.Club.Name);
-                Assert.Same(s.Strokes[1], s.LiveStroke);
                 Assert.IsType<StatFindYourDistance>(s.Stat);
                 Assert.Equal(s.ExpectedBallSpeeds, s.StatBallSpeeds);
             });
@@ -46,28 +45,11 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     () => result = (FormManager.FormResult)typeof(BackgroundForm).GetMethod("ShowGameAnalysisPractice",
                         BindingFlags.Instance | BindingFlags.NonPublic).Invoke(GolfProgram.Background, referer),
                     GolfProgram.Aim("btnNext"),
-                    () =>
-                    {
-                        MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
-                        if (message == null || GolfProgram.OpenForm("SelectApproachDistance") == null)
-                            return false;
-                        expired = message.Message;
-                        message.DialogResult = DialogResult.OK;
-                        return true;
-                    },
-                    () =>
-                    {
-                        BaseForm distance = GolfProgram.OpenForm("SelectApproachDistance");
-                        if (distance == null || GolfProgram.OpenForm("MsgBox") != null)
-                            return false;
-                        GolfProgram.Press(distance, "btn100");
-                        GolfProgram.Press(distance, "btnOK");
-                        return true;
-                    },
+                    GolfProgram.ChooseAfterExpiry("SelectApproachDistance", m => expired = m, "btn100", "btnOK"),
                     () =>
                     {
                         live = GolfProgram.OpenForm("LiveApproachPractice");
-                        if (live == null || GolfProgram.OpenForm("SelectApproachDistance") != null)
+                        if (live == null)
                             return false;
                         GolfProgram.WriteStroke(60f, 150f);
                         GolfProgram.WriteStroke(65f, 170f);
