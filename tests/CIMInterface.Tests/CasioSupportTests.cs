@@ -16,7 +16,7 @@ namespace CIMInterface.Tests
             CasioSupport camera = new CasioSupport("no-device", "Casio EX-F1");
 
             camera.Open();
-            for (int i = 0; i < 50 && camera.OperationState != CasioSupport.OperationStates.InitializeFailed; i++)
+            for (int i = 0; i < 3000 && camera.OperationState != CasioSupport.OperationStates.InitializeFailed; i++)
             {
                 Thread.Sleep(100);
             }

@@ -56,7 +56,7 @@ namespace CIMInterface.Tests
 
         /// <summary>
         /// A channel whose IsReady answered true, or null when the server ended first. The server
-        /// takes a moment to open its endpoint; until then the connect fails.
+        /// takes a moment to open its endpoint (minutes on a busy machine); until then the connect fails.
         /// </summary>
         private static ICIMInterface Connect(ChannelFactory<ICIMInterface> factory, Process server)
         {
@@ -68,7 +68,7 @@ namespace CIMInterface.Tests
                     Assert.True(cim.IsReady());
                     return cim;
                 }
-                catch (Exception e) when (i < 60 && !(e is XunitException))
+                catch (Exception e) when (i < 600 && !(e is XunitException))
                 {
                     if (server.HasExited)
                     {

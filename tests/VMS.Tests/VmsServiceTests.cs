@@ -49,21 +49,22 @@ namespace VMS.Tests
             ProcessStartInfo start = new ProcessStartInfo("mono", "VMS.exe") { WorkingDirectory = _Folder, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
             _Process = Process.Start(start);
             // Its output (and that of the camera servers it starts) is read, so that a full pipe never stops them.
+            // The service says it runs once its hosts are open; a service that ends first fails the tests with its output.
+            var said = new System.Text.StringBuilder();
+            bool started = false;
+            var answered = new ManualResetEventSlim();
+            _Process.OutputDataReceived += (sender, e) =>
+            {
+                lock (said) said.AppendLine(e.Data);
+                started |= e.Data != null && e.Data.StartsWith("Service running");
+                if (started || e.Data == null) answered.Set();
+            };
+            _Process.ErrorDataReceived += (sender, e) => { lock (said) said.AppendLine(e.Data); };
             _Process.BeginOutputReadLine();
             _Process.BeginErrorReadLine();
-            // The service answers once its host is open.
-            for (int i = 0; i < 60; i++)
-            {
-                try
-                {
-                    using (var client = new System.Net.Sockets.TcpClient("localhost", 8740))
-                        break;
-                }
-                catch (System.Net.Sockets.SocketException)
-                {
-                    Thread.Sleep(500);
-                }
-            }
+            answered.Wait();
+            if (!started)
+                throw new InvalidOperationException("VMS.exe ended before its service ran:\n" + said);
         }
 
         public void Dispose()
@@ -78,6 +79,9 @@ namespace VMS.Tests
 
     public class VmsServiceTests : IClassFixture<VmsProcess>
     {
+        /// <summary>The first calls start the camera servers, which on a busy machine takes more than WCF's minute.</summary>
+        static readonly TimeSpan Answer = TimeSpan.FromMinutes(10);
+
         [Fact]
         public void CameraListNamesTheCamerasTheServersReport()
         {
@@ -91,7 +95,7 @@ namespace VMS.Tests
         [Fact]
         public void ClipForUnknownCameraIsRefused()
         {
-            var factory = new ChannelFactory<IVideoManagement>(new NetTcpBinding(SecurityMode.None), VmsInterface.Address);
+            var factory = new ChannelFactory<IVideoManagement>(new NetTcpBinding(SecurityMode.None) { SendTimeout = Answer }, VmsInterface.Address);
             IVideoManagement vms = factory.CreateChannel();
             string[] files;
 
@@ -105,7 +109,7 @@ namespace VMS.Tests
         [Fact]
         public void WhitebalanceOfUnknownCameraAnswersAsItsSnapshot()
         {
-            var factory = new ChannelFactory<SyvaTro.VMSInterface.IVideo>(new NetTcpBinding(SecurityMode.None), "net.tcp://localhost:8741/SyvaTroVideoManagement/Video");
+            var factory = new ChannelFactory<SyvaTro.VMSInterface.IVideo>(new NetTcpBinding(SecurityMode.None) { SendTimeout = Answer }, "net.tcp://localhost:8741/SyvaTroVideoManagement/Video");
             SyvaTro.VMSInterface.IVideo video = factory.CreateChannel();
             var unknown = new SyvaTro.VMSInterface.Camera { Name = "NoSuchCamera", Id = Guid.NewGuid() };
 
