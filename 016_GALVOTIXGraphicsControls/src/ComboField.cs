@@ -924,9 +924,9 @@ namespace GALVOTIX.Graphics.Controls
             try
             {
                 if (imgSoundOff == null)
-                    imgSoundOff = GALVOTIX.Data.ImageManager.Instance.getCachedImage(Context.Instance.WorkingFolder + "\\Images\\soundOff.PNG.ief");
+                    imgSoundOff = GALVOTIX.Data.ImageManager.Instance.getCachedImage(GALVOTIX.Data.ApplicationInstanceManager.WorkingFilePathFromApplication("Images\\soundOff.PNG.ief"));
                 if (imgSoundOn == null)
-                    imgSoundOn = GALVOTIX.Data.ImageManager.Instance.getCachedImage(Context.Instance.WorkingFolder + "\\Images\\soundOn.PNG.ief");
+                    imgSoundOn = GALVOTIX.Data.ImageManager.Instance.getCachedImage(GALVOTIX.Data.ApplicationInstanceManager.WorkingFilePathFromApplication("Images\\soundOn.PNG.ief"));
             }
             catch (Exception e)
             {
