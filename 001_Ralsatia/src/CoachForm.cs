@@ -224,13 +224,15 @@ namespace Ralsatia
 						{
 						// The image is loaded from disk on every paint, and the close button is
 						// moved to follow the picture.
-						System.Drawing.Image pictureImage = System.Drawing.Image.FromFile(path);
+						using (System.Drawing.Image pictureImage = System.Drawing.Image.FromFile(path))
+						{
 						// get window size and picture size
 
 						Point loc = new Point((ClientSize.Width - pictureImage.Width)/2, ClientSize.Height - pictureImage.Height - 2);
 
 						e.Graphics.DrawImage(pictureImage,loc);
 						goAwayButton.Location = new Point(ClientSize.Width - pictureImage.Width/2 - 4, loc.Y - 2);
+						}
 						}
 					}
 				}
