@@ -698,8 +698,8 @@ namespace CameraSettingsInterface
     }
 
     /// <summary>
-    /// This class does not override Clone or CopyMembers, so Clone on it returns a plain
-    /// CameraSettings with only the extension data.
+    /// This class overrides Clone and CopyMembers, so Clone on it returns a
+    /// MightexCameraSettings with all of its fields copied.
     /// </summary>
     [DataContract]
     public class MightexCameraSettings : CameraSettings
@@ -751,5 +751,45 @@ namespace CameraSettingsInterface
 
         [DataMember]
         public string FirmwareVersion { get; set; }
+
+        public override CameraSettings Clone()
+        {
+            MightexCameraSettings cs = new MightexCameraSettings();
+            CopyMembers(cs);
+            return cs;
+        }
+        protected override void CopyMembers(CameraSettings target)
+        {
+            base.CopyMembers(target);
+
+            MightexCameraSettings tgt = target as MightexCameraSettings;
+
+            if (tgt != null)
+            {
+                tgt.Resolution = this.Resolution;
+                tgt.DownSample = this.DownSample;
+                tgt.StartX = this.StartX;
+                tgt.StartY = this.StartY;
+
+                tgt.RedGain = this.RedGain;
+                tgt.GreenGain = this.GreenGain;
+                tgt.BlueGain = this.BlueGain;
+
+                tgt.AutoExposure = this.AutoExposure;
+                tgt.TargetIntensity = this.TargetIntensity;
+                tgt.Exposure = this.Exposure;
+
+                tgt.Gamma = this.Gamma;
+                tgt.Contrast = this.Contrast;
+                tgt.Brightness = this.Brightness;
+                tgt.Sharpness = this.Sharpness;
+
+                tgt.BlackWhite = this.BlackWhite;
+                tgt.Mirror = this.Mirror;
+                tgt.Flip = this.Flip;
+
+                tgt.FirmwareVersion = this.FirmwareVersion;
+            }
+        }
     }
 }
