@@ -112,11 +112,19 @@ namespace SyvaTro.CasioEXF1CIM
                     if (camera == null)
                     {
                         camera = new CIMCasioEXF1Camera(CamEntry);
-                        CamEntry.Camera = camera;
-                        _CameraPathList[cameraID] = CamEntry;
-                        // The instance is stored before Open, so a failed Open still leaves it
-                        // cached and later calls return it without retrying Open.
-                        camera.Open();
+                        // The instance is stored only after a successful Open, so a failed Open
+                        // is retried on a later call; the failed one is closed so that it gives
+                        // the device back for that retry.
+                        if (camera.Open())
+                        {
+                            CamEntry.Camera = camera;
+                            _CameraPathList[cameraID] = CamEntry;
+                        }
+                        else
+                        {
+                            camera.Close();
+                            camera = null;
+                        }
                     }
                     if (camera != null)
                     {
