@@ -444,6 +444,10 @@ namespace CasioEXF1Support
             finally
             {
                 _QueuedOperationProtect.Release();
+                if (Interlocked.Read(ref _NextOperation) != 0 && _QueuedOperationProtect.WaitOne(0))
+                {
+                    ThreadPool.QueueUserWorkItem(DoQueuedOperation, null);
+                }
             }
         }
         /// <summary>
@@ -1019,7 +1023,10 @@ namespace CasioEXF1Support
                     object[] parameters = new object[] { string.Format("{0:X02}", ShutterMode) };
                     if (StartSequence("SetShutterMode", parameters))
                     {
-                        WaitForSequenceEnd(5000);
+                        if (WaitForSequenceEnd(5000))
+                        {
+                            _ShutterModeChanged = false;
+                        }
                     }
                     Thread.Sleep(100);
                 }
@@ -1036,7 +1043,10 @@ namespace CasioEXF1Support
                     object[] parameters = new object[] { string.Format("{0:X02}", ShutterSpeed) };
                     if (StartSequence("SetShutterSpeed", parameters))
                     {
-                        WaitForSequenceEnd(5000);
+                        if (WaitForSequenceEnd(5000))
+                        {
+                            _ShutterSpeedChanged = false;
+                        }
                     }
                 }
             }
