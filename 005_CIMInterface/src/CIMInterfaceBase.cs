@@ -34,9 +34,11 @@ namespace CIMInterface
             {
                 OperationContext context = OperationContext.Current;
                 // The session must be the one that called Register for it to be found and removed.
-                if (_CallBackList.Contains(context))
+                ICimCallback channel = context.GetCallbackChannel<ICimCallback>();
+                OperationContext stored = _CallBackList.Find(c => c.GetCallbackChannel<ICimCallback>() == channel);
+                if (stored != null)
                 {
-                    _CallBackList.Remove(context);
+                    _CallBackList.Remove(stored);
                 }
             }
         }
