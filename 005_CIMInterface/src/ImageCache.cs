@@ -467,6 +467,7 @@ namespace CIMInterface
                 if (!_FifoThreadRunning)
                 {
                     _FifoThreadStop = false;
+                    _FifoThreadRunning = true;
                     _FifoThread = new Thread(new ThreadStart(FifoThread));
                     _FifoThread.Priority = ThreadPriority.BelowNormal;
                     _FifoThread.Start();
@@ -548,7 +549,7 @@ namespace CIMInterface
             try
             {
                 Monitor.Enter(_ImageQueue, ref success);
-                if (_LastFrame != null)
+                if (_LastFrame != null && _LastFrame.Buffer != null)
                 {
                     // Presized to the frame length. The copy is taken under the queue lock, the
                     // same lock that guards queue changes.
@@ -606,7 +607,7 @@ namespace CIMInterface
             try
             {
                 Monitor.Enter(_ImageQueue, ref success);
-                if (_LastFrame != null)
+                if (_LastFrame != null && _LastFrame.Buffer != null)
                 {
                     int width = _ImageWidth;
                     int heigth = _ImageHeigth;
@@ -621,6 +622,7 @@ namespace CIMInterface
                     }
                     Size imageSize = new Size(width, heigth);
 
+                    data.SetLength(0);
                     data.Seek(0, SeekOrigin.Begin);
                     // The writer is flushed but not disposed, because disposing it would close the
                     // caller's stream.

@@ -52,5 +52,23 @@ namespace CIMInterface.Tests
 
             Assert.Equal(new[] { start.AddSeconds(0.8), start.AddSeconds(1.2), start.AddSeconds(1.6) }, queued);
         }
+
+        /// <summary>
+        /// Clear releases the buffers of the queued frames, the last frame's too; a later copy of
+        /// the last frame then finds none.
+        /// </summary>
+        [Fact]
+        public void LastImageAfterClearIsNone()
+        {
+            ImageCache cache = new ImageCache();
+            ImageEntry entry = cache.GetEmptyEntry(4, DateTime.Now);
+            entry.Buffer.Write(new byte[] { 1, 2, 3, 4 }, 0, 4);
+            cache.EnqueueImage(entry);
+            Assert.Equal(4, cache.GetLastImage(false).Length);
+
+            cache.Clear();
+
+            Assert.Null(cache.GetLastImage(false));
+        }
     }
 }
