@@ -105,7 +105,9 @@ namespace CIMInterface
                     }
                     // With the horizontal flip this turns the image 180 degrees before demosaicing
                     // with the GR pattern.
-                    CvInvoke.cvCvtColor(ima.Flip(Emgu.CV.CvEnum.FLIP.HORIZONTAL), im2, Emgu.CV.CvEnum.COLOR_CONVERSION.CV_BayerGR2BGR);
+                    using (Image<Gray, byte> flipped = ima.Flip(Emgu.CV.CvEnum.FLIP.HORIZONTAL))
+                        CvInvoke.cvCvtColor(flipped, im2, Emgu.CV.CvEnum.COLOR_CONVERSION.CV_BayerGR2BGR);
+                    ima.Dispose();
                     bitmap = im2.Bitmap;
                 }
                 else
@@ -131,13 +133,16 @@ namespace CIMInterface
                     bitmap.UnlockBits(data);
 
                     image.Seek(0, System.IO.SeekOrigin.Begin);
+                    image.SetLength(0);
                     bitmap.Save(image, ImageFormat.Jpeg);
+                    bitmap.Dispose();
                     // The stream is rewound so the caller reads the JPEG from its first byte.
                     image.Seek(0, System.IO.SeekOrigin.Begin);
                 }
                 else
                 {
                     image.Seek(0, System.IO.SeekOrigin.Begin);
+                    image.SetLength(0);
                     this.Buffer.WriteTo(image);
                     image.Seek(0, System.IO.SeekOrigin.Begin);
                 }
