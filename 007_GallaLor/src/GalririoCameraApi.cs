@@ -506,6 +506,7 @@ namespace GallaLor
                 AutoGain = value.AutoGain;
                 Gain = value.Gain;
                 AutoWhiteBalance = value.AutoWhiteBalance;
+                AutoGamma = value.AutoGamma;
                 Gamma = value.Gamma;
                 HighSpeedMode = value.HighSpeedMode;
             }
