@@ -128,9 +128,11 @@ namespace SyvaTro.DirectShowCIM
 
         public void Start()
         {
-            // Saving runs on a thread-pool thread. _CaptureThread is never set in the shown code,
-            // so Running, SignalToStop and WaitForStop only act once it has been assigned.
-            ThreadPool.QueueUserWorkItem(SaveFileWorkerThread);
+            // Saving runs on a background thread held in _CaptureThread, so Running, SignalToStop
+            // and WaitForStop act on it.
+            _CaptureThread = new Thread(SaveFileWorkerThread);
+            _CaptureThread.IsBackground = true;
+            _CaptureThread.Start();
         }
 
         public bool Running
@@ -313,6 +315,15 @@ namespace SyvaTro.DirectShowCIM
                 metaData.AppendLine(_SavedFrames.ToString());
                 metaData.Append("X-FPS: ");
                 metaData.AppendLine(30.0.ToString());
+                if (baseSize.Width != 0)
+                {
+                    metaData.Append("Downsample: ");
+                    metaData.AppendLine((baseSize.Width / actualImageSize.Width).ToString());
+                    metaData.Append("Base-Size: ");
+                    metaData.AppendLine(baseSize.ToString());
+                    metaData.Append("Origin: ");
+                    metaData.AppendLine(Point.Empty.ToString());
+                }
                 metaData.Append("X: ");
                 // The first header is a placeholder holding zero frames and the start time as end
                 // time; the long dash padding reserves room so the final header, with real values,
@@ -415,7 +426,7 @@ namespace SyvaTro.DirectShowCIM
                 metaData.AppendLine(_SavedFrames.ToString());
                 metaData.Append("X-FPS: ");
                 if (_SavedFrames > 1 && seconds > 0)
-                    metaData.AppendLine(((double)(_SavedFrames / seconds)).ToString());
+                    metaData.AppendLine(((double)(_SavedFrames / seconds)).ToString(NumberFormatInfo.InvariantInfo));
                 else
                     metaData.AppendLine("1.0");
                 if (baseSize.Width != 0)
@@ -615,7 +626,7 @@ namespace SyvaTro.DirectShowCIM
                                 // row first to give a top-down image. Each row is Width * 3 bytes
                                 // with no stride padding, which only fits widths whose row length
                                 // is a multiple of four.
-                                IntPtr line = (IntPtr)((int)pData + (count - y - 1) * stride);
+                                IntPtr line = new IntPtr(pData.ToInt64() + (long)(count - y - 1) * stride);
 
                                 Marshal.Copy(line, _ImageBuffer.GetBuffer(), y * stride, stride);
 
