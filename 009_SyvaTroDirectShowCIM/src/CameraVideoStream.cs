@@ -136,11 +136,12 @@ namespace SyvaTro.DirectShowCIM
                     }
                     if (bmp != null)
                     {
-                        // _Image is not truncated, so a smaller JPEG leaves stale bytes after it
-                        // and those bytes are read out too.
+                        // _Image is emptied first so only the new JPEG is read out.
+                        _Image.SetLength(0);
                         _Image.Seek(0, SeekOrigin.Begin);
                         bmp.Save(_Image, ImageFormat.Jpeg);
                         _Image.Seek(0, SeekOrigin.Begin);
+                        _Heading.SetLength(0);
                         _Heading.Seek(0, SeekOrigin.Begin);
 
                         StreamWriter sw = new StreamWriter(_Heading);
