@@ -1483,6 +1483,7 @@ namespace SyvaTro.DirectShowCIM
                             baseSize = new Size(2048, 1536);
                         }
                         // Fill header
+                        data.SetLength(0);
                         data.Capacity = size + 256;
                         data.Seek(0, SeekOrigin.Begin);
                         // StreamWriter uses UTF-8 without a BOM by default, so the "XXXX"
@@ -2145,9 +2146,7 @@ namespace SyvaTro.DirectShowCIM
                         stride = this.width * 3;
                         for (int index = 0; index < this.height; index++)
                         {
-                            // The cast to uint truncates the pointer to 32 bits, so this
-                            // arithmetic assumes a 32-bit process.
-                            IntPtr ofset = (IntPtr)((uint)imageBuffer + (this.height - 1 - index) * stride);
+                            IntPtr ofset = new IntPtr(imageBuffer.ToInt64() + (long)(this.height - 1 - index) * stride);
                             Marshal.Copy(ofset, (byte[])image.Buffer.GetBuffer(), index * stride, stride);
                         }
                         /// Use system time instead of SampleTime
@@ -2440,10 +2439,9 @@ namespace SyvaTro.DirectShowCIM
                         DateTime lastFrameTime = LastFrameTime;
                         if (state == FilterState.Running && _VideoSinkFilter == null)
                         {
-                            // This applies only before any frame of this clip. LastFrameTime
-                            // starts at MaxValue, so the addition here would overflow if this test
-                            // did not come first.
-                            if (lastFrameTime < FirstFrame && DateTime.Now > (lastFrameTime + noFrameTimeLimit))
+                            // This applies only before any frame since Start. LastFrameTime stays
+                            // at MaxValue until then, so the limit is counted from the loop start.
+                            if (lastFrameTime == DateTime.MaxValue && DateTime.Now > (lastFrame + noFrameTimeLimit))
                             {
                                 _logger.Error("{0}No frame within timelimit", _LogPrefix);
                                 break;
