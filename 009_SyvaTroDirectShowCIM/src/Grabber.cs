@@ -119,7 +119,7 @@ namespace SyvaTro.DirectShowCIM
                         {
                             // Source row heightMinusOne - i goes to destination row i, turning the
                             // bottom-up bitmap upright.
-                            IntPtr linestart = (IntPtr)((int)imagePointer + ((heightMinusOne - i) * widthbytes));
+                            IntPtr linestart = (IntPtr)(imagePointer.ToInt64() + ((long)(heightMinusOne - i) * widthbytes));
                             Marshal.Copy(
                               linestart,
                               _ImageBuffer.GetBuffer(),
