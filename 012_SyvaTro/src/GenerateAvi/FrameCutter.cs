@@ -105,6 +105,13 @@ namespace SyvaTro.GenerateAvi {
                             OutputMediaControl.Run();
                         }
                         _FrameCount++;
+                        // Holds the sample until SampleCallback has copied it out.
+                        if (!_FrameDone.WaitOne(5000))
+                        {
+                            _FrameReady.Reset();
+                            _logger.Error("Timeout in delivering frame");
+                            return -1;
+                        }
                     }
                     else
                     {
