@@ -112,7 +112,7 @@ namespace SyvaTro.GenerateAvi
                 bmi.Planes = 1;
                 bmi.BitCount = 24;
                 bmi.Compression = (int)TMVideoCompression.BI_RGB;
-                bmi.ImageSize = (bmi.BitCount / 8) * bmi.Width * bmi.Height;
+                bmi.ImageSize = (bmi.BitCount / 8) * bmi.Width * bitmapData.Height;
                 bmi.XPelsPerMeter = 0;
                 bmi.YPelsPerMeter = 0;
                 bmi.ClrUsed = 0;
@@ -164,6 +164,7 @@ namespace SyvaTro.GenerateAvi
                             frameBytes);
 
                         bm.UnlockBits(currentData);
+                        bm.Dispose();
                         iRead = frameBytes;
                     }
                     else if (contentType.Contains("bayer"))
