@@ -284,7 +284,7 @@ namespace SyvaTro.GenerateAvi
             if(match.Success)
             {
                 double newFPS;
-                if(double.TryParse(match.Groups[1].Value, out newFPS))
+                if(double.TryParse(match.Groups[1].Value, NumberStyles.Any, CultureInfo.InvariantCulture, out newFPS))
                 {
                     _FramesPrSecond = newFPS;
                 }
@@ -462,17 +462,28 @@ namespace SyvaTro.GenerateAvi
                 return false;
             }
             long currentPosition = _InputFile.Position;
-            if(_ContentLength<0 || _ContentLength>_InputFile.Length-currentPosition)
+            int headerSize = GetHeaderSize();
+            if(headerSize<=0)
             {
+                _InputFile.Seek(currentPosition, SeekOrigin.Begin);
                 return false;
             }
-            if(data.Capacity<_ContentLength)
-                data.Capacity = _ContentLength;
-            data.SetLength(_ContentLength);
-            var n_bytes = _InputFile.Read(data.GetBuffer(), 0, _ContentLength);
+            byte[] headerBytes = new byte[headerSize];
+            _InputFile.Read(headerBytes, 0, headerSize);
+            Match match = ContentLengthExpression.Match(System.Text.Encoding.UTF8.GetString(headerBytes));
+            int contentLength = match.Success ? int.Parse(match.Groups[1].Value) : 0;
+            if(contentLength<0 || contentLength>_InputFile.Length-_InputFile.Position)
+            {
+                _InputFile.Seek(currentPosition, SeekOrigin.Begin);
+                return false;
+            }
+            if(data.Capacity<contentLength)
+                data.Capacity = contentLength;
+            data.SetLength(contentLength);
+            var n_bytes = _InputFile.Read(data.GetBuffer(), 0, contentLength);
             data.Seek(0, SeekOrigin.Begin);
             _InputFile.Seek(currentPosition, SeekOrigin.Begin);
-            return n_bytes == _ContentLength;
+            return n_bytes == contentLength;
         }
 
         #endregion
