@@ -115,6 +115,16 @@ namespace SyvaTro.GenerateAvi.Tests
         }
 
         [Fact]
+        public void AClipWithACutShortFrameFailsItsConversion()
+        {
+            // The first frame holds only half its picture, as when the camera's write was cut short.
+            var frames = new[] { new byte[Width * Height * 3 / 2], new byte[Width * Height * 3] };
+            VideoMetadata metadata;
+
+            Assert.ThrowsAny<ArgumentException>(() => Convert(WriteTmClip("image/rgb", frames, 25), out metadata));
+        }
+
+        [Fact]
         public void BayerClipGivesTheColoursOfThePicture()
         {
             // Quadrants red, green / blue, grey (as R, G, B).

@@ -300,6 +300,7 @@ namespace SyvaTro.GenerateAvi
             catch (Exception ex)
             {
               _logger.ErrorException("Error creating video file", ex);
+              throw;
                 
             }
 
