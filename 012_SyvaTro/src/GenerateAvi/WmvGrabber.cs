@@ -71,9 +71,9 @@ namespace SyvaTro.GenerateAvi
 
 
                     CopyMemory(this._Image.MIplImage.imageData, s, Size);
-                    // Flip code -1 mirrors both axes, turning a bottom-up DIB frame upright and
-                    // un-mirrored in one step.
-                    Emgu.CV.CvInvoke.cvFlip(_Image.Ptr, IntPtr.Zero, -1);
+                    // Flip code 0 flips around the horizontal axis, turning a bottom-up DIB frame
+                    // upright without mirroring it.
+                    Emgu.CV.CvInvoke.cvFlip(_Image.Ptr, IntPtr.Zero, 0);
 
                     _Output.AppendNewFrame(_Image, true);
                 }
