@@ -7,12 +7,12 @@ namespace SyvaTro.Video
     public static class StreamExtensions
     {
         /// <summary>
-        /// Read may return fewer bytes than requested; any bytes not read are left as zero.
+        /// Reads until count bytes arrive or the stream ends; any bytes not read are left as zero.
         /// </summary>
         public static byte[] ReadBytes(this Stream s, int count)
         {
             var data = new byte[count];
-            s.Read(data, 0, count);
+            for (int read = 0, n; read < count && (n = s.Read(data, read, count - read)) > 0; read += n) { }
             return data;
         }
 
@@ -20,7 +20,7 @@ namespace SyvaTro.Video
         {
             s.Seek(offset, SeekOrigin.Begin);
             var data = new byte[count];
-            s.Read(data, 0, count);
+            for (int read = 0, n; read < count && (n = s.Read(data, read, count - read)) > 0; read += n) { }
             return data;
         }
 
