@@ -209,7 +209,7 @@ namespace SyvaTro.ImageProcessing
 		[DataMember]
 		public KeyFrameIdentifiers FrameID { get; set; }
 		/// <summary>
-		/// Ticks relative to impact
+		/// Ticks from the clip's start (VideoMetadataHelper shifts the offsets relative to impact by the impact)
 		/// </summary>
 		[DataMember]
 		public long FrameOffset { get; set; }

@@ -8,17 +8,17 @@ namespace SyvaTro.ImageProcessing
 	public static class VideoMetadataHelper
 	{
 		/// <summary>
-		/// Returns offset unchanged, so impact is ignored.
+		/// Returns offset shifted by impact.
 		/// </summary>
 		public static long KeyframeValue(long impact, long offset)
 		{
-			return offset;
+			return impact + offset;
 		}
 
 		/// <summary>
-		/// Offsets are in ticks of 100 ns. Address at -9500000 is 0.95 s before impact. The first
-		/// argument is ignored, so these values are not shifted by the actual impact time, and the
-		/// clamp compares them with lastFrame's offset from start.
+		/// Offsets are in ticks of 100 ns. Address at -9500000 is 0.95 s before impact. These values
+		/// are shifted by the actual impact time, and the clamp compares them with lastFrame's
+		/// offset from start.
 		/// </summary>
 		public static KeyFrame[] InitializeKeyframes(DateTime startTime, DateTime impactTime, DateTime lastFrame)
 		{
