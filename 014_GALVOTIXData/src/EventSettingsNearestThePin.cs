@@ -61,13 +61,12 @@ namespace GALVOTIX.Data
             Point3DT pA = GetCorrectPoint(strokeA);
             Point3DT pB = GetCorrectPoint(strokeB);
 
-            float PinDistanceA = GetPinDistanceSquared(pA);
-            float PinDistanceB = GetPinDistanceSquared(pB);
+            float PinDistanceA = GetPinDistance(pA);
+            float PinDistanceB = GetPinDistance(pB);
 
-            // This compares squared distances against the squared threshold, not the plain
-            // difference in distance. At 10 m and 10.5 m the squares differ by 10.25, so the tie
-            // band depends on how far the shots are from the pin.
-            return Math.Abs(PinDistanceA - PinDistanceB) < rankingThreshold * rankingThreshold; 
+            // This compares the plain difference in distance against the threshold, so the tie
+            // band does not depend on how far the shots are from the pin.
+            return Math.Abs(PinDistanceA - PinDistanceB) < rankingThreshold; 
 
         }
 
