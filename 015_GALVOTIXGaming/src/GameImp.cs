@@ -70,6 +70,7 @@ namespace GALVOTIX.Gaming
 
             this.gameControl = gameControl;
             this.gameControl.GameUpdateEvent += new GameControl.UpdateHandler(Update);
+            isInitialized = true;
 
             return true;
         }
@@ -133,7 +134,7 @@ namespace GALVOTIX.Gaming
 
         public bool IsAborted
         {
-            get { return (isInitialized && !isPaused); }
+            get { return (isInitialized && gameControl == null); }
         }
 
         public bool IsFinished
