@@ -74,5 +74,27 @@ namespace GALVOTIX.Gaming.Tests
                 Assert.Equal(240f, EventManager.Instance.CurrentEventSettings.GetStrokeValue(EventManager.Instance.GetBestStrokeForGroup(System.Guid.Empty)));
             }
         }
+
+        [Fact]
+        public void TheSyvatroGameShowsTheDistanceToThePinOfAScoringShot()
+        {
+            EventSettingsNearestThePin settings = new EventSettingsNearestThePin();
+            settings.DistanceToPin = 100;
+            settings.ShotsPerPlayer = 2;
+            using (ContestGame contest = new ContestGame(new TheSyvatroGame(), settings, "Ann"))
+            {
+                var ann = contest.Players[0];
+                LiveInfoPanelBase panel = (LiveInfoPanelBase)RMLogic.Instance.GuiManager.GetControl("liveinfopanel");
+                System.Func<string, object> shown = field => typeof(LiveInfoPanelBase).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+
+                // 30 m short of the pin, off the green: no distance.
+                contest.Play(ann, 70, 0);
+                Assert.Equal("NA", shown("text"));
+                // 4 m short and 3 m right, on the green: 5 m to the pin, shown in whole yards (the default unit).
+                contest.Play(ann, 96, 3);
+                Assert.Equal("To Pin", shown("caption"));
+                Assert.Equal("5yd", shown("text"));
+            }
+        }
     }
 }

@@ -79,9 +79,9 @@ namespace GALVOTIX.Gaming.Games
             // Get the Best Stroke and set Flag in Engine to it's position
             Stroke bestStroke = m.GetBestStrokeForGroup(m.GetFirstPlayerGroup(currentPlayer));
             
-            // The group flag is shown only when the group has a best stroke; otherwise it is
+            // The group flag is shown only when the group has a best stroke with a landing point; otherwise it is
             // hidden, so the flag from an earlier group does not stay on the course.
-            if (bestStroke != null)
+            if (bestStroke != null && GetCorrectPoint(bestStroke) != null)
             {
                 // This position follows the ranking field of the event and is null for any field
                 // other than total or flat distance.
@@ -147,11 +147,12 @@ namespace GALVOTIX.Gaming.Games
                 float pinDistance = GetPinDistance(stroke);
 
                 string pinDistanceResult = GetValueStringToDisplay(pinDistance, "TotalCarryR");
+                this.LiveInfoPanel.DisplayText("To Pin", pinDistanceResult);
 
                 // Show Flag on best shot for player
                 // Get the Best Stroke and set Flag in Engine to it's position
                 Stroke bestStroke = m.GetBestStrokeForGroup(m.GetFirstPlayerGroup(currentPlayer));
-                if (bestStroke != null)
+                if (bestStroke != null && GetCorrectPoint(bestStroke) != null)
                 {
                     Point3DT driveEnd = GetCorrectPoint(bestStroke);
                     gameControl.Engine.Logic.Events.TriggerEvent("CONTEST_GROUP_FLAG_POSITION", new Vector3(driveEnd.Xf, driveEnd.Yf, driveEnd.Zf));
