@@ -142,6 +142,12 @@ namespace GALVOTIX.Gaming.StateHandling
                 // delete the state
                 this.States.Remove(toRemove);
 
+                // if the given state is the start state -> fall back to the first remaining state
+                if (this.startState == toRemove)
+                {
+                    this.startState = this.States.Count > 0 ? this.States[0] : null;
+                }
+
                 // if the given state is also the end state -> set end-state to null
                 // such that the state machine continues to run
                 if (this.endState == toRemove)
@@ -268,9 +274,8 @@ namespace GALVOTIX.Gaming.StateHandling
         /// <param name="s">End state to be reached to trigger termination</param>
         public void SetEndState(State s)
         {
-            // Passing null fails HasState, so null can never be set here even though the summary
-            // describes it.
-            if (!this.isRunning && HasState(s))
+            // Passing null clears the end state, as the summary describes.
+            if (!this.isRunning && (s == null || HasState(s)))
             {
                 this.endState = s;
             }
@@ -838,11 +843,11 @@ namespace GALVOTIX.Gaming.StateHandling
             bool ret = true;
             foreach(State state in States)
             {
-                // A state counts as unreachable when no transition leads into it, which includes
-                // the start state when nothing leads back to it. The throwException flag is never
+                // A state counts as unreachable when no transition leads into it, except the
+                // start state, which is entered directly. The throwException flag is never
                 // used.
                 List<Transition> tl = GetAllTransitionsTo(state);
-                if (tl == null)
+                if (tl == null && state != this.startState)
                 {
                     s += "\r\n" + state.Name + " is unreachable!";
                     ret = false;
