@@ -13,8 +13,8 @@ namespace GALVOTIX.Gaming.StateHandling
         private StateValueChangeHandler onValueChanged;
 
         /// <summary>
-        /// For reference types the default is null, so the first SetValue on a value built without
-        /// an initial value throws on CompareTo.
+        /// For reference types the default is null until the first SetValue on a value built without
+        /// an initial value.
         /// </summary>
         private T value = default(T);
         private string name;
@@ -52,7 +52,7 @@ namespace GALVOTIX.Gaming.StateHandling
         {
             // Equality is decided by CompareTo, not Equals, so values that compare as 0 raise no
             // event.
-            if (value.CompareTo(newVal) != 0)
+            if (value == null ? newVal != null : value.CompareTo(newVal) != 0)
             {
                 this.value = newVal;
                 if (onValueChanged != null)
