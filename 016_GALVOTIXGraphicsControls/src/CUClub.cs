@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Globalization;
 
 using GALVOTIX.Data.Storage;
 
@@ -144,7 +145,7 @@ namespace GALVOTIX.Graphics.Controls
         {
             if (!propertyGrid1.Visible)
             {
-               propertyGrid1.ResetSelectedProperty();
+               propertyGrid1.SelectedObject = club;
                propertyGrid1.Visible = true;
                propertyGrid1.BringToFront();
                propertyGrid1.Focus();
@@ -259,7 +260,10 @@ namespace GALVOTIX.Graphics.Controls
                         // empty dictionary yields an empty string.
                         if (column.DataType == typeof(int) ||
                           column.DataType == typeof(double))
+                        {
                             condition = "AND {0} = {1}";
+                            val = Double.Parse(val, CultureInfo.CurrentCulture).ToString("R", CultureInfo.InvariantCulture);
+                        }
                         else
                             val = val.Replace("'", "''");
 
