@@ -142,6 +142,8 @@ namespace GALVOTIX.Graphics.Controls
             cb.Items.Clear();
             foreach (System.Data.DataRow row in templatesTable.Rows)
             {
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                    continue;
                 object o = row[columnName];
                 if (o != null)
                 {
