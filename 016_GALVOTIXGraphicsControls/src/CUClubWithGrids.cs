@@ -890,7 +890,9 @@ namespace GALVOTIX.Graphics.Controls
                             // The value is re-emitted with the invariant culture because the
                             // RowFilter parser only reads a dot as the decimal separator. A loft
                             // of 10.5 must reach the expression as "10.5".
-                            double varValueDouble = double.Parse(varValue);
+                            double varValueDouble;
+                            if (!double.TryParse(varValue, NumberStyles.Float, CultureInfo.InvariantCulture, out varValueDouble))
+                                varValueDouble = double.Parse(varValue);
                             varValue = varValueDouble.ToString(CultureInfo.InvariantCulture);
                         }
 
