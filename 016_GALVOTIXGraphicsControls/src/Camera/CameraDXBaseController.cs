@@ -78,6 +78,7 @@ namespace GALVOTIX.Graphics.Controls.Camera
         protected string cameraFriendlyName;
 
         IntPtr m_ipBuffer = IntPtr.Zero;
+        private readonly object m_bufferLock = new object();
 
         protected readonly BackgroundWorker bwPropertyPage = new BackgroundWorker();
 
@@ -429,8 +430,12 @@ namespace GALVOTIX.Graphics.Controls.Camera
             }
             catch
             {
-                Marshal.FreeCoTaskMem(m_ipBuffer);
-                m_ipBuffer = IntPtr.Zero;
+                lock (m_bufferLock)
+                {
+                    m_WantOne = false;
+                    Marshal.FreeCoTaskMem(m_ipBuffer);
+                    m_ipBuffer = IntPtr.Zero;
+                }
             }
 
             return m_ipBuffer;
@@ -1040,6 +1045,8 @@ namespace GALVOTIX.Graphics.Controls.Camera
             // This runs on the streaming thread for every frame. Only the first frame after Click
             // sets m_WantOne is copied, and the flag is cleared before Set so that later frames
             // skip the copy.
+            lock (m_bufferLock)
+            {
             if (m_WantOne)
             {
                 m_WantOne = false;
@@ -1050,9 +1057,10 @@ namespace GALVOTIX.Graphics.Controls.Camera
                     // Abs(m_stride) * m_videoHeight, for example 4800 * 1200 = 5,760,000 bytes.
                     // The two agree only while the connected format matches what SaveSizeInfo
                     // stored.
-                    CopyMemory(m_ipBuffer, pBuffer, BufferLen);
+                    CopyMemory(m_ipBuffer, pBuffer, Math.Min(BufferLen, Math.Abs(m_stride) * m_videoHeight));
                 }
                 m_PictureReady.Set();
+            }
             }
             return 0;
         }
@@ -1401,12 +1409,12 @@ namespace GALVOTIX.Graphics.Controls.Camera
                 this.bmpTakePicture = new System.Drawing.Bitmap(Width, Height);
             }
 
+            Bitmap bmpTmpPicture = new System.Drawing.Bitmap(bmpTakePicture);
+
             //clean up
             Marshal.FreeCoTaskMem(ip);
             if (ip == m_ipBuffer)
                 m_ipBuffer = IntPtr.Zero;
-
-            Bitmap bmpTmpPicture = (Bitmap)bmpTakePicture.Clone();
 
             try
             {
