@@ -46,6 +46,7 @@ namespace GALVOTIX.Graphics.Controls
         private ManualResetEvent m_PictureReady;
         private bool m_WantOne = false;
         private IntPtr m_ipBuffer = IntPtr.Zero;
+        private readonly object m_bufferLock = new object();
         private int m_videoWidth;
         private int m_videoHeight;
         private int m_stride;
@@ -398,6 +399,10 @@ namespace GALVOTIX.Graphics.Controls
                 // Cleared so that FindPropertyWindow does not take this handle's fast path after
                 // the window has gone.
                 hWndCamPropDlg = IntPtr.Zero;
+                hWndExposureSlider = IntPtr.Zero;
+                hWndExposureAuto = IntPtr.Zero;
+                hWndOKButton = IntPtr.Zero;
+                hWndCamPropDlgParentCtrl = IntPtr.Zero;
                 bwPropertyPage.ReportProgress(100, PropertyPageState.CLOSED);
             }
             catch (Exception ex)
@@ -419,6 +424,10 @@ namespace GALVOTIX.Graphics.Controls
                 e.Cancel = true;
                 
                 hWndCamPropDlg = IntPtr.Zero;
+                hWndExposureSlider = IntPtr.Zero;
+                hWndExposureAuto = IntPtr.Zero;
+                hWndOKButton = IntPtr.Zero;
+                hWndCamPropDlgParentCtrl = IntPtr.Zero;
                 bwPropertyPage.ReportProgress(100, PropertyPageState.ERROR);
             }
         }
@@ -1511,7 +1520,7 @@ namespace GALVOTIX.Graphics.Controls
                 bmpTakePicture = new Bitmap(this.Width, this.Height);
             }
 
-            Marshal.FreeCoTaskMem(ipBitmap);
+            // ipBitmap is m_ipBuffer; ReleasePictureBuffer frees it once the bitmap is released.
             
             // The clone is the object handed back; bmpTakePicture is disposed just after, so the
             // two must not be the same instance.
@@ -1692,8 +1701,12 @@ namespace GALVOTIX.Graphics.Controls
             {
                 // Any failure, including the timeout thrown above, frees the buffer, so the caller
                 // sees IntPtr.Zero rather than an exception.
-                Marshal.FreeCoTaskMem(m_ipBuffer);
-                m_ipBuffer = IntPtr.Zero;
+                lock (m_bufferLock)
+                {
+                    m_WantOne = false;
+                    Marshal.FreeCoTaskMem(m_ipBuffer);
+                    m_ipBuffer = IntPtr.Zero;
+                }
             }
             return (m_ipBuffer);
         }
@@ -1724,6 +1737,8 @@ namespace GALVOTIX.Graphics.Controls
                 ErrorManager.LogDebug(log, "SetupGraph", "Source Filter Added.");
                 ErrorManager.LogDebug(log, "SetupGraph", "HR [AddSourceFilterForMoniker] = " + hr);
                 DsError.ThrowExceptionForHR(hr);
+
+                m_pinStill = DsFindPin.ByCategory(capFilter, PinCategory.Still, 0);
 
                 // Its possible that the still pin isnt available, if so - force it
                 if (m_pinStill == null)
@@ -2154,6 +2169,8 @@ namespace GALVOTIX.Graphics.Controls
         /// </summary>
         int ISampleGrabberCB.BufferCB(double SampleTime, IntPtr pBuffer, int BufferLen)
         {
+            lock (m_bufferLock)
+            {
             if (m_WantOne)
             {
                 // Cleared before the copy so that only one frame is taken per request, even though
@@ -2165,13 +2182,14 @@ namespace GALVOTIX.Graphics.Controls
                 //
                 if (m_ipBuffer != IntPtr.Zero)
                 {
-                    CopyMemory(m_ipBuffer, pBuffer, BufferLen);
+                    CopyMemory(m_ipBuffer, pBuffer, Math.Min(BufferLen, Math.Abs(m_stride) * m_videoHeight));
                 }
 
                 //
                 // This semaphore causes Click() (which is waiting in a loop) to continue processing
                 //
                 m_PictureReady.Set();
+            }
             }
 
             return 0;
