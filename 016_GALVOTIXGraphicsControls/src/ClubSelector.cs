@@ -165,6 +165,10 @@ namespace GALVOTIX.Graphics.Controls
 
             this.icons = new Icon[clubs.Length];
             this.ClubStrokeCount = new int[clubs.Length];
+            if (this.selectedClub >= clubs.Length)
+            {
+                this.selectedClub = 0;
+            }
 
             for (int i = 0; i < clubs.Length; i++)
             {
