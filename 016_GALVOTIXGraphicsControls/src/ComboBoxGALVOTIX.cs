@@ -234,6 +234,7 @@ namespace GALVOTIX.Graphics.Controls
         /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
+            base.OnHandleCreated(e);
             popupHelper.AssignHandle(Handle);
         }
 
@@ -260,12 +261,16 @@ namespace GALVOTIX.Graphics.Controls
 
         private void popupHelper_PopupClosed(object sender, PopupClosedEventArgs e)
         {
+            if (panelShown)
+                NotifyFloatingBoxHidden();
             panelShown = false;
             closedByHelper = true;
         }
 
         private void popupHelper_PopupCancel(object sender, PopupCancelEventArgs e)
         {
+            if (panelShown)
+                NotifyFloatingBoxHidden();
             panelShown = false;
             closedByHelper = true;
         }
@@ -731,16 +736,13 @@ namespace GALVOTIX.Graphics.Controls
         public void CloseFloatingBox()
         {
             if (panelShown)
-            {
                 floatingListBox.Close();
-                NotifyFloatingBoxHidden();
-            }
         }
 
         private void NotifyFloatingBoxShown()
         {
             // Captured when shown and reused by the hidden notice, which reports the same bounds.
-            floatingListBounds = Screen.GetBounds(floatingListBox);
+            floatingListBounds = floatingListBox.Bounds;
 
             if (floatingWindowShown != null)
                 floatingWindowShown(this, new FloatingWindowEventArgs(floatingListBounds));
