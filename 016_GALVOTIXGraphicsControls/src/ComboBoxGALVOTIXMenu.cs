@@ -81,6 +81,7 @@ namespace GALVOTIX.Graphics.Controls
 		/// </summary>
 		protected override void OnHandleCreated(EventArgs e)
 		{
+			base.OnHandleCreated(e);
 			popupHelper.AssignHandle(Handle);
 		}
 
@@ -97,12 +98,16 @@ namespace GALVOTIX.Graphics.Controls
 		/// </summary>
 		private void popupHelper_PopupClosed(object sender, PopupClosedEventArgs e)
 		{
+			if (panelShown)
+				NotifyFloatingBoxHidden();
 			panelShown = false;
 			closedByHelper = true;
 		}
 
 		private void popupHelper_PopupCancel(object sender, PopupCancelEventArgs e)
 		{
+			if (panelShown)
+				NotifyFloatingBoxHidden();
 			panelShown = false;
 			closedByHelper = true;
 		}
@@ -522,7 +527,6 @@ namespace GALVOTIX.Graphics.Controls
 			if (panelShown)
 			{
 				floatingListBox.Close();
-				NotifyFloatingBoxHidden();
 				panelShown = false;
 			}
 		}
@@ -534,7 +538,7 @@ namespace GALVOTIX.Graphics.Controls
 		/// </summary>
 		private void NotifyFloatingBoxShown()
 		{
-			floatingListBounds = Screen.GetBounds(floatingListBox);
+			floatingListBounds = floatingListBox.Bounds;
 			if (OnFloatingWindowShown != null)
 				OnFloatingWindowShown(this, new FloatingWindowEventArgs(floatingListBounds));
 			SendClick("Open", string.Empty);
