@@ -542,6 +542,7 @@ namespace GALVOTIX.Graphics.Controls
             SizeF metricssize = g.MeasureString(metrics_Str, metrics_font);
             SizeF numbersize = g.MeasureString(number_Str, number_font);
             SizeF numbersize2 = g.MeasureString(number_additional_Str, metrics_font);
+            g.Dispose();
             int title_height = Convert.ToInt32(titlesize.Height);
             boxSize = this.Size;
             // The value box sits under the title strip: it is shortened and pushed down by the
@@ -620,9 +621,9 @@ namespace GALVOTIX.Graphics.Controls
         private bool ClickOnSoundSwitch(int x, int y)
         {
             // The hit area matches the rectangle where OnPaint draws the sound icon, inset by the
-            // border corner radius. It relies on the static imgSoundOff having loaded, and a null
-            // image throws here.
-            if (x > this.Width - (border.CornerRadius + imgSoundOff.Width) && x < this.Width - border.CornerRadius && y > this.Height - (border.CornerRadius + imgSoundOff.Height) && y < this.Height - border.CornerRadius)
+            // border corner radius. It relies on the static imgSoundOff having loaded; with no
+            // image, no click counts as a hit.
+            if (imgSoundOff != null && x > this.Width - (border.CornerRadius + imgSoundOff.Width) && x < this.Width - border.CornerRadius && y > this.Height - (border.CornerRadius + imgSoundOff.Height) && y < this.Height - border.CornerRadius)
                 return true;
 
             return false;
@@ -634,7 +635,7 @@ namespace GALVOTIX.Graphics.Controls
         private bool ClickOnQuickUnitChange(int x /* of click */, int y /* of click */)
         {
             // The click band is as tall as the sound icon, starting at the unit text's top-left.
-            if (x > metrics_Pointf.X && x < this.Width - border.CornerRadius && y > metrics_Pointf.Y && y < metrics_Pointf.Y + imgSoundOff.Height)
+            if (imgSoundOff != null && x > metrics_Pointf.X && x < this.Width - border.CornerRadius && y > metrics_Pointf.Y && y < metrics_Pointf.Y + imgSoundOff.Height)
                 return true;
             return false;
         }
@@ -781,6 +782,11 @@ namespace GALVOTIX.Graphics.Controls
             g.FillPath(fillbrush, gpFill);
             g.Clip = oldClip;
             e.Graphics.DrawPath(penbox, gpFill);
+            fillbrush.Dispose();
+            penbox.Dispose();
+            gpFill.Dispose();
+            newClip.Dispose();
+            oldClip.Dispose();
 
             if (!this.Hidden)
                 border.DrawBorder(g, this.Enabled);
@@ -791,6 +797,7 @@ namespace GALVOTIX.Graphics.Controls
             formatflush1.LineAlignment = StringAlignment.Center;
          
             GALVOTIXTypes.DrawShadowedText(g, title_Str, title_font, title_Pointf, Brushes.White, Brushes.Black, formatflush1);
+            formatflush1.Dispose();
 
             Brush brushmetrics = Brushes.White;
             if (!isStandardUnit)
