@@ -107,7 +107,8 @@ namespace GALVOTIX.Graphics.Controls
             }
             else
             {
-                this.mySeriesList.Clear();
+                if (this.mySeriesList != this.SeriesList)
+                    this.mySeriesList.Clear();
                 // Single selection offers only series that have a nonzero
                 // CountIsHistorical(false).
                 this.mySeriesList = SeriesList.FindAll(s => s.CountIsHistorical(false) > 0);
@@ -415,7 +416,7 @@ namespace GALVOTIX.Graphics.Controls
                     // Subtract the left arrow first. E.g. X = 100 with FirstButton 2 gives 2 +
                     // (100 - 30) / 60 = 3.
                     int index = FirstButton + (e.X - arrowW) / sW;
-                    if (index < numberOfSeries)
+                    if (index < this.listLength())
                     {
                         if (!this.multiSelect)
                             SelectSeries(index);
@@ -441,8 +442,8 @@ namespace GALVOTIX.Graphics.Controls
             {
                 int index;
                 // Without arrows, buttons start at x = 0.
-                index = e.X / sW;
-                if (index < numberOfSeries)
+                index = FirstButton + e.X / sW;
+                if (index < this.listLength())
                 {
                     if (!this.multiSelect)
                         this.SelectSeries(index);
@@ -613,9 +614,9 @@ namespace GALVOTIX.Graphics.Controls
                 for (int j = 0; j < tabBitmap_selected.Height; j++)
                 {
                     int g = i;
-                    // Green fades from 255 by one step per column. Widths above 256 make it
-                    // negative, which Color.FromArgb rejects.
-                    tabBitmap_selected.SetPixel(i, j, Color.FromArgb(0, 255 - g, 0));
+                    // Green fades from 255 by one step per column. Columns past 255 stay at
+                    // zero.
+                    tabBitmap_selected.SetPixel(i, j, Color.FromArgb(0, Math.Max(0, 255 - g), 0));
                 }
             }
         }
