@@ -48,6 +48,20 @@ namespace GALVOTIX.Graphics.Controls
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Font font = button.Font;
+                button.Dispose();
+                if (font != null)
+                {
+                    font.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
         public override object Clone()
         {
             // Only the label carries over; the constructor rebuilds the rest, so each row gets its
