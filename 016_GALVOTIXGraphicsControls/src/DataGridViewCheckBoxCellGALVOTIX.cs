@@ -70,6 +70,9 @@ namespace GALVOTIX.Graphics.Controls
                 bmpGUIg.DrawLine(penBlue, p1, p2);
                 bmpGUIg.DrawLine(penBlue, p2, p3);
             }
+            rcPath.Dispose();
+            rcPath2.Dispose();
+            bmpGUIg.Dispose();
         }
 
         protected override void
