@@ -355,11 +355,12 @@ namespace GALVOTIX.Graphics.Controls
             if (e.ScrollOrientation == ScrollOrientation.VerticalScroll)
             {
                 int newPosition=0;	
-                // Steps through visible rows from row 0, once per index below the first displayed
-                // row, so the custom scrollbar follows scrolling done by the grid itself.
+                // Counts the visible rows above the first displayed row, so the custom scrollbar
+                // follows scrolling done by the grid itself.
                 for ( int index = 0; index < dataGridView.FirstDisplayedScrollingRowIndex; ++index ) 
                 {
-                    newPosition = dataGridView.Rows.GetNextRow( newPosition, DataGridViewElementStates.Visible );
+                    if ( dataGridView.Rows[ index ].Visible )
+                        ++newPosition;
                 }
             
 	            vScrollBar1.Position = newPosition;
@@ -378,7 +379,7 @@ namespace GALVOTIX.Graphics.Controls
             myTable.Rows.Add(myTable.NewRow());
             
             // Takes the last visible row to be the new one and makes its first column current.
-            dataGridView.CurrentCell = dataGridView[0, dataGridView.Rows.GetRowCount(DataGridViewElementStates.Visible) - 1];
+            dataGridView.CurrentCell = dataGridView[0, dataGridView.Rows.GetLastRow(DataGridViewElementStates.Visible)];
             // A single space rather than an empty string, so the new row doesn't meet the
             // empty-value checks in cellValidating and cellEndEdit before anything is typed.
             dataGridView.CurrentCell.Value = " ";
@@ -397,6 +398,7 @@ namespace GALVOTIX.Graphics.Controls
         // Event for when edit button is clicked.
         void edit_Click(object sender, System.EventArgs e)
         {
+            addflag = false;
             enterEditMode(false);
         }
 
