@@ -92,6 +92,7 @@ namespace GALVOTIX.Graphics.Controls
                    g.DrawString(glyph, fontGlyph, brushChecked, center, format);
                }
            }
+           g.Dispose();
         }
 		#endregion
 
