@@ -497,7 +497,11 @@ namespace GALVOTIX.Graphics.Controls.EventControls
             EventManager em = EventManager.Instance;
             EventListProvider elp = em.EventListProvider;
 
-            // Requires a current event; with none, this throws before anything is saved.
+            // Requires a current event; with none, nothing is saved.
+            if (em.CurrentEvent == null)
+            {
+                return;
+            }
             Guid eventGuid = em.CurrentEvent.Guid;
             User player = null;
 
@@ -555,7 +559,7 @@ namespace GALVOTIX.Graphics.Controls.EventControls
                 }
                 else
                 {
-                    player.GroupGuid = newGroup.GroupGuid;
+                    player.GroupGuid = SelectedGroupName.Trim() != "" ? newGroup.GroupGuid : Guid.Empty;
                     player.GroupName = SelectedGroupName;
 
                     newGroup.GroupName = SelectedGroupName;
