@@ -141,7 +141,7 @@ namespace GALVOTIX.Graphics.Controls
             UserManager currentUserUserManager = Context.Instance.UserManager;
             EventManager eventManage = EventManager.Instance;
             EventListProvider provider = eventManage.EventListProvider;
-            Guid currentEventGuid = eventManage.CurrentEvent.Guid;
+            Guid currentEventGuid = eventManage.CurrentEvent != null ? eventManage.CurrentEvent.Guid : Guid.Empty;
             
             // Get the user we want to edit (from the userManager of the player who is currently logged in).
             currentUserUserManager.SetCurrentPlayer(playerToEdit);
@@ -196,6 +196,13 @@ namespace GALVOTIX.Graphics.Controls
                 // required.
                 this.provider.PersistList(currentUserUserManager.CurrentUser.Guid,
                                      currentUserUserManager.PlayerList);
+            }
+
+            // Without a current event there is no event membership to update.
+            if (eventManage.CurrentEvent == null)
+            {
+                UpdateComboboxes(true);
+                return;
             }
 
             // set the new profile group
