@@ -256,6 +256,10 @@ namespace GALVOTIX.Graphics.Controls
         {
             float xPoint = 0, yPoint = 0;
             Color pathColor = stroke.StrokeSeries.SeriesGUI.ActualColor;
+            if (context == null)
+            {
+                return;
+            }
             float radius = (float)context.FootballCalibrationToolset.BallLocationPoint3D.BallRadium;
 
             //The point is over the Goal.
