@@ -123,6 +123,7 @@ namespace GALVOTIX.Graphics.Controls
         private void EventPlayerEditButtonOk_Click(object sender, EventArgs e)
         {
             ActivateControl(eventPlayerEditCtrl, false);
+            gridView.DataGridView.DataSource = null;
             SetupGridView();
         }
 
