@@ -42,6 +42,8 @@ namespace GALVOTIX.Graphics.Controls
 
         void popupHelper_PopupClosed(object sender, PopupClosedEventArgs e)
         {
+            if (panelShown)
+                NotifyFloatingBoxHidden();
             panelShown = false;
             // The helper closes the popup before the button's Click arrives. This flag lets
             // buttonImage1_Click skip reopening the panel on that same tap.
@@ -50,6 +52,8 @@ namespace GALVOTIX.Graphics.Controls
 
         void popupHelper_PopupCancel(object sender, PopupCancelEventArgs e)
         {
+            if (panelShown)
+                NotifyFloatingBoxHidden();
             panelShown = false;
             closedByHelper = true;
         }
@@ -222,9 +226,9 @@ namespace GALVOTIX.Graphics.Controls
         private Rectangle floatingListBounds = Rectangle.Empty;
         private void NotifyFloatingBoxShown()
         {
-            // Screen.GetBounds(Control) gives the bounds of the display holding the panel. The
+            // The panel is positioned first, so these are the on-screen bounds of the list. The
             // same value is passed again when the panel is hidden.
-            floatingListBounds = Screen.GetBounds(floatingBox);
+            floatingListBounds = new Rectangle(this.GetLocationAndSetSize(), floatingBox.Size);
             if (OnFloatingWindowShown != null)
                 OnFloatingWindowShown(this, new FloatingWindowEventArgs(floatingListBounds));
         }
