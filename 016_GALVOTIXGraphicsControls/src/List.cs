@@ -78,8 +78,10 @@ namespace GALVOTIX.Graphics.Controls
 
         private int GetFontHeight()
         {
-            System.Drawing.Graphics g = this.CreateGraphics();
-            return (int)(g.MeasureString("T", this.Font).Height);
+            using (System.Drawing.Graphics g = this.CreateGraphics())
+            {
+                return (int)(g.MeasureString("T", this.Font).Height);
+            }
         }
 
         protected void FireSelectionChanged()
@@ -108,10 +110,13 @@ namespace GALVOTIX.Graphics.Controls
 
         protected override void OnCreateControl()
         {
-            listBox = new System.Windows.Forms.ListBox();
-            for (int i = 0; i < 10; i++)
+            if (listBox == null)
             {
-                listBox.Items.Add("Hummer test " + i);
+                listBox = new System.Windows.Forms.ListBox();
+                for (int i = 0; i < 10; i++)
+                {
+                    listBox.Items.Add("Hummer test " + i);
+                }
             }
             base.OnCreateControl();
         }
@@ -173,7 +178,7 @@ namespace GALVOTIX.Graphics.Controls
         {
             // Snaps the height to whole lines. Setting Height raises Resize again whenever the
             // value changes.
-            this.Height = VisibleLinesCount() * GetFontHeight() + this.Padding.Top + 4;
+            this.Height = VisibleLinesCount() * (GetFontHeight() + this.Padding.Top) + this.Padding.Top + 4;
             this.Invalidate();
             base.OnResize(e);
         }
