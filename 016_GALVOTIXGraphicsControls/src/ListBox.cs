@@ -344,6 +344,10 @@ namespace GALVOTIX.Graphics.Controls
             // a height of 100. Changing Height re-enters OnResize.
             this.Height = (int)(visibleLines * this.GetFontHeight()) + 4;
 
+            // Measuring the font creates the handle, which raises Load and so makes the scroll
+            // bar; a resize before that (e.g. while hidden) has no bar to place yet.
+            if (this.scrollBar == null)
+                return;
             this.scrollBar.Left = this.Width - scrollBar.Width;
             this.scrollBar.Height = this.Height;
             this.scrollBar.position_min = 0;
