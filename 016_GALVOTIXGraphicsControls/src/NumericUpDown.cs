@@ -11,9 +11,9 @@ namespace GALVOTIX.Graphics.Controls
     {
         /// <summary>
         /// Size in pixels of each step button; FixSizes sizes the control and text box from it,
-        /// e.g. 40 with a corner radius of 5 gives a minimum height of 2*40 + 2*5 = 90.
+        /// e.g. 60 with a corner radius of 5 gives a minimum height of 2*60 + 2*5 = 130.
         /// </summary>
-        private readonly int upDownButtonSide = 40;
+        private readonly int upDownButtonSide = 60;
         private double maximunValue = 100;
         private double minimunValue = -100;
         private double increment = 1;
