@@ -38,6 +38,8 @@ namespace GALVOTIX.Graphics.Controls
 		
 		private bool			bLastVisibleSensorState = false;
 		private bool			bLastVisibleRelevel = false;
+		
+		private Image			imgLogo = null;
 		#endregion VARIABLES
 		#region CONTROLS
 		private System.ComponentModel.IContainer components;
@@ -430,7 +432,9 @@ namespace GALVOTIX.Graphics.Controls
 			try
 			{
 				// Any failure to load the file falls back to the stop-state image.
-				picIcon.Image=Image.FromFile(Context.Instance.WorkingFolder + "\\Reports\\SyvaTroLogo_transparent.png");
+				if (null==imgLogo)
+					imgLogo=Image.FromFile(Context.Instance.WorkingFolder + "\\Reports\\SyvaTroLogo_transparent.png");
+				picIcon.Image=imgLogo;
 			}
 			catch
 			{
@@ -594,6 +598,12 @@ namespace GALVOTIX.Graphics.Controls
 					DeInit();
 					
 					components.Dispose();
+					
+					if (null!=imgLogo)
+					{
+						imgLogo.Dispose();
+						imgLogo=null;
+					}
 				}
 			base.Dispose( disposing );
 		}
