@@ -122,8 +122,12 @@ namespace GALVOTIX.Graphics.Controls
 
         public void Redraw()
         {
-            // A new bitmap is built on every call, sized to the client area. OnPaint only copies
+            // A new bitmap is built on every call with a non-empty client area, sized to it. OnPaint only copies
             // it, so any state change that alters the look must call Redraw.
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+            {
+                return;
+            }
             bmpGUI = new Bitmap(ClientRectangle.Width, ClientRectangle.Height, CreateGraphics());
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmpGUI);
 
