@@ -361,6 +361,7 @@ namespace GALVOTIX.Graphics.Controls
 
             SizeF sizeText;
             sizeText = g.MeasureString(ballNo.ToString(), Font);
+            g.Dispose();
 
             // The top offset is Height/12, never less than 2 px.
             int yOffsetTop = (int)Math.Max(Height / 12, 2);
