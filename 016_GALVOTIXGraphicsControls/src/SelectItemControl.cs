@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using GALVOTIX.Data;
 using GALVOTIX.Data.Storage;
@@ -697,7 +698,8 @@ namespace GALVOTIX.Graphics.Controls
 			// The first primary key column of every item table must hold the item Guid.
 			var selectedGuid = (Guid) row[row.Table.PrimaryKey[0]];
 
-			SetCurrentItemTextOnItemList(selectedGuid);
+			if (locallyChangeCurrentOnClick)
+				SetCurrentItemTextOnItemList(selectedGuid);
 		}
 
 		private void DataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -712,8 +714,8 @@ namespace GALVOTIX.Graphics.Controls
                     return;
                 if (index == -1)
                     return;
-                // Row 0 and column 0 are left unconverted.
-                if (e.RowIndex == 0 || e.ColumnIndex == 0)
+                // Header cells and column 0 are left unconverted.
+                if (e.RowIndex < 0 || e.ColumnIndex == 0)
 			        return;
                 // dataMemberUnits needs an entry for every data member index.
                 UnitType unitType = dataMemberUnits[index];
@@ -825,13 +827,17 @@ namespace GALVOTIX.Graphics.Controls
                         filterString = " = {0}";
                     if (column.DataType == typeof(DateTime))
                         filterString = " = '{0}'";
+                    string filterValue = varValue;
+                    double doubleValue;
+                    if (column.DataType == typeof (Double) && double.TryParse(varValue, NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue))
+                        filterValue = doubleValue.ToString("R", CultureInfo.InvariantCulture);
                         
                     if (filter.Length != 0)
                         filter.Append(" AND ");
 
                     // Doubling single quotes keeps a value inside its quoted literal, so O'Neil
                     // becomes 'O''Neil'.
-                    filter.Append(variable + string.Format(filterString, varValue.Replace("'", "''")));
+                    filter.Append(variable + string.Format(filterString, filterValue.Replace("'", "''")));
 
                     var dynamicCBISG = (ComboBoxGALVOTIX)Controls["dcb-" + variable];
                     // Maps the stored 1/0 back to Left/Right so the drop-down shows the same text
