@@ -25,6 +25,7 @@ namespace GALVOTIX.Graphics.Controls
         private PagerGALVOTIX pager;
         private readonly List<PagerGALVOTIX> pagers = new List<PagerGALVOTIX>();
         private List<PagerGALVOTIX.Page> pages;
+        private System.Drawing.Font drivingRangeFont;
 
         #endregion
 
@@ -150,7 +151,9 @@ namespace GALVOTIX.Graphics.Controls
             // font of the control's own family.
             if (context.InternalApplicationMode == InternalApplicationMode.DrivingRange)
             {
-                e.CellStyle.Font = new System.Drawing.Font(this.Font.FontFamily, 13f);
+                if (drivingRangeFont == null)
+                    drivingRangeFont = new System.Drawing.Font(this.Font.FontFamily, 13f);
+                e.CellStyle.Font = drivingRangeFont;
             }
         }
 
@@ -342,7 +345,7 @@ namespace GALVOTIX.Graphics.Controls
         /// </summary>
         private void UpdateGridValues()
         {
-            if (dataFields == null || 0 >= dataGridView1.Rows.Count)
+            if (dataFields == null || seriesList == null || 0 >= dataGridView1.Rows.Count)
             {
                 return;
             }
@@ -484,6 +487,11 @@ namespace GALVOTIX.Graphics.Controls
             // Unsubscribes from every attached pager so none of them calls back into this control
             // after it is disposed. This runs whatever the value of disposing is.
             RemoveHandlersFromPagers();
+            if (disposing && drivingRangeFont != null)
+            {
+                drivingRangeFont.Dispose();
+                drivingRangeFont = null;
+            }
             base.Dispose(disposing);
         }
 
