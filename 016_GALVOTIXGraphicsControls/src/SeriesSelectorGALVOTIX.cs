@@ -302,6 +302,7 @@ namespace GALVOTIX.Graphics.Controls
       {
          // The popup helper works on this control's window handle, which exists only from this
          // point on.
+         base.OnHandleCreated(e);
          popupHelper.AssignHandle(this.Handle);
       }
 
@@ -1417,6 +1418,8 @@ namespace GALVOTIX.Graphics.Controls
       private void ShowFloatingPanel()
       {
          parent =  this.FindForm();
+         if (selectedSeries == null)
+            selectedSeries = new List<StrokeSeries>();
          // A new floating panel is built each time the list opens, so its grid starts with no
          // rows. UpdateFloatingDataGrid only appends rows and relies on this. CreateFloatingList
          // also attaches the click handlers to the new panel.
@@ -1747,7 +1750,7 @@ namespace GALVOTIX.Graphics.Controls
          }
 
          // Otherwise the panel is placed so that its bottom edge meets the control's top.
-         return new Point(this.Left, this.Top - k.Height);
+         return new Point(k.Left, this.PointToScreen(Point.Empty).Y - k.Height);
       }
 
       /// <summary>
@@ -1918,7 +1921,7 @@ namespace GALVOTIX.Graphics.Controls
       /// </summary>
       private void NotifyFloatingBoxShown()
       {
-         floatingListBounds = Screen.GetBounds(floatingList);
+         floatingListBounds = floatingList.Bounds;
 
          if (OnFloatingWindowShown != null)
             OnFloatingWindowShown(this, new FloatingWindowEventArgs(floatingListBounds));

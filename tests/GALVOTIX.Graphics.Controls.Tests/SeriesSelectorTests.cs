@@ -51,5 +51,28 @@ namespace GALVOTIX.Graphics.Controls.Tests
                 Assert.Equal(new[] { second }, selector.SelectedSeries);
             }
         }
+
+        [Fact]
+        public void OpeningTheListWithNoSelectedSeriesShowsTheSeries()
+        {
+            StrokeSeries first = new StrokeSeries { GolfPlayer = new PlayerConditions { Name = "ANNA" }, GolfClub = new ClubConditions { Name = "DRIVER" } };
+            StrokeSeries second = new StrokeSeries { GolfPlayer = new PlayerConditions { Name = "ANNA" }, GolfClub = new ClubConditions { Name = "7 IRON" } };
+            using (Form form = new Form())
+            using (SeriesSelectorGALVOTIX selector = new SeriesSelectorGALVOTIX())
+            {
+                selector.Size = new Size(500, 40);
+                form.Controls.Add(selector);
+                form.Show();
+                selector.Mode = SeriesSelectorGALVOTIX.SeriesSelectorMode.SingleChoice;
+                selector.SeriesFields = new List<string> { "PlayerGuid", "ClubGuid" };
+                selector.SeriesList = new List<StrokeSeries> { first, second };
+                // As a form's designer leaves it (StatBaseballPitchingAndBatting).
+                selector.SelectedSeries = null;
+
+                ((Button)Field(selector, "btDropDown")).PerformClick();
+                SeriesSelectorGALVOTIXFloatingPanel list = (SeriesSelectorGALVOTIXFloatingPanel)Field(selector, "floatingList");
+                Assert.Equal(2, list.dataGridView_GALVOTIX1.DataGridView.Rows.Count);
+            }
+        }
     }
 }
