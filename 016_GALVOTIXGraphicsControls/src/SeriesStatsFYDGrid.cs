@@ -782,7 +782,7 @@ namespace GALVOTIX.Graphics.Controls
         private void dgFixed_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Note button
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
                 StrokeSeries series = sortedSeries[e.RowIndex];
                 if (OnEditSeriesButtonPressed != null)
