@@ -350,14 +350,16 @@ namespace GALVOTIX.Graphics.Controls
             // Layout runs only on the UI thread; calls from other threads are dropped.
             if (vScrollBarSeries.InvokeRequired)
                 return;
-            // The fixed part holds the 40 px series column, one seriesFieldWidth per series field,
-            // and 40 px for the notes button when shown. With no fields yet, room for three is
-            // assumed: 40 + 3*100 = 340. With two fields and notes shown: 40 + 200 + 40 = 280.
+            // The fixed part holds the 40 px series and delete columns, one seriesFieldWidth per
+            // series field, and 40 px for the notes button when shown. With no fields yet, room for
+            // three is assumed: 80 + 3*100 = 380. With two fields and notes shown: 80 + 200 + 40 = 320.
             int fixedColumnsWidth = 40 //Series
+                                    + 40 //Delete
                                     + 3*seriesFieldWidth; //SeriesFields
             //Calculate the width that the series fields columns must occupy
             if (seriesFields != null && seriesFields.Count != 0)
                 fixedColumnsWidth = 40 //Series
+                                    + 40 //Delete
                                     + seriesFields.Count*seriesFieldWidth;
             if (showStrokeCommentButton)
                 fixedColumnsWidth += 40; //StrokeComments Button
@@ -780,8 +782,8 @@ namespace GALVOTIX.Graphics.Controls
     
                                     // The marker is rebuilt on every paint so the shot count and
                                     // colour follow the series. Errors are logged and rethrown.
-                                    iconImage = CreateSeriesImage( seriesList[ e.RowIndex ] );
-                                    e.Graphics.DrawImageUnscaled( iconImage, e.CellBounds.X + (int)pX-1, e.CellBounds.Y + (int)pY );
+                                    using (Image seriesImage = CreateSeriesImage( seriesList[ e.RowIndex ] ))
+                                        e.Graphics.DrawImageUnscaled( seriesImage, e.CellBounds.X + (int)pX-1, e.CellBounds.Y + (int)pY );
                             }
                             catch( Exception ex )
                             {
@@ -860,7 +862,7 @@ namespace GALVOTIX.Graphics.Controls
 
             // A null series gives an empty transparent image, which serves as the column's default
             // image.
-            if( series == null ) return image;
+            if( series == null ) { g.Dispose(); return image; }
             // Without its own SeriesGUI, the series takes the SeriesGUIList entry at index
             // seriesList.Count.
             Color color = SeriesGUIList.GetSeriesGUI( seriesList.Count ).ForeColor;
@@ -876,6 +878,8 @@ namespace GALVOTIX.Graphics.Controls
             if( series.Strokes != null )
                 g.DrawString( series.Strokes.Count.ToString(), this.Font, Brushes.Black, image.Width /2.0f, image.Height, me );
 
+            brush.Dispose();
+            g.Dispose();
             return image;
         }
 
