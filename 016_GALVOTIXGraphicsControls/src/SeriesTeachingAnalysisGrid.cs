@@ -672,7 +672,8 @@ namespace GALVOTIX.Graphics.Controls
 				dataFieldButtonPressed(dataFields[e.ColumnIndex].dataFieldIdentifier);
 				// The flag is only set when a handler is attached. It assumes that opening the
 				// editor creates a note, and it is not read again from the notes helper.
-				bHasNotesArray[e.ColumnIndex] = true;
+				if (bHasNotesArray != null)
+					bHasNotesArray[e.ColumnIndex] = true;
 			}
 
 		}
