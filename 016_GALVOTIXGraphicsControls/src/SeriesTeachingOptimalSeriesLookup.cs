@@ -92,10 +92,9 @@ namespace GALVOTIX.Graphics.Controls
 
             // Index 0 is the first entry of optimalData.Items, because names are added in list
             // order and Sort is None.
-            cbPlayer.SelectedIndex = 0;
-
             if (cbPlayer.Items.Count > 0)
             {
+                cbPlayer.SelectedIndex = 0;
                 LoadCurrentPlayerClubs();
             }
 
@@ -156,7 +155,10 @@ namespace GALVOTIX.Graphics.Controls
             }
 
             // Every player change starts again at the first club.
-            cbClub.SelectedIndex = 0;
+            if (cbClub.Items.Count > 0)
+            {
+                cbClub.SelectedIndex = 0;
+            }
         }
 
         void cbClub_SelectionChangeCommitted(object sender, EventArgs e)
@@ -170,8 +172,11 @@ namespace GALVOTIX.Graphics.Controls
             LoadCurrentPlayerClubs();
             // Clubs must be reloaded first so optimalDataPlayer and the club index refer to the
             // new player.
-            LoadCurrentPlayerClubOptimalData();
-            SetUserManagerBenchmarkingSelection();
+            if (cbClub.Items.Count > 0)
+            {
+                LoadCurrentPlayerClubOptimalData();
+                SetUserManagerBenchmarkingSelection();
+            }
         }
 
         private void SetUserManagerBenchmarkingSelection()
