@@ -78,10 +78,16 @@ namespace GALVOTIX.Graphics.Controls
                     }
                     i++;                    
                 }
-                // totalPoints is only set inside this one-time block. When PointsArray has been
-                // assigned from outside, it keeps whatever value it already had.
+                // totalPoints is summed again from pointsArray below, so an array assigned from
+                // outside is counted as well.
                 totalPoints = tp;
                 
+            }
+
+            totalPoints = 0;
+            foreach (double p in pointsArray)
+            {
+                totalPoints += p;
             }
 
             double flatCarryAvg = 0.0;
@@ -422,7 +428,7 @@ namespace GALVOTIX.Graphics.Controls
 
         private void dgStrokes_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 2 && OnEditStrokeButtonPressed != null)
+            if (e.ColumnIndex == 2 && e.RowIndex >= 0 && OnEditStrokeButtonPressed != null)
             {
                 // Column 2 is the notes button. The row index maps straight to strokesList.
                 OnEditStrokeButtonPressed(e.RowIndex, strokesList[e.RowIndex]);
