@@ -194,6 +194,8 @@ namespace GALVOTIX.Graphics.Controls
 			{ 
 				this.itemsPerPage = value;
 				this.SetUpDataPages();
+				this.UpdateTitleUnits();
+				this.SetUpPagesNames();
 			}
 		}
 
@@ -532,6 +534,10 @@ namespace GALVOTIX.Graphics.Controls
 					{
 						this.strokesBS.Add(stroke);
 					}
+				}
+				else
+				{
+					this.strokesBS.Clear();
 				}
 			}
 			else
@@ -1090,7 +1096,7 @@ namespace GALVOTIX.Graphics.Controls
 
 					// Test all fields in the stroke series if any exists and
 					// adjust the return value accordingly to each test result.
-					foreach (string field in this.seriesFields)
+					foreach (string field in this.seriesFields ?? new List<string>())
 					{
                         // Fields other than the listed identifiers, such as GroupGuid, do not
                         // filter strokes.
