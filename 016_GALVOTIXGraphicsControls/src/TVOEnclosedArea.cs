@@ -483,7 +483,7 @@ namespace GALVOTIX.Graphics.Controls
 
             // The angle is passed straight on to FindYMedium, which turns it back into a slope
             // with tan.
-            if (sign == -1) angle = 180 - angle;
+            if (sign == -1) angle = -Math.Abs(angle);
 
             return angle;
         }
