@@ -231,6 +231,14 @@ namespace GALVOTIX.Graphics.Controls
             }
 
 			// Create Bitmaps.
+            if (tabBitmap != null)
+            {
+                tabBitmap.Dispose();
+            }
+            if (tabBitmap_selected != null)
+            {
+                tabBitmap_selected.Dispose();
+            }
             tabBitmap = new Bitmap(width, height);
             tabBitmap_selected = new Bitmap(width, height);
 
