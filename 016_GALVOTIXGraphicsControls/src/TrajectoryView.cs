@@ -728,6 +728,9 @@ namespace GALVOTIX.Graphics.Controls
             if (this.DesignMode)
                 return;
 
+            if (null == this.courseHole)
+                return;
+
             // A disposed control cannot draw, so the timer is stopped as well.
             if (this.IsDisposed)
             {
@@ -1132,7 +1135,7 @@ namespace GALVOTIX.Graphics.Controls
                         Redraw();
 
                     g.DrawImageUnscaled(backgroundBuffer, 0, 0);
-                    if (this.showLiveData)
+                    if (this.showLiveData && null != liveBuffer)
                         g.DrawImageUnscaled(liveBuffer, 0, 0);
                     else
                         g.DrawImageUnscaled(buffer, 0, 0);

@@ -67,5 +67,16 @@ namespace GALVOTIX.Graphics.Controls.Tests
                 Assert.True(apex.Y < tee.Y);
             }
         }
+
+        [Fact]
+        public void RedrawBeforeACourseHoleIsSetDoesNotThrow()
+        {
+            using (TrajectoryView view = new TrajectoryView())
+            {
+                view.Size = new Size(400, 200);
+                view.TrajectoryPerspective = TrajectoryPerspective.SideView;
+                view.ForceRedraw();
+            }
+        }
     }
 }
