@@ -49,6 +49,7 @@ namespace GALVOTIX.Graphics.Controls.UserProfile
 
             // Connect Listeners
             ConnectListeners();
+            this.Disposed += (s, e) => DisconnectListeners();
         }
 
         /// <summary>
