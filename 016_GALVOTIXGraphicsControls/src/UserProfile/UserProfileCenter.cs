@@ -310,13 +310,15 @@ namespace GALVOTIX.Graphics.Controls.UserProfile
 
         private void LoadSynchSettings()
         {
+            // Captions in the order UpdateDownloadFilters adds them; the combo itself is sorted.
+            string[] captions = { FILTER_ONLY_PROFILE, FILTER_1_WEEK, FILTER_2_WEEKS, FILTER_1_MONTH, FILTER_6_MONTHS, FILTER_ALL_DATA };
             if (this.umHelper.SynchSettings.ProfileOnly)
             {
-                this.cbSynchFilter.SelectedIndex = 0;
+                this.cbSynchFilter.SelectedItem = FILTER_ONLY_PROFILE;
             }
             else
             {
-                this.cbSynchFilter.SelectedIndex = 1 + (int)this.umHelper.SynchSettings.TimeFilter;
+                this.cbSynchFilter.SelectedItem = captions[1 + (int)this.umHelper.SynchSettings.TimeFilter];
             }
             
                
@@ -360,6 +362,8 @@ namespace GALVOTIX.Graphics.Controls.UserProfile
                 {
                     MessageBox.Show("Could not register machine, please try again later!");
                     this.pbSynchronize.Value = 0;
+                    this.btnSynchronize.BText = synchronize;
+                    this.btnLogIn.Enabled = true;
                     this.cbEmail.Focus();
                     return;
                 }
@@ -486,9 +490,9 @@ namespace GALVOTIX.Graphics.Controls.UserProfile
         /// <param name="urlToOpen">URL to open in the browser.</param>
         private static void OpenURL(string urlToOpen)
         {
-            string defBrow = GetDefaultBrowserPath();
             try
             {
+                string defBrow = GetDefaultBrowserPath();
                 // Failures to start the browser are shown to the user rather than thrown.
                 System.Diagnostics.Process.Start(defBrow, urlToOpen);
             }
