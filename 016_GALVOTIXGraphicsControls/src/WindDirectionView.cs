@@ -198,7 +198,13 @@ namespace GALVOTIX.Graphics.Controls
     private void createBgGraphics()
     {
       //create a new bgBitmap
-      bgBitmap = new Bitmap(this.Width, this.Height, CreateGraphics());
+      if (this.Width <= 0 || this.Height <= 0)
+        return;
+      Bitmap oldBgBitmap = bgBitmap;
+      using (System.Drawing.Graphics cg = CreateGraphics())
+        bgBitmap = new Bitmap(this.Width, this.Height, cg);
+      if (oldBgBitmap != null)
+        oldBgBitmap.Dispose();
       System.Drawing.Graphics bg = System.Drawing.Graphics.FromImage(bgBitmap);
 
       bg.Clear(Color.Transparent);
@@ -258,13 +264,19 @@ namespace GALVOTIX.Graphics.Controls
       bg.ResetTransform();
       // The border is drawn last, untransformed, on top of the fills and ticks.
       bg.DrawEllipse(penBorderLine, r.Left, r.Top, r.Width, r.Height);
-      
+      bg.Dispose();
     }
 
     public void createArrowGraphics()
     {
       //create arrowBitmap
-      arrowBitmap = new Bitmap(this.Width, this.Height, CreateGraphics());
+      if (this.Width <= 0 || this.Height <= 0)
+        return;
+      Bitmap oldArrowBitmap = arrowBitmap;
+      using (System.Drawing.Graphics cg = CreateGraphics())
+        arrowBitmap = new Bitmap(this.Width, this.Height, cg);
+      if (oldArrowBitmap != null)
+        oldArrowBitmap.Dispose();
       System.Drawing.Graphics ag = System.Drawing.Graphics.FromImage(arrowBitmap);
 
       // Out-of-range angles leave this bitmap fully transparent.
@@ -343,7 +355,7 @@ namespace GALVOTIX.Graphics.Controls
 
         ag.ResetTransform();
       }
-     
+      ag.Dispose();
     }
 
     /// <summary>
