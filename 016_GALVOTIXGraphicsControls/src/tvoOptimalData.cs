@@ -251,7 +251,8 @@ namespace GALVOTIX.Graphics.Controls
             
             GraphicsPath path = new GraphicsPath();
             
-            path.AddPolygon(dataside);
+            if (dataside.Length >= 3)
+                path.AddPolygon(dataside);
             // Fill comes before outline so the outline stays on top, and the ideal path is drawn
             // last over both.
             if (bDrawBackground)
