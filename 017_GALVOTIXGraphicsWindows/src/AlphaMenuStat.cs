@@ -146,6 +146,7 @@ namespace GALVOTIX.Graphics.Windows
             
             // Re-evaluated on every load and not guarded by isLoadedBefore.
             this.btnTeaching.Visible = this.currentApplicationSettings.StatsAllowAnalysisTeaching;
+            this.lbSpecial.Visible = this.currentApplicationSettings.StatsAllowAnalysisTeaching;
             if (!this.currentApplicationSettings.StatsAllowAnalysisTeaching)
             {
                 this.MoveAllUpwards(lbSpecial, btnTeaching);
