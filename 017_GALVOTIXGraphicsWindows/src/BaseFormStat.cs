@@ -529,8 +529,11 @@ namespace GALVOTIX.Graphics.Windows
         seriesStatsGrid.OnBeforeSeriesDelete += new EventHandler<SeriesDataDeletionEventArgs>(seriesStatsGrid_OnBeforeSeriesDelete);
       }
 
-      seriesSelectorGALVOTIX.OnFloatingWindowShown += new FloatingWindowShown(seriesSelectorGALVOTIX_OnFloatingWindowShown);
-      seriesSelectorGALVOTIX.OnFloatingWindowHidden += new FloatingWindowHidden(seriesSelectorGALVOTIX_OnFloatingWindowHidden);
+      if (seriesSelectorGALVOTIX != null)
+      {
+        seriesSelectorGALVOTIX.OnFloatingWindowShown += new FloatingWindowShown(seriesSelectorGALVOTIX_OnFloatingWindowShown);
+        seriesSelectorGALVOTIX.OnFloatingWindowHidden += new FloatingWindowHidden(seriesSelectorGALVOTIX_OnFloatingWindowHidden);
+      }
     }
 
     /// <summary>
@@ -584,7 +587,8 @@ namespace GALVOTIX.Graphics.Windows
       if (oldSel.Count == 1)
         UpdateSelectedSeries();
       seriesStatsGrid.UpdateGrid(true);
-      seriesAvgMaxMinGrid.UpdateGrid(true, true, true);
+      if (hasSeriesAvgMaxMinGrid)
+        seriesAvgMaxMinGrid.UpdateGrid(true, true, true);
       if (hasStatsSeriesFYDGrid)
         seriesStatsFYDGrid.UpdateGrid();
 
@@ -603,7 +607,8 @@ namespace GALVOTIX.Graphics.Windows
       seriesSelectorGALVOTIX.UpdateInternalValues();
       seriesSelectorGALVOTIX.SelectedSeries = oldSel;
       strokesStatsGrid.UpdateGrid();
-      seriesAvgMaxMinGrid.UpdateGrid(true, true, true);
+      if (hasSeriesAvgMaxMinGrid)
+        seriesAvgMaxMinGrid.UpdateGrid(true, true, true);
       if (hasStatsSeriesFYDGrid)
         seriesStatsFYDGrid.UpdateGrid();
       if (hasStatsApproachGrid)
