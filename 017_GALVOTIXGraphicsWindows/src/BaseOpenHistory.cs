@@ -999,6 +999,11 @@ namespace GALVOTIX.Graphics.Windows
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                 }
                 List<Guid> strokeGuids = GetSelectedStrokes();
+                List<Stroke> strokesBeforeExport = new List<Stroke>();
+                foreach (Stroke loadedStroke in this.strokeManager.StrokesList)
+                {
+                    strokesBeforeExport.Add(loadedStroke);
+                }
                 if (strokeGuids.Count <= 0)
                 {
                     if (ExportMethod.EXCEL_CSV == export.exportMethod)
@@ -1143,8 +1148,9 @@ namespace GALVOTIX.Graphics.Windows
 							}
 
 							this.strokeManager.Clear();
-							// The previous session type's settings are restored. Afterwards the
-							// stroke manager holds the exported strokes, marked historical.
+							// The previous session type's settings are restored. The stroke
+							// manager then holds the exported strokes, marked historical, until
+							// the earlier strokes are put back below.
 							if (currentSessionType != context.CurrentSessionType)
 							{
 								context.SetCurrentApplicationSettings(currentSessionType);
@@ -1164,6 +1170,11 @@ namespace GALVOTIX.Graphics.Windows
 							msg.Close();
 						}
 					}
+                }
+                this.strokeManager.Clear();
+                foreach (Stroke loadedStroke in strokesBeforeExport)
+                {
+                    this.strokeManager.Add(loadedStroke);
                 }
                 if (ExportMethod.EXCEL_CSV == export.exportMethod)
                 {

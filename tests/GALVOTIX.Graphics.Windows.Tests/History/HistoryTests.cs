@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using GALVOTIX.Data;
@@ -74,6 +75,77 @@ namespace GALVOTIX.Graphics.Windows.Tests.History
                 strokeManager.Clear();
                 context.IsOffline = false;
                 Assert.NotNull(stat);
+            });
+        }
+
+        /// <summary>
+        /// EXPORT in the history (CSV) while the program holds the strokes of a session: the history is left with CANCEL
+        /// and the program still holds them.
+        /// </summary>
+        [Fact]
+        public void ExportFromTheHistoryKeepsTheStrokesTheProgramHolds()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                StrokeManager strokeManager = StrokeManager.Instance;
+                Context context = Context.Instance;
+                List<Stroke> stored = GolfProgram.StoreShotAnalysisSession();
+                string session = stored[0].SessionGuid.ToString();
+
+                forms.KillForm(FormManager.FormType.All);
+                context.IsOffline = true;
+                strokeManager.NewSession();
+                strokeManager.Load("IdentifierData_StrokeGuid IN ('" + string.Join("','", stored.ConvertAll(s => s.StrokeGuid.ToString()).ToArray()) + "')",
+                    " IdentifierData_DateTimeInfo_DateTime ", true);
+                BaseForm history = null;
+                DataExport export = null;
+                List<Guid> held = null;
+                try
+                {
+                    GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.OpenHistoryGolf, null),
+                        () =>
+                        {
+                            history = GolfProgram.OpenForm("OpenHistoryGolf");
+                            DataGridView grid = history == null ? null : (DataGridView)GolfProgram.Member(history, "dataGridView1");
+                            if (GolfProgram.Open("Progress") != null || grid == null || grid.Rows.Count == 0)
+                                return false;
+                            grid.ClearSelection();
+                            foreach (DataGridViewRow row in grid.Rows)
+                                row.Selected = ((DataRowView)row.DataBoundItem).Row["IdentifierData_SessionGuid"].ToString() == session;
+                            Steps.Click(history, "btnExport_Click");
+                            return true;
+                        },
+                        () =>
+                        {
+                            export = (DataExport)GolfProgram.Open("DataExport");
+                            if (export == null)
+                                return false;
+                            ((GALVOTIX.Graphics.Controls.RadioButton)GolfProgram.Member(export, "rbCSV")).Checked = true;
+                            Steps.Click(export, "OK_Button_Click");
+                            return true;
+                        },
+                        () =>
+                        {
+                            // Notepad is not here: the message that says so is answered.
+                            MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
+                            if (message != null)
+                                message.DialogResult = DialogResult.OK;
+                            if (export.Visible || message != null)
+                                return false;
+                            held = strokeManager.StrokesList.ConvertAll(s => s.StrokeGuid);
+                            Steps.Click(history, "btnCancel_Click");
+                            return true;
+                        },
+                        () => !history.Visible);
+                }
+                finally
+                {
+                    strokeManager.Clear();
+                    context.IsOffline = false;
+                }
+
+                Assert.Equal(stored.ConvertAll(s => s.StrokeGuid), held);
             });
         }
 
