@@ -22,7 +22,7 @@ namespace GALVOTIX.Graphics.Windows {
 		private global::System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Stays empty unless DataFielName is set, so the notes box then opens blank.
+        /// Stays empty unless DataFielName is set or OK is pressed, so the notes box then opens blank.
         /// </summary>
         string dataFielName = string.Empty;
 		#endregion Variables
@@ -56,7 +56,7 @@ namespace GALVOTIX.Graphics.Windows {
         #region Properties
 
         /// <summary>
-        /// Only stores the preset note text; the text box is not touched until OnLoad.
+        /// Stores the note text; the text box is not touched until OnLoad.
         /// </summary>
         public string DataFielName
         {
@@ -80,6 +80,9 @@ namespace GALVOTIX.Graphics.Windows {
 		/// The result is set before Close so that a ShowDialog caller receives OK.
 		/// </summary>
 		private void OKClick() {
+			// keep the entered notes for the caller
+			dataFielName = txtBenchmarkingNote.Text;
+
 			// set the dialog result
 			this.DialogResult = DialogResult.OK;
 
