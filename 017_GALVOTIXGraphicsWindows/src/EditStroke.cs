@@ -94,9 +94,10 @@ namespace GALVOTIX.Graphics.Windows
 
         protected override void OnOKClick()
        {
+            bool noteEdited = this.EdStroke != null && this.EdStroke.DataNote != txtNotes.Text;
             UpdateStrokeFromTextBox();
-            // Persisting and reordering run only when player, club or ball differ from the labels.
-            if (UpdateStrokeFromDatabindings())
+            // Persisting and reordering run only when the note, player, club or ball has changed.
+            if (UpdateStrokeFromDatabindings() || noteEdited)
             {
                 this.strokeManager.Persist();
                 this.strokeManager.RearrangeSeries();

@@ -106,6 +106,42 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             });
         }
 
+        /// <summary>A golf statistics form's stroke edit where only the note is changed: the note is stored.</summary>
+        [Fact]
+        public void EditedGolfStrokeNoteIsSaved()
+        {
+            GolfProgram.Run(() =>
+            {
+                StrokeManager strokeManager = StrokeManager.Instance;
+                string note = "note " + Guid.NewGuid().ToString("N").Substring(0, 6);
+                Guid[] strokes = GolfProgram.StoreShotAnalysisSession().ConvertAll(s => s.StrokeGuid).ToArray();
+                Guid edited = Guid.Empty;
+
+                // The strokes grid's edit button, the note typed, OK.
+                BaseForm edit = null;
+                InStatistics(strokes, FormManager.FormType.StatShotAnalysis,
+                    stat =>
+                    {
+                        Stroke first = strokeManager.StrokesList[0];
+                        edited = first.StrokeGuid;
+                        stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "strokesStatsGrid1_OnEditStrokeButtonPressed", 0, first)));
+                        return true;
+                    },
+                    stat =>
+                    {
+                        edit = GolfProgram.OpenForm("EditStroke");
+                        if (edit == null)
+                            return false;
+                        ((Control)GolfProgram.Member(edit, "txtNotes")).Text = note;
+                        Steps.Click(edit, "btnOK_Click");
+                        return true;
+                    },
+                    stat => !edit.Visible);
+
+                Assert.Equal(note, Stored(edited).DataNote);
+            });
+        }
+
         [Fact]
         public void EditedSeriesPlayerIsSaved()
         {
