@@ -148,11 +148,12 @@ namespace GALVOTIX.Graphics.Windows
         private void OK_Button_Click(object sender, EventArgs e)
         {
             UpdateStrokeFromTextBox();
-            // Persist and RearrangeSeries run only when one of the four items changed. The notes
-            // are written to the stroke first either way.
-            if (UpdateStrokeFromDatabindings())
+            // Persist always runs so the notes are saved; RearrangeSeries runs only when one of the
+            // four items changed. The notes are written to the stroke first either way.
+            bool itemsChanged = UpdateStrokeFromDatabindings();
+            strokeManager.Persist();
+            if (itemsChanged)
             {
-                strokeManager.Persist();
                 strokeManager.RearrangeSeries();
             }
 
