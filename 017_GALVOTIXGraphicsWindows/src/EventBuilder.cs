@@ -152,6 +152,7 @@ namespace GALVOTIX.Graphics.Windows
 					selectedEventRow = (EventTableRow)EventManager.Instance.CurrentEvent.DataRow;
 				}
 
+				currentSettings = null;
 				if (selectedEventRow != null) {
 					isNewEvent = false;
 					// Settings are only replaced when the row holds a serialized blob.
@@ -182,6 +183,10 @@ namespace GALVOTIX.Graphics.Windows
 					selectedEventRow = (EventTableRow)EventManager.Instance.CurrentEvent.DataRow;
 				}
 
+				// Without stored or default-type settings, long drive is used.
+				if (currentSettings == null) {
+					currentSettings = new EventSettingsLongDrive();
+				}
 				// The group editor needs the settings before it builds its grid.
 				groupEditor1.EventSettings = currentSettings;
 				EventManager.Instance.UpdatePlayerAppearanceList();
@@ -224,7 +229,10 @@ namespace GALVOTIX.Graphics.Windows
 						// Without a sponsor path, the packaged default logo is shown.
 						workingFile = ApplicationInstanceManager.WorkingFilePathFromApplication("Reports\\CompanyLogo.png.ief");
 						System.IO.Stream s = FileManager.LoadFileAsStream( workingFile, true );
-						Image i = Image.FromStream( s );
+						Image i;
+						using (Image src = Image.FromStream( s )) {
+							i = new Bitmap( src );
+						}
 						sponsorPicture.BackgroundImage = i;
 						s.Close();
 						s.Dispose();
@@ -425,7 +433,7 @@ namespace GALVOTIX.Graphics.Windows
 					{
 						size = 30.0F;
 					} 
-					else if (Context.Instance.Distance != UnitMetrics.YARD && size < 35.0) 
+					else if (Context.Instance.Distance != UnitMetrics.YARD && Context.Instance.Distance != UnitMetrics.METER && size < 35.0) 
 					{
 						size = 35.0F;
 					} 
@@ -673,8 +681,8 @@ namespace GALVOTIX.Graphics.Windows
 
 		/// <summary>
 		/// Replaces currentSettings with fresh near-the-pin defaults and renames the event.
-		/// Bindings are rebuilt against the new object only when the pin box shows "0", and then
-		/// shots per player start at "UNLIMITED".
+		/// Bindings are rebuilt against the new object. When the pin box showed "0", shots per
+		/// player start at "UNLIMITED".
 		/// </summary>
 		private void radioEventTypeNTP_CheckChanged(object sender, System.EventArgs e)
 		{
@@ -689,11 +697,15 @@ namespace GALVOTIX.Graphics.Windows
 				SetDataBindings();
 				ntpConditionsControl1.ShotsPerPlayerBox.SelectedItem = "UNLIMITED";
 			}
+			else
+			{
+				SetDataBindings();
+			}
 		}
 
 		/// <summary>
-		/// Replaces currentSettings with fresh long-drive defaults. The bindings are not rebuilt
-		/// here.
+		/// Replaces currentSettings with fresh long-drive defaults. The bindings are rebuilt
+		/// against the new object.
 		/// </summary>
 		private void radioEventTypeDC_CheckChanged(object sender, System.EventArgs e)
 		{
@@ -703,6 +715,7 @@ namespace GALVOTIX.Graphics.Windows
 			currentSettings = new EventSettingsLongDrive();
 			selectedEventRow["EventName"] = "Longest Drive Contest";
 			conditionsControl = ( IGameConditionsControl ) this.ldcConditionsControl1;
+			SetDataBindings();
 		}
 
 		protected override void Dispose( bool disposing ) {
