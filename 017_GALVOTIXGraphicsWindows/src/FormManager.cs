@@ -590,6 +590,7 @@ namespace GALVOTIX.Graphics.Windows
                 if (coach.IsDisposed)
                 {
                     coach = new CoachForm();
+                    coach.OnSpeach += new EventHandler<CoachForm.SpeachEventArgs>(coach_OnSpeach);
                     cmm.CoachDialog = coach;
                 }
 
