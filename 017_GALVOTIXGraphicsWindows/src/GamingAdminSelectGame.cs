@@ -122,14 +122,18 @@ namespace GALVOTIX.Graphics.Windows
 
 				XmlNode xName;
 				XmlNode xXMLPath;
-				// A file without a Games root, or a child without Name or ApplicationXml, throws
+				// A file without a Games root throws
 				// NullReferenceException. The XmlException handler below does not catch that.
-				// Non-element children such as XML comments fail the same way.
+				// Children without Name or ApplicationXml, such as XML comments, are skipped.
 				foreach (XmlNode x in xGames.ChildNodes)
 				{
 					// Need these two nodes to create a GameItems structure
 					xName = x.SelectSingleNode("Name");
 					xXMLPath = x.SelectSingleNode("ApplicationXml");
+					if (xName == null || xXMLPath == null)
+					{
+						continue;
+					}
 					this.listBox1.Items.Add(new GameItems(xName.InnerText, xXMLPath.InnerText));
 				}
 			}
