@@ -224,7 +224,7 @@ namespace GALVOTIX.Graphics.Windows
             vgHCP = ((double)maxStrokeCount * (double)this.points) / (double)strokeCount;
             
 
-            double dHCP = score.Points2HCP(vgHCP);
+            double dHCP = (strokeCount > 0) ? score.Points2HCP(vgHCP) : 0;
             // Adding 0.5 before the cast rounds non-negative values to the nearest integer, e.g.
             // 12.6 gives 13.
             scoreView1.Score = (int)(0.5 + dHCP);
