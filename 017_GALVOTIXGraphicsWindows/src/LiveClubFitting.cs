@@ -741,6 +741,7 @@ namespace GALVOTIX.Graphics.Windows
             }
 
 
+            bUpdateRequiredDueToParametesChanged = true;
             UpdateFromParameterChanges();
         }
 
