@@ -224,7 +224,9 @@ namespace GALVOTIX.Graphics.Windows
             }
             else
             {
-                context.UserManager.SetCurrentBall(Guid.Empty);
+                SelectControlSetCurrentItem(context.UserManager.CurrentBall.Guid);
+                selectSimpleItem1.SetCurrentSelection = context.UserManager.CurrentBall.Guid;
+                SelectShowButtonsToEdit();
             }
         }
 
@@ -460,6 +462,7 @@ namespace GALVOTIX.Graphics.Windows
                 ReSetItemSelectionControl(ball);
             else
                 provider.PersistList(Context.Instance.UserManager.BallList);
+            cudMode = CUDMode.EDITING;
 
             if (ManagementMode == ItemManagementMode.MODECHANGE)
             {
