@@ -264,6 +264,7 @@ namespace GALVOTIX.Graphics.Windows
                 provider.PersistList(context.UserManager.BaseballBallList);
             }
 
+            this.cudMode = CUDMode.EDITING;
             this.btnBackToSelect_Click(sender, e);
             selectItemControl.ReloadFilterValues();
             // This is set after ReloadFilterValues so that the saved ball ends up as the selected
@@ -285,7 +286,7 @@ namespace GALVOTIX.Graphics.Windows
             selectItemControl.DataGridView.BeginEdit();
             // The provider returns the list, which replaces the user's list. This happens between
             // BeginEdit and BindingCompleted on the grid.
-            context.UserManager.BaseballBallList = provider.AddNewBaseballBall(context.UserManager.CurrentBaseballBall.Guid, context.UserManager.BaseballBallList, baseballBall);
+            context.UserManager.BaseballBallList = provider.AddNewBaseballBall(context.UserManager.CurrentUser.Guid, context.UserManager.BaseballBallList, baseballBall);
             selectItemControl.DataGridView.BindingCompleted();
         }
 
