@@ -289,6 +289,7 @@ namespace GALVOTIX.Graphics.Windows
                 provider.PersistList(context.UserManager.BatList);
             }
 
+            cudMode = CUDMode.EDITING;
             btnBackToSelect_Click(sender, e);
             selectItemControl.ReloadFilterValues();
             // This is set after ReloadFilterValues so the saved bat stays highlighted once the
@@ -314,7 +315,7 @@ namespace GALVOTIX.Graphics.Windows
             // AddNewBat's result replaces the user manager's list between the grid's BeginEdit and
             // BindingCompleted calls.
             context.UserManager.BatList = provider.AddNewBat(
-                    context.UserManager.CurrentBat.Guid,
+                    context.UserManager.CurrentUser.Guid,
                     context.UserManager.BatList, bat);
             selectItemControl.DataGridView.BindingCompleted();
         }
