@@ -203,6 +203,7 @@ namespace GALVOTIX.Graphics.Windows
 
             if ( cudMode == CUDMode.CREATING ) {
                 ReSetItemSelectionControl(tmp);
+                cudMode = CUDMode.EDITING;
             }
             else {
                 provider.PersistList(context.UserManager.BatterList);
