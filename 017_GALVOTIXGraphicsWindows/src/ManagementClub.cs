@@ -236,7 +236,10 @@ namespace GALVOTIX.Graphics.Windows
 
         private void ReSetItemSelectionControl()
         {
-            this.selectSimpleClub1.CurrentItemGuid = this.context.UserManager.CurrentClub.Guid;
+            if (this.context.UserManager.CurrentClub != null)
+            {
+                this.selectSimpleClub1.CurrentItemGuid = this.context.UserManager.CurrentClub.Guid;
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -251,6 +254,7 @@ namespace GALVOTIX.Graphics.Windows
                 // A new club is handed to the provider to be added. An edited club is already in
                 // the list, so the whole list is persisted instead.
                 this.provider.AddNewClub(this.context.UserManager.CurrentUser.Guid, this.context.UserManager.ClubList, editedClub);
+                cudMode = CUDMode.EDITINGCLUB;
             }
             else
             {
