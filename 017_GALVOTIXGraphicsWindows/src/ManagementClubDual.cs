@@ -478,6 +478,7 @@ namespace GALVOTIX.Graphics.Windows
             if (cudMode == CUDMode.CREATING)
             {
                 ReSetItemSelectionControl(cal);  
+                cudMode = CUDMode.EDITING;
             }
             else
             {
