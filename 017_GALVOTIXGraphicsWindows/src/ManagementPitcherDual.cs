@@ -288,6 +288,7 @@ namespace GALVOTIX.Graphics.Windows
 
             // Returning to the select panel runs the same path as BACK, including its refresh and
             // title reset.
+            this.cudMode = CUDMode.EDITING;
             this.btnBackToSelect_Click(sender, e);
             
             this.selectItemControl.ReloadFilterValues();
