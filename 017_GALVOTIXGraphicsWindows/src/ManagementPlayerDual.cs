@@ -522,6 +522,7 @@ namespace GALVOTIX.Graphics.Windows
             if (cudMode == CUDMode.CREATING)
             {
                 ReSetItemSelectionControl(_player);
+                cudMode = CUDMode.EDITING;
             }
             else
             {
@@ -564,7 +565,7 @@ namespace GALVOTIX.Graphics.Windows
                 TMOItemsDS.User player = cuPlayer1.Player;
                 cuPlayer1.CancelEdit();
                 // When creating, the row held by cuPlayer1 is deleted and accepted so it does not
-                // stay in PlayerList. This also runs from btnSave_Click with cudMode unchanged.
+                // stay in PlayerList. btnSave_Click sets cudMode to EDITING first, so a saved row stays.
                 if ((cudMode == CUDMode.CREATING) && (player != null))
                 {
                     player.Delete();
