@@ -178,7 +178,10 @@ namespace GALVOTIX.Graphics.Windows
             else
             {
                 if (!chkScreen1.Checked && !chkScreen2.Checked)
+                {
+                    chkScreen1.Checked = true;
                     chkScreen1_CheckChanged(null, null);
+                }
             }
 
             UpdateUIFromMonitorSettings();

@@ -275,6 +275,53 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
             });
         }
 
+        /// <summary>
+        /// In the monitor setup the user ticks the user-defined area and unticks it again: with no screen ticked, the
+        /// first screen is chosen again and the user-defined area is off (the setup is then cancelled).
+        /// </summary>
+        [Fact]
+        public void UntickingTheUserDefinedAreaChoosesTheFirstScreenAgain()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                bool firstScreen = false, custom = true;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, forms.ActiveBackgroundForm),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        Tab(admin, "tabPage_Display");
+                        Press(admin, "button2");
+                        return true;
+                    },
+                    () =>
+                    {
+                        BaseForm selector = GolfProgram.OpenForm("MonitorSelector");
+                        if (selector == null)
+                            return false;
+                        GolfProgram.Member(GolfProgram.Member(selector, "chkCustom"), "OnClick", EventArgs.Empty);
+                        GolfProgram.Member(GolfProgram.Member(selector, "chkCustom"), "OnClick", EventArgs.Empty);
+                        firstScreen = Context.Instance.MonitorSettings.MonitorItemSelected(0);
+                        custom = Context.Instance.MonitorSettings.UseCustomViewArea;
+                        Press(selector, "btnCancel");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm("MonitorSelector") != null || !admin.Enabled)
+                            return false;
+                        Press(admin, "btnBackDisplay");
+                        return true;
+                    },
+                    () => !admin.Visible);
+
+                Assert.True(firstScreen);
+                Assert.False(custom);
+            });
+        }
+
         [Fact]
         public void HeadTemplateHiddenOnTheClubsTabIsKeptInTheDatabase()
         {
