@@ -686,7 +686,7 @@ namespace GALVOTIX.Graphics.Windows
         /// <returns>Result of message box.</returns>
         public static DialogResult ShowMessage(String message, String title, IWin32Window owner)
         {
-            return ShowMessage(message, title, MsgType.INFO, MsgButton.OK, owner, Size.Empty);
+            return ShowMessage(message, title, MsgType.CUSTOM, MsgButton.OK, owner, Size.Empty);
         }
 
         /// <summary>
