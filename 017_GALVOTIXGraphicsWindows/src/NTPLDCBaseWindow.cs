@@ -360,7 +360,8 @@ namespace GALVOTIX.Graphics.Windows
         private void SetupScorebox()
         {
             ScoreBox3DBase scorebox = (ScoreBox3DBase)RMLogic.Instance.GuiManager.GetControl("scorebox");
-            scorebox.PlayerName = userManager.CurrentPlayer.Name;
+            if (userManager.CurrentPlayer != null)
+                scorebox.PlayerName = userManager.CurrentPlayer.Name;
             ldcntpgame.RegisterScorebox(scorebox);
         }
 
