@@ -31,7 +31,7 @@ namespace GALVOTIX.Graphics.Windows
         {
             get
             {
-                return cbInput.InitialText;
+                return cbInput.Text;
             }
             set
             {
