@@ -68,6 +68,9 @@ namespace GALVOTIX.Graphics.Windows
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+
+            this.context = context;
+            this.strokeManager = sm;
             
             TopMost = false;
             // Both branches below overwrite these two locks.
