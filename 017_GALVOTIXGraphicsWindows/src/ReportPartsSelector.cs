@@ -491,9 +491,9 @@ namespace GALVOTIX.Graphics.Windows
                 // event summary and event trajectory only
                 if (ReportSettings.Name.Contains("EVENT"))
                 {
-                    bSummary = !chkSummary.Checked;
+                    bSummary = chkAll.Checked;
                     chkSummary.Checked = bSummary;
-                    bTrajectory = !chkTrajectoryDispersion.Checked;
+                    bTrajectory = chkAll.Checked;
                     chkTrajectoryDispersion.Checked = bTrajectory;
                 }
                 // player place summary only
