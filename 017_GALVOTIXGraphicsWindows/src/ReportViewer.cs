@@ -911,9 +911,8 @@ public class ReportViewer : BaseForm
     {
         if (bShow)
         {
-            // With bShow the window is modal, so the rest of this method runs only after it
-            // closes.
-            ShowDialog(owner);
+            // With bShow the window is shown modeless, so the report is loaded into it below.
+            Show(owner);
 			
         }
 
