@@ -396,7 +396,7 @@ namespace GALVOTIX.Graphics.Windows
             memStream.Seek(0, SeekOrigin.Begin);
             FileManager.EncryptStream(memStream, s);
             FileStream file = new FileStream(path, FileMode.OpenOrCreate, FileAccess.ReadWrite);
-            file.Write(s.GetBuffer(), 0, (int)s.GetBuffer().Length);
+            file.Write(s.GetBuffer(), 0, (int)s.Length);
             file.Flush();
             file.Close();
             file.Dispose();
@@ -534,6 +534,12 @@ namespace GALVOTIX.Graphics.Windows
         public void DiagnosticCallBack(int ixBug, Guid bugGuid, System.Exception exception)
         {
             StatusBarStop();
+            if (exception != null)
+            {
+                ErrorManager.LogError(log, "DiagnosticCallBack. Sending bug report failed.", exception.Message);
+                MsgBox.ShowMessage("Problem in sending bug report, try again later." + exception.Message, this);
+                return;
+            }
             this.Hide();
             AppendLogFile(ixBug.ToString(), tbName.Text);
             EmptyAllFields();
