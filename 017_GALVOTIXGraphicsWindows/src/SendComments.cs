@@ -874,6 +874,12 @@ namespace GALVOTIX.Graphics.Windows
             // The form was disabled by StatusBarStart when sending began, and is enabled again
             // here.
             this.StatusBarStop();
+            if (exception != null)
+            {
+                GALVOTIX.Data.ErrorManager.LogError(log, "DiagnosticCallBack. Sending comments failed.", exception.Message);
+                MsgBox.ShowMessage("Problem in registering complaint, try again later." + exception.Message, this);
+                return;
+            }
             this.Hide();
             // The name field becomes the log heading, so it is read before EmptyAllFields clears
             // it.
