@@ -251,6 +251,8 @@ namespace GALVOTIX.Graphics.Windows
             {
                 cbWinDir.SelectedItem = "North West";
             }
+
+            StrokeConditionsHelper.WindDirectionInstance.SetSelected(cbWindRel.SelectedItem.ToString());
         }
     }
 }
