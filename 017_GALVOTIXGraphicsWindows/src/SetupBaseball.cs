@@ -45,6 +45,9 @@ namespace GALVOTIX.Graphics.Windows
         private GALVOTIX.Graphics.Controls.RadioButton rbOffsetRight;
         private GALVOTIX.Graphics.Controls.Label label9;
 
+        // True when the last read of the text boxes parsed all four values.
+        private bool settingsValid;
+
         #endregion
 
         #region Constructor & Destructor
@@ -117,12 +120,16 @@ namespace GALVOTIX.Graphics.Windows
         private void btnBack_Click(object sender, EventArgs e)
         {
             UpdateSettingsFromControls();
+            if (!settingsValid)
+                return;
             GotoApp(new FormManager.FormResult(FormManager.FormNavigation.BACK));
         }
 
         private void btnNext_Click(object sender, EventArgs e)
         {
               UpdateSettingsFromControls();
+              if (!settingsValid)
+                  return;
               GotoApp(new FormManager.FormResult(FormManager.FormNavigation.NEXT));
               // Only Next saves the settings; Back keeps the edited values in memory only.
               this.baseballSettings.PersistSettings();
@@ -164,25 +171,30 @@ namespace GALVOTIX.Graphics.Windows
             else if (rbYards.Checked)
                 settingsMetric = UnitMetrics.Yards;
 
+            settingsValid = false;
             try
             {
                 // One converter parses all four boxes in the selected unit; a box that fails to
-                // parse throws ArgumentException, and fields assigned before it keep their new
-                // values.
+                // parse throws ArgumentException, and no field is changed.
                 UnitConverter valueConverter = new UnitConverter(0, settingsMetric);
                 valueConverter.SetNumberFormatting("F2");
-                this.baseballSettings.BatterDistance = (float)valueConverter.SetNumberFromFormattedValue(this.txtBatterDistance.Text);
-                this.baseballSettings.Pitch2Batter = (float)valueConverter.SetNumberFromFormattedValue(this.txtPitcher2Batter.Text);
-                this.baseballSettings.RadarHeight = (float)valueConverter.SetNumberFromFormattedValue(this.txtRadarHeight.Text);
-                this.baseballSettings.RadarOffset = (float)valueConverter.SetNumberFromFormattedValue(this.txtRadarOffset.Text);
+                float batterDistance = (float)valueConverter.SetNumberFromFormattedValue(this.txtBatterDistance.Text);
+                float pitch2Batter = (float)valueConverter.SetNumberFromFormattedValue(this.txtPitcher2Batter.Text);
+                float radarHeight = (float)valueConverter.SetNumberFromFormattedValue(this.txtRadarHeight.Text);
+                float radarOffset = (float)valueConverter.SetNumberFromFormattedValue(this.txtRadarOffset.Text);
                 // A negative offset means left and a positive one means right; the text box only
                 // ever holds the size.
                 if (this.rbOffsetLeft.Checked)
-                    this.baseballSettings.RadarOffset *= -1.0f;
+                    radarOffset *= -1.0f;
+                this.baseballSettings.BatterDistance = batterDistance;
+                this.baseballSettings.Pitch2Batter = pitch2Batter;
+                this.baseballSettings.RadarHeight = radarHeight;
+                this.baseballSettings.RadarOffset = radarOffset;
+                settingsValid = true;
             }
             catch (ArgumentException exc)
             {
-                // The error is logged and shown, but the caller still goes on to navigate.
+                // The error is logged and shown, and the caller does not navigate.
                 ErrorManager.LogError(log, "UpdateSettingsFromControls", exc);
                 MsgBox.ShowMessage("INVALID INPUT DATA. NO DATA WAS UPDATED.\n"
                                    + "PLEASE SPECIFY FT USING THE FORMAT '34.5'", 

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace GALVOTIX.Data
 {
@@ -154,10 +155,21 @@ namespace GALVOTIX.Data
             numberFormat = format;
         }
 
-        /// <summary>Parses text in the current unit, keeps it as the SI value and returns that.</summary>
+        /// <summary>
+        /// Parses text in the current unit, or feet and inches as written by SetupBaseball's defaults (60'6'')
+        /// and GetValueStr (60' 6"), keeps it as the SI value and returns that.
+        /// </summary>
         public double SetNumberFromFormattedValue(string text)
         {
             double value;
+            Match feetAndInches = Regex.Match(text, "^\\s*(-?)(\\d+)'\\s*(\\d+(?:\\.\\d+)?)\\s*(''|\")?\\s*$");
+            if (feetAndInches.Success)
+            {
+                value = double.Parse(feetAndInches.Groups[2].Value, CultureInfo.InvariantCulture)
+                        + double.Parse(feetAndInches.Groups[3].Value, CultureInfo.InvariantCulture) / 12.0;
+                number = (feetAndInches.Groups[1].Value == "-" ? -value : value) / conversions[(int)UnitMetrics.Feet];
+                return number;
+            }
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out value))
                 throw new ArgumentException("Not a number: " + text);
             number = ToSI(unitMetrics, value);

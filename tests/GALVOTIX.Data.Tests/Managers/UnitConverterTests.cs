@@ -23,5 +23,14 @@ namespace GALVOTIX.Data.Tests.Managers
             Assert.Equal("109.4", converter.GetValueStr());
             Assert.Equal(100.0, converter.SetNumberFromFormattedValue("109.3613"), 3);
         }
+
+        [Fact]
+        public void ReadsFeetAndInchesAsSetupBaseballsDefaultsWriteThem()
+        {
+            UnitConverter converter = new UnitConverter(0, UnitMetrics.Feet);
+            // 60 ft 6 in, the pitcher to batter default, is 18.44 m.
+            Assert.Equal(18.4404, converter.SetNumberFromFormattedValue("60'6''"), 4);
+            Assert.Equal(0.0, converter.SetNumberFromFormattedValue("0'0''"), 6);
+        }
     }
 }

@@ -87,6 +87,57 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
             });
         }
 
+        [Fact]
+        public void NextWithAnEntryThatIsNoNumberKeepsSetupBaseballOpenAndTheRadarOffsetOnItsSide()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                Context context = Context.Instance;
+                BaseballSettings settings = context.BaseballSettings;
+                float offset = settings.RadarOffset;
+                // The radar 1.5 m left of the line (a negative offset).
+                settings.RadarOffset = -1.5f;
+                forms.KillForm(FormManager.FormType.All);
+                BaseForm setup = forms.GetForm(FormManager.FormType.SetupBaseball);
+                Control batterDistance = (Control)GolfProgram.Member(setup, "txtBatterDistance");
+                string typed = null;
+                bool stayed = false;
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SetupBaseball, null),
+                    () =>
+                    {
+                        if (!setup.Visible)
+                            return false;
+                        typed = batterDistance.Text;
+                        batterDistance.Text = "abc";
+                        Steps.Click(setup, "btnNext_Click");
+                        return true;
+                    },
+                    () => Admin.AdminTests.Answer(DialogResult.Cancel),
+                    () =>
+                    {
+                        if (GolfProgram.OpenForm("MsgBox") != null)
+                            return false;
+                        // The user puts the number back and presses NEXT again.
+                        stayed = setup.Visible;
+                        if (stayed)
+                        {
+                            batterDistance.Text = typed;
+                            Steps.Click(setup, "btnNext_Click");
+                        }
+                        return true;
+                    },
+                    () => !setup.Visible);
+                float stored = new BaseballSettings(context).RadarOffset;
+                settings.RadarOffset = offset;
+                settings.PersistSettings();
+
+                Assert.True(stayed);
+                Assert.Equal(FormManager.FormNavigation.NEXT, setup.FormResult.NavigationType);
+                Assert.Equal(-1.5f, stored, 2);
+            });
+        }
+
         /// <summary>
         /// A baseball branch of BackgroundForm (e.g. ShowBaseballBatting: SetupBaseball, the radar aiming, the live form) with
         /// the shot played back; the user opens the statistics from the live form's menu (seen gets them), closes them, back
