@@ -638,7 +638,10 @@ this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGAL
 				this.strokesStatsGrid1.SeriesFields = this.strokeManager.SeriesFieldsList;
 				this.strokesStatsGrid1.DataFields = dataFields2;
 				this.strokesStatsGrid1.SeriesList = this.strokeManager.SeriesList;
-				this.strokesStatsGrid1.StrokesList = this.strokeManager.StrokesList;
+				if (StrokeDataType.Normalized == this.context.StrokeDataType)
+					this.strokesStatsGrid1.StrokesList = this.strokeManager.NormalizedStrokesList;
+				else
+					this.strokesStatsGrid1.StrokesList = this.strokeManager.StrokesList;
 				this.strokesStatsGrid1.Pages = this.pages;
 
 				// Add handler from Stats Grid 1 to Strokes Grid 2
@@ -678,7 +681,10 @@ this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGAL
 				SetAllSeriesVisible();
 				this.seriesStatsGrid1.SeriesList = this.strokeManager.SeriesList;
 				this.strokesStatsGrid1.SeriesList = this.strokeManager.SeriesList;
-				this.strokesStatsGrid1.StrokesList = this.strokeManager.StrokesList;
+				if (StrokeDataType.Normalized == this.context.StrokeDataType)
+					this.strokesStatsGrid1.StrokesList = this.strokeManager.NormalizedStrokesList;
+				else
+					this.strokesStatsGrid1.StrokesList = this.strokeManager.StrokesList;
 				this.seriesAvgMaxMinGrid1.SeriesList = this.strokeManager.SeriesList;
 				this.UpdateSelectedSeries();
 				this.ForceRedrawTrajectories();
@@ -774,7 +780,7 @@ this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGAL
 			else if (1 == this.seriesSelectorGALVOTIX1.GetSelectedSeriesCount()) {
 				// A single series shows its strokes with the average grid below, and the first
 				// stroke row is selected.
-				this.strokesStatsGrid1.Visible = true;
+				this.strokesStatsGrid1.Visible = (ApproachTestState.NUMERICAL == state);
 
 					this.strokesStatsGrid1.UpdateGrid();
 
@@ -783,7 +789,7 @@ this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGAL
 				this.ActiveControl = this.strokesStatsGrid1;
 				this.strokesStatsGrid1.Focus();
 				this.strokesStatsGrid1.RowSelection(0);
-				this.seriesAvgMaxMinGrid1.Visible = true;
+				this.seriesAvgMaxMinGrid1.Visible = (ApproachTestState.NUMERICAL == state);
 				this.seriesStatsGrid1.Visible = false;
 				this.UpdateLabel(list[0]);
 			}
@@ -793,7 +799,7 @@ this.seriesSelectorGALVOTIX1.Mode = GALVOTIX.Graphics.Controls.SeriesSelectorGAL
 				// With several series selected, the series grid is limited to the selection
 				// instead of the full SeriesList bound in OnLoad.
 				this.seriesStatsGrid1.SeriesList = this.seriesSelectorGALVOTIX1.SelectedSeries;
-				this.seriesStatsGrid1.Visible = true;
+				this.seriesStatsGrid1.Visible = (ApproachTestState.NUMERICAL == state);
 
 				this.ActiveControl = this.seriesStatsGrid1;
 				this.seriesStatsGrid1.RowSelection(list[0]);
