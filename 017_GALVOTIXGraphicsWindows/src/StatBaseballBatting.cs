@@ -339,7 +339,10 @@ namespace GALVOTIX.Graphics.Windows
         {
             this.SetAllSeriesVisible();
             this.strokesStatsGrid1.SeriesList = this.strokeManager.SeriesList;
-            this.strokesStatsGrid1.StrokesList = this.strokeManager.StrokesList;
+            if (StrokeDataType.AverageStrokes == this.context.StrokeDataType)
+                this.strokesStatsGrid1.StrokesList = this.strokeManager.NormalizedStrokesList;
+            else
+                this.strokesStatsGrid1.StrokesList = this.strokeManager.StrokesList;
             this.seriesStatsGrid1.UpdateGrid(true);
             this.seriesAvgMaxMinGrid1.UpdateGrid(true, true, true);
             this.seriesSelectorGALVOTIX1.UpdateInternalValues();
