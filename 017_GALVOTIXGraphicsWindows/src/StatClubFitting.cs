@@ -446,7 +446,8 @@ namespace GALVOTIX.Graphics.Windows
         protected override void OnHistoryClosed()
         {
             // The list is dropped so the averages are rebuilt when the series are refreshed below.
-            tvosAverageShots.Clear();
+            if (tvosAverageShots != null)
+                tvosAverageShots.Clear();
             tvosAverageShots = null;
             BringToFront();
 
@@ -574,6 +575,7 @@ namespace GALVOTIX.Graphics.Windows
                 CalculateAndSetOptimalStrokeData();
                 seriesOptimalStatsGrid1.UpdateGrid(true);
                 ShowOptimalArea(tvoOptimal.OptimalStrokeData);
+                fixAverages();
                 ForceRedrawTrajectories();
             }
         }
