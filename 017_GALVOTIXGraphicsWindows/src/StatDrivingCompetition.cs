@@ -210,6 +210,9 @@ namespace GALVOTIX.Graphics.Windows
 				seriesSelectorGALVOTIX1.SeriesList = strokeManager.SeriesList;
 			}
 
+			if ( StrokeDataType.normalized == context.StrokeDataType )
+				strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+
 			// All series are made visible and selected before UpdateSelectedSeries, because it
 			// picks the grid from the number of selected series.
 			SetAllSeriesVisible();
@@ -350,6 +353,8 @@ namespace GALVOTIX.Graphics.Windows
 
         public override void OnDialogClosed()
         {
+            base.OnDialogClosed();
+
             if (gameControl1 != null)
             {
                 // After a dialog closes, the engine interface and trajectory cache are set up
@@ -357,8 +362,6 @@ namespace GALVOTIX.Graphics.Windows
                 gameControl1.InitializeEngineInterface("LiveClubFitting.xml");
                 gameControl1.UpdateTrajectoryCache();
             }
-
-            base.OnDialogOpen();
         }
 
 
