@@ -138,7 +138,10 @@ namespace GALVOTIX.Graphics.Windows
                 strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
                 strokesStatsGrid1.DataFields = dataFields;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.Normalized == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 strokesStatsGrid1.Pages = pages;
 
                 //relate the event handlers of the stats grids with their pagers
@@ -165,7 +168,10 @@ namespace GALVOTIX.Graphics.Windows
                 seriesStatsFYDGrid1.SeriesList = strokeManager.SeriesList;
                 seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.Normalized == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
                 UpdateSelectedSeries();
             }
