@@ -555,6 +555,8 @@ namespace GALVOTIX.Graphics.Windows
             topView21.Visible               = false;
             sideView21.Visible              = false;
 
+            footballGoalView1.Visible = false;
+
             state = StatFootballState.THREED;
             Refresh();
         }        
@@ -652,8 +654,16 @@ namespace GALVOTIX.Graphics.Windows
             if (series.Strokes.Count > 0)
             {
                 Stroke stroke = series.Strokes[0];
-                lblBallPosGoalSize.TextValue = "GOAL: " + stroke.StrokeConditionsFootball.GoalSize.Width.ToString("F2") + "x" + stroke.StrokeConditionsFootball.GoalSize.Height.ToString("F2") +
-                    " | BALL POS: " + stroke.BallLocationPoint.X.ToString("F1") + "x" + stroke.BallLocationPoint.Z.ToString("F1");
+                UnitConverter width = new UnitConverter(stroke.StrokeConditionsFootball.GoalSize.Width, UnitMetrics.METERS);
+                width.UnitMetrics = context.Distance;
+                UnitConverter height = new UnitConverter(stroke.StrokeConditionsFootball.GoalSize.Height, UnitMetrics.METERS);
+                height.UnitMetrics = context.Distance;
+                UnitConverter ballX = new UnitConverter(stroke.BallLocationPoint.X, UnitMetrics.METERS);
+                ballX.UnitMetrics = context.Distance;
+                UnitConverter ballY = new UnitConverter(stroke.BallLocationPoint.Z, UnitMetrics.METERS);
+                ballY.UnitMetrics = context.Distance;
+                lblBallPosGoalSize.TextValue = "GOAL: " + width.GetValue().ToString("F2") + "x" + height.GetValue().ToString("F2") +
+                    " | BALL POS: " + ballX.GetValue().ToString("F1") + "x" + ballY.GetValue().ToString("F1");
             }
         }
 
