@@ -216,6 +216,9 @@ namespace GALVOTIX.Graphics.Windows
                 this.seriesSelectorGALVOTIX1.SeriesList = this.strokeManager.SeriesList;
             }
 
+            if (StrokeDataType.Normalized == this.context.StrokeDataType)
+                this.strokesStatsGrid1.StrokesList = this.strokeManager.NormalizedStrokesList;
+
             this.gameControl1.Visible = false;
             // All series must be visible and selected first, because the selected count decides
             // which grid UpdateSelectedSeries and ShowNumerical show.
@@ -250,7 +253,7 @@ namespace GALVOTIX.Graphics.Windows
 	            this.gameControl1.InitializeEngineInterface("LiveClubFitting.xml");
                 this.gameControl1.UpdateTrajectoryCache();
             }
-            base.OnDialogOpen();
+            base.OnDialogClosed();
         }
 
         protected override void OnStrokeDataTypeChanged()
