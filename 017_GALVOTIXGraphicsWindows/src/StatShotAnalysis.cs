@@ -148,6 +148,11 @@ namespace GALVOTIX.Graphics.Windows
                 seriesSelectorGALVOTIX1.SeriesList = strokeManager.SeriesList;
             }
  
+            if (StrokeDataType.Normalized == context.StrokeDataType)
+            {
+                strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+            }
+
             // This must run before UpdateSelectedSeries, because that method reads the selector's
             // selection that is set here.
             SetAllSeriesVisible();     
