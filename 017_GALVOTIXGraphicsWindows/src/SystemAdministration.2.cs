@@ -247,7 +247,9 @@ namespace GALVOTIX.Graphics.Windows {
 				// instance.
 				string filePath = ApplicationInstanceManager.WorkingFilePathFromApplication("Reports\\CompanyLogo.png.ief");
 				System.IO.Stream stream = FileManager.LoadFileAsStream(filePath, true);
-				Image img = Image.FromStream(stream);
+				Image srcImg = Image.FromStream(stream);
+				Image img = new Bitmap(srcImg);
+				srcImg.Dispose();
 				panelPicture.BackgroundImage = img;
 				panelPicture.BackgroundImageLayout = ImageLayout.Stretch;
 				stream.Close();
