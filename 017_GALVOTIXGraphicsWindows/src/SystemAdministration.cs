@@ -429,7 +429,7 @@ namespace GALVOTIX.Graphics.Windows
             // A null selection, which happens when no voices are installed, is always written and
             // notified. Voices are compared by token Id, so a different SpeechVoice object for the
             // same installed voice is not treated as a change.
-            if (newVoice == null || newVoice.VoiceToken.Id != savedVoice.VoiceToken.Id) {
+            if (newVoice == null || savedVoice == null || newVoice.VoiceToken.Id != savedVoice.VoiceToken.Id) {
                 context.CurrentVoice = newVoice;
                 context.NotifyVoiceChange();
             }
@@ -437,6 +437,9 @@ namespace GALVOTIX.Graphics.Windows
         private void btnTestVoice_Click(object sender, EventArgs e) {
             // The selected voice is swapped in only for the test phrase, and the saved voice is
             // restored afterwards. No voice-change notification is raised.
+            if (cbVoiceSelection.SelectedItem == null) {
+                return;
+            }
             SpeechVoice savedVoice = context.CurrentVoice;
             context.CurrentVoice = (SpeechVoice) cbVoiceSelection.SelectedItem;
             SpeechManager.Instance.SayText(String.Format("You have selected {0} as your system voice", context.CurrentVoice.Name));

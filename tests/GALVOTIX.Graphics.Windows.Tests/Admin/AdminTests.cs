@@ -232,6 +232,33 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
         }
 
         [Fact]
+        public void TestVoiceWithNoVoiceInstalledThrowsNothing()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                BaseForm admin = forms.GetForm(FormManager.FormType.SystemAdministration);
+                GolfProgram.Drive(() => forms.ShowForm(FormManager.FormType.SystemAdministration, null),
+                    () =>
+                    {
+                        if (!Ready(admin))
+                            return false;
+                        // No voice is installed on this machine: the voice list is empty.
+                        Tab(admin, "tabPage_Audio");
+                        GolfProgram.Member(admin, "btnTestVoice_Click");
+                        return true;
+                    },
+                    () =>
+                    {
+                        Steps.Click(admin, "btnBack_Click");
+                        return true;
+                    },
+                    () => !admin.Visible);
+                // Drive fails on what the click threw.
+            });
+        }
+
+        [Fact]
         public void MonitorSetupFromTheDisplayTabIsKeptAndTheFormAnswersAfterIt()
         {
             GolfProgram.Run(() =>
