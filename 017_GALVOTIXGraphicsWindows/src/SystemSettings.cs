@@ -79,7 +79,7 @@ namespace GALVOTIX.Graphics.Windows
 			// This must run before the switch below, which reads strokeManager.
 			InitObjects ();
 
-            // Radar tracking is restarted when this form is finalized only if the sensor was not
+            // Radar tracking is restarted when this form is disposed only if the sensor was not
             // connecting, busy, unresponsive or initializing when the form was built.
             switch (strokeManager.LastTrackerState)
             {
@@ -96,19 +96,6 @@ namespace GALVOTIX.Graphics.Windows
             }
 		}
 
-		/// <summary>
-		/// This runs when the garbage collector finalizes the form, on the finalizer thread, not
-		/// when the dialog is closed.
-		/// </summary>
-		~SystemSettings()
-		{
-			timerTracking.Stop ();
-			timerLevel.Stop ();
-			if (bReenableRadar)
-			{
-				strokeManager.StartTracking ();
-			}
-		}
 		#endregion
 
 		#region Private Methods
@@ -317,6 +304,13 @@ namespace GALVOTIX.Graphics.Windows
 		{
 			if( disposing )
 			{
+				timerTracking.Stop ();
+				timerLevel.Stop ();
+				if (bReenableRadar)
+				{
+					bReenableRadar = false;
+					strokeManager.StartTracking ();
+				}
 				// The three timers belong to components, so they are disposed here along with it.
 				if (components != null)
 				{
