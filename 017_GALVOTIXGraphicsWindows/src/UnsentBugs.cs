@@ -106,7 +106,7 @@ namespace GALVOTIX.Graphics.Windows
 
             // Create the output file stream
             FileStream outFile = new FileStream(path , FileMode.OpenOrCreate, FileAccess.ReadWrite);
-            byte[] buffer = encStream.GetBuffer();
+            byte[] buffer = encStream.ToArray();
 
             outFile.Write(buffer, 0, buffer.Length);
             outFile.Flush();
@@ -198,10 +198,9 @@ namespace GALVOTIX.Graphics.Windows
                         DiagnosticHelper.Instance.SendComments(dr.Name, dr.Email, dr.Telephone, dr.Comments, this, dr.ID);
                     else
                     {
-                        // The zip is read into memory first, so its file can be deleted before the
-                        // send.
+                        // The zip is read into memory first; its file is deleted once the send is
+                        // confirmed.
                         objbyte = ZiptoByte(dr.ZipLogFileName);
-                        File.Delete(GALVOTIX.Data.ApplicationInstanceManager.ApplicationInstanceWorkingFolder + "\\UnsentBugs\\" + dr.ZipLogFileName + ".zip");
                         DiagnosticHelper.Instance.SendBug(dr.Name, dr.Email, dr.Telephone, dr.Comments, objbyte, this, dr.ID);
 
                     }
@@ -284,10 +283,15 @@ namespace GALVOTIX.Graphics.Windows
             
             lock(this){
 
+                // A failed send leaves the report and its log archive queued.
+                if (exception != null)
+                    return;
                 GALVOTIX.Data.Storage.UnsentBugs.dtUnsentBugsRow drrow;
                 drrow = dsUnsentBugsFile.dtUnsentBugs.FindByID(bugGuid);
                 //Delete the entry
                 SendComments.AppendSentBugsLogFile(ixBug.ToString(), drrow.Name);
+                if (drrow.ZipLogFileName != "NO")
+                    File.Delete(GALVOTIX.Data.ApplicationInstanceManager.ApplicationInstanceWorkingFolder + "\\UnsentBugs\\" + drrow.ZipLogFileName + ".zip");
                 drrow.Delete();
                 // Remove the deleted row from the table so the saved queue no longer contains it.
                 dsUnsentBugsFile.dtUnsentBugs.AcceptChanges();
