@@ -14,15 +14,22 @@ namespace GALVOTIX.SyvaTro.Data.Conditions.Football
     public class FootballConditions : Conditions
     {
         /// <summary>
-        /// These events have no NonSerialized field attribute, so their subscribers are written
+        /// These events carry a NonSerialized field attribute, so their subscribers are not written
         /// along with the object by the binary formatter.
         /// </summary>
+        [field: NonSerialized]
         public event System.EventHandler GoalSizeChanged;
+        [field: NonSerialized]
         public event System.EventHandler GoalSizeDepthChanged;
+        [field: NonSerialized]
         public event System.EventHandler BallPositionChanged;
+        [field: NonSerialized]
         public event System.EventHandler BallDiameterChanged;
+        [field: NonSerialized]
         public event System.EventHandler RadarPositionChanged;
+        [field: NonSerialized]
         public event System.EventHandler PlayerChanged;
+        [field: NonSerialized]
         public event System.EventHandler FootballScoringChanged;
 
         private IPlayerConditions player;
