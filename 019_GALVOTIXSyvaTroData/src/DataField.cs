@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Xml;
@@ -431,18 +432,25 @@ namespace GALVOTIX.SyvaTro.Data
         {
             // The Type attribute is optional, and an empty value leaves the current type as it is.
             // Enum.Parse throws for a name that DataFieldType does not define.
-            if (reader.MoveToAttribute("Type"))
+            bool hasType = reader.MoveToAttribute("Type");
+            if (hasType)
             {
                 string type = reader.ReadContentAsString();
                 if (!string.IsNullOrEmpty(type))
                     _dataFieldType = (DataFieldType)Enum.Parse(typeof(DataFieldType), type);
             }
-            if (reader.MoveToElement())
+            reader.MoveToElement();
+            if (hasType || !reader.IsEmptyElement)
             {
                 _hasValue = true;
                 // Reading the element content also moves the reader past the element. Its text
                 // must parse as T.
                 _value = (T)reader.ReadElementContentAs(typeof(T), null);
+            }
+            else
+            {
+                // A field written without a value is an empty element without a Type: step past it.
+                reader.Read();
             }
 
         }
@@ -482,16 +490,16 @@ namespace GALVOTIX.SyvaTro.Data
 
                         // Determine if the content should be saved as an attribute.
                         if (IsXmlAttributeProperty(attributes))
-                            writer.WriteAttributeString(property.Name, value.ToString());
+                            writer.WriteAttributeString(property.Name, Convert.ToString(value, CultureInfo.InvariantCulture));
                         else
-                            writer.WriteElementString(property.Name, this._value.ToString());
+                            writer.WriteElementString(property.Name, Convert.ToString(value, CultureInfo.InvariantCulture));
                     }
                 }
                 else
                 {
                     writer.WriteAttributeString("IsValid", IsValid.ToString());
                     writer.WriteAttributeString("Type", _dataFieldType.ToString());
-                    writer.WriteValue(_value.ToString());
+                    writer.WriteValue(Convert.ToString(_value, CultureInfo.InvariantCulture));
                 }
             }
         }
