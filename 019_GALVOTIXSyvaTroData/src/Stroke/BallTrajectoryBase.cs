@@ -155,15 +155,15 @@ namespace GALVOTIX.SyvaTro.Data.Stroke
         }
 
         /// <summary>Gets or sets an array of ball positions that were measured or estimated.</summary>
-        /// <exception cref="System.ArgumentNullException">Thrown by the set method if the current list is null.</exception>
+        /// <exception cref="System.ArgumentNullException">Thrown by the set method if the value is null.</exception>
         public virtual BallPosition[] PositionList
         {
             get { return positionList; }
             set 
             {
-                // The check reads the current list through the virtual getter, not the incoming
-                // value. An override of the getter therefore affects whether this throws.
-                if (PositionList == null) throw new ArgumentNullException();
+                // The check reads the incoming value, so a null array is rejected before it is
+                // stored.
+                if (value == null) throw new ArgumentNullException();
                 positionList = value;
                 // Subscribers are notified after the array is replaced, on every assignment.
                 if (PositionListChanged != null) PositionListChanged(this, EventArgs.Empty);
