@@ -306,9 +306,9 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
       {
         if (this.releasePosition.HasValue)
         {
-          // Z is negated; the property summary calls positive side the first base side, while the
+          // Z is used as is; the property summary calls positive side the first base side, and the
           // release position summary says positive z points toward first base.
-          return new DataField<float>(-this.releasePosition.Value.Z, this.releasePosition.Type);
+          return new DataField<float>(this.releasePosition.Value.Z, this.releasePosition.Type);
         }
         return null;
       }
