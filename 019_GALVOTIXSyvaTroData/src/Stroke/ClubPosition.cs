@@ -163,9 +163,12 @@ namespace GALVOTIX.SyvaTro.Data.Stroke
 			}
 			set
 			{
-				// Assigning this property always throws, so code that sets it directly fails at
-				// run time.
-				throw new InvalidOperationException("The setter for this property is only suppported to enable XML serialization.");
+				// Assigning a value other than the one derived from the segment index throws, so
+				// code that sets it directly to a different type fails at run time.
+				if (value != PositionType)
+				{
+					throw new InvalidOperationException("The setter for this property is only suppported to enable XML serialization.");
+				}
 			}
 		}
 
