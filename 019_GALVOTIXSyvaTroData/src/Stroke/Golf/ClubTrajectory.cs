@@ -169,10 +169,10 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Golf
             }
             set
             {
-                // This checks the current property, not the incoming value. It is followed by the
+                // This checks the incoming value. It is followed by the
                 // assignment, which replaces the whole array, and the change event is raised after
                 // the new array is stored.
-                if (null == PositionList)
+                if (null == value)
                     throw new ArgumentNullException();
                     
                 positionList = value;
