@@ -133,11 +133,12 @@ namespace GALVOTIX.SyvaTro.Data.Stroke
       this.SpinUnitVector = null;
       if (spinAxisHorizontal.HasValue && spinAxisVertical.HasValue)
       {
-        // Both angles are negated before use, unlike SetBallUnitVector, so this spin axis uses the
-        // opposite sign convention. For example, horizontal 0 and vertical 0 give (1, 0, 0).
+        // The vertical angle is negated before use, unlike SetBallUnitVector, so it reads back
+        // through SpinAxisVertical; the horizontal angle is used as SpinAxisHorizontal reads it.
+        // For example, horizontal 0 and vertical 0 give (1, 0, 0).
         float x = Convert.ToSingle(Math.Cos(-spinAxisHorizontal.Value) * Math.Cos(-spinAxisVertical.Value));
         float y = Convert.ToSingle(Math.Sin(-spinAxisVertical.Value));
-        float z = Convert.ToSingle(Math.Sin(-spinAxisHorizontal.Value) * Math.Cos(-spinAxisVertical.Value));
+        float z = Convert.ToSingle(Math.Sin(spinAxisHorizontal.Value) * Math.Cos(-spinAxisVertical.Value));
         // The result inherits the combined type of the two input angles.
         this.SpinUnitVector = new DataField<Vector3D>(
           new Vector3D(x, y, z),
@@ -330,7 +331,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke
       {
         if (this.spinUnitVector.HasValue)
         {
-          // The vertical angle is negated to match the negated input angles in SetSpinUnitVector.
+          // The vertical angle is negated to match the negated vertical input angle in SetSpinUnitVector.
           return new DataField<float>(
             -AngleConverter.ToVerticalAngle(this.spinUnitVector.Value), this.spinUnitVector.Type);
         }
