@@ -181,13 +181,16 @@ namespace SyvaTro.MightexCIM
                     XmlElement element = node as XmlElement;
                     // Failed settings are marked in the returned XML, and the rest are still
                     // applied; all changes are sent together by SetSettings.
-                    bool res = camera.SetParameter(element.Attributes["name"].Value, element.InnerText);
+                    bool res = camera != null && camera.SetParameter(element.Attributes["name"].Value, element.InnerText);
                     if (!res)
                     {
                         element.SetAttribute("Status", "Error");
                     }
                 }
-                camera.SetSettings();
+                if (camera != null)
+                {
+                    camera.SetSettings();
+                }
             }
             return doc.OuterXml;
         }
@@ -302,7 +305,7 @@ namespace SyvaTro.MightexCIM
             lock (CIMMightexCamera.CameraLock)
             {
                 CIMMightexCamera camera = CIMMightexCamera.GetCamera(cameraID);
-                status = camera.SaveStreamedData(fileName, startTime, impactTime, durationSeconds, finishedSemaphoreName);
+                status = camera != null && camera.SaveStreamedData(fileName, startTime, impactTime, durationSeconds, finishedSemaphoreName);
             }
             return status;
         }
