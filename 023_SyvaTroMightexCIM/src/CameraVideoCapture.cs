@@ -175,6 +175,7 @@ namespace SyvaTro.MightexCIM
                 }
                 // Each frame taken from the cache must be freed, whether it is written or dropped.
                 _Frame.Free();
+                _Frame = null;
             }
 
             try
