@@ -219,11 +219,12 @@ namespace SyvaTro.ImageProcessing
                 _Metadata.TargetRadarLevelAngles = metadata.TargetRadarLevelAngles;
                 _Metadata.BaseSize = metadata.BaseSize;
 
-                // Resets the stored result after a matrix rebuild; _IsCalculated is left as is, so
-                // HasPositionResult does not recalculate by itself.
+                // Resets the stored result after a matrix rebuild, so HasPositionResult
+                // recalculates on its next read.
                 if (_Metadata.CameraMatrix(out _CameraMatrix))
                 {
                     _HasPositionResult = false;
+                    _IsCalculated = false;
                 }
             }
         }
