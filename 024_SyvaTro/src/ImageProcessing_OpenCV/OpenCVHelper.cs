@@ -18,7 +18,7 @@ namespace SyvaTro.ImageProcessing_OpenCV
         /// Accepts "{X=1,Y=2}" or bare "1,2"; unsigned digits only, so negative points do not match
         /// as intended.
         /// </summary>
-        private static readonly Regex PointParse = new Regex(@"(?:{X=)?(?<X>\d+),(?:Y=)?(?<Y>\d+)}?", RegexOptions.IgnoreCase | RegexOptions.IgnorePatternWhitespace);
+        private static readonly Regex PointParse = new Regex(@"(?:{X=)?(?<![-\d])(?<X>\d+),(?:Y=)?(?<Y>\d+)}?", RegexOptions.IgnoreCase | RegexOptions.IgnorePatternWhitespace);
         /// <summary>
         /// Width= and Height= prefixes are required; the group name Heigth must match the lookup in
         /// ParseRectangle.
