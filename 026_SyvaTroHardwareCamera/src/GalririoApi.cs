@@ -11,6 +11,8 @@ namespace SyvaTro.Hardware.Camera
 	public partial class GalririoApi:IDisposable
 	{
 
+		private GalririoConfiguration cache = new GalririoConfiguration();
+
 		public GalririoApi():base()
 		{
 			// If the hardware rescan fails, construction throws, so an instance only exists after
@@ -53,6 +55,7 @@ namespace SyvaTro.Hardware.Camera
 				{
 				throw (new GalririoException("Error setting AutoContrast"));
 				}
+				cache.AutoContrast = value;
 
 			}
 		}
@@ -68,6 +71,7 @@ namespace SyvaTro.Hardware.Camera
 				{
 				throw (new GalririoException("Error setting Contrast"));
 				}
+				cache.Contrast = value;
 
 			}  
 		}
@@ -82,6 +86,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting AutoBrightness"));
 			}
+			cache.AutoBrightness = value;
 
 			}  
 		}
@@ -96,6 +101,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting Brightness"));
 			}
+			cache.Brightness = value;
 			}  
 		}
 		/// <summary>
@@ -107,6 +113,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting AutoSaturation"));
 			}
+			cache.AutoSaturation = value;
 
 			}  
 		}
@@ -121,6 +128,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting Saturation"));
 			}
+			cache.Saturation = value;
 			}  
 		}
 		/// <summary>
@@ -133,6 +141,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting CmosColorCorrection"));
 			}
+			cache.CmosColorCorrection = value;
 
 			}  
 		}
@@ -155,6 +164,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting Color+"));
 			}
+			cache.ColorPlus = value;
 
 			}  
 		}
@@ -170,6 +180,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting 48MHz mode"));
 			}
+			cache.HighSpeedMode = value;
 
 			}  
 		}
@@ -184,6 +195,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting AutoExposure"));
 			}
+			cache.AutoExposure = value;
 
 			}  
 		}
@@ -196,6 +208,7 @@ namespace SyvaTro.Hardware.Camera
 			if (Module1.GALRIRIO_SetExpoTime(value) == false)
 			{throw (new GalririoException("Error setting ExposureTime"));
 			}
+			cache.Exposure = value;
 			}  
 		}
 
@@ -209,6 +222,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting AutoGain"));
 			}
+			cache.AutoGain = value;
 
 			}  
 		}
@@ -221,6 +235,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting LuminanceGain"));
 			}
+			cache.Gain = value;
 			}  
 		}
 
@@ -233,6 +248,7 @@ namespace SyvaTro.Hardware.Camera
 				{
 					throw (new GalririoException("Error setting AutoWhiteBalance"));
 				}
+				cache.AutoWhiteBalance = value;
 			}  
 		}
 		/// <summary>
@@ -245,6 +261,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting RedGain"));
 			}
+			cache.RedGain = value;
 
 			}  
 		}
@@ -258,6 +275,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting BlueGain"));
 			}
+			cache.BlueGain = value;
 
 			}  
 		}
@@ -282,6 +300,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting AutoGamma"));
 			}
+			cache.AutoGamma = value;
 
 			}  
 		}
@@ -294,6 +313,7 @@ namespace SyvaTro.Hardware.Camera
 				// The camera takes the reciprocal scaled by 100 as a byte: 0.5 gives 200, 2.0
 				// gives 50, 0.25 gives 400 and is clamped to 255, and 200 gives 0.5 and is raised
 				// to 1.
+				double g = value;
 				value = 100.0 / value;
 				// A gamma of zero gives positive infinity here and ends at 255, and a negative
 				// gamma ends at 1.
@@ -311,6 +331,7 @@ namespace SyvaTro.Hardware.Camera
 			{
 				throw (new GalririoException("Error setting Gamma"));
 			}
+			cache.Gamma = g;
 			}  
 		}
 
@@ -322,24 +343,24 @@ namespace SyvaTro.Hardware.Camera
 			{
 					GalririoConfiguration t = null; 
 					t= new GalririoConfiguration();
-					t.AutoContrast = AutoContrast;
-					t.Contrast = Contrast;
-					t.AutoBrightness = AutoBrightness;
-					t.Brightness = Brightness;
-					t.AutoSaturation = AutoSaturation;
-					t.Saturation = Saturation;
-					t.CmosColorCorrection =	CmosColorCorrection;
-					t.ColorPlus = ColorPlus;
-					t.AutoExposure = AutoExposure;
-					t.Exposure = Exposure;
-					t.AutoGain = AutoGain;
-					t.Gain = Gain;
-					t.AutoWhiteBalance = AutoWhiteBalance;
-					t.RedGain = RedGain;
-					t.BlueGain = BlueGain;
-					t.AutoGamma = AutoGamma;
-					t.Gamma = Gamma;
-					t.HighSpeedMode = HighSpeedMode;
+					t.AutoContrast = cache.AutoContrast;
+					t.Contrast = cache.Contrast;
+					t.AutoBrightness = cache.AutoBrightness;
+					t.Brightness = cache.Brightness;
+					t.AutoSaturation = cache.AutoSaturation;
+					t.Saturation = cache.Saturation;
+					t.CmosColorCorrection =	cache.CmosColorCorrection;
+					t.ColorPlus = cache.ColorPlus;
+					t.AutoExposure = cache.AutoExposure;
+					t.Exposure = cache.Exposure;
+					t.AutoGain = cache.AutoGain;
+					t.Gain = cache.Gain;
+					t.AutoWhiteBalance = cache.AutoWhiteBalance;
+					t.RedGain = cache.RedGain;
+					t.BlueGain = cache.BlueGain;
+					t.AutoGamma = cache.AutoGamma;
+					t.Gamma = cache.Gamma;
+					t.HighSpeedMode = cache.HighSpeedMode;
 
 					return t;
 
