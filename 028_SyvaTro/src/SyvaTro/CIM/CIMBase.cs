@@ -361,6 +361,7 @@ namespace SyvaTro.CIM
 
                     if (isJpeg)
                     {
+                        imageData.Seek(0, SeekOrigin.Begin);
                         Bitmap bitmap = (Bitmap)Image.FromStream(imageData);
                         // The JPEG is cropped by the origin on every side. For example, 800×600
                         // with origin (10,5) gives 780×590, which is then resized into the target.
@@ -383,6 +384,7 @@ namespace SyvaTro.CIM
                             }
                         }
                         bitmap.UnlockBits(bitmapData);
+                        bitmap.Dispose();
                         cvlib.CvResize(ref cropped, ref image, InterpolationCubic);
                         cvlib.CvReleaseImage(ref cropped);
                         ok = true;
