@@ -37,6 +37,8 @@ namespace SyvaTro.CIMCasioEXF1
 
         private static CimCasioService _CasioService = null;
 
+        private static int _Restarting = 0;
+
         private const string _CimInterfaceName = "CasioCimInterface";
 
         #endregion
@@ -119,6 +121,10 @@ namespace SyvaTro.CIMCasioEXF1
         /// </summary>
         internal static void Restart()
         {
+            if (Interlocked.CompareExchange(ref _Restarting, 1, 0) != 0)
+            {
+                return;
+            }
             _Initialized.Reset();
             ThreadPool.QueueUserWorkItem(DoRestart, null);
         }
@@ -137,6 +143,10 @@ namespace SyvaTro.CIMCasioEXF1
             catch (Exception exc)
             {
                 _logger.ErrorException("Error restarting CasioExF1CIM", exc);
+            }
+            finally
+            {
+                Interlocked.Exchange(ref _Restarting, 0);
             }
         }
 
