@@ -50,27 +50,27 @@ namespace SyvaTro.CIMMightex
         {
             if (!initializing && !_Initialized.WaitOne(0))
                 return _Initialized.WaitOne(5000);
-            using (CIMInterfaceClient c = new CIMInterfaceClient())
+            for (int i = 0; i < 10; i++)
             {
-                for (int i = 0; i < 10; i++)
+                try
                 {
-                    try
+                    using (CIMInterfaceClient c = new CIMInterfaceClient())
                     {
                         if (c.IsReady())
                             return true;
                     }
-                    catch (Exception e)
-                    {
-                        if (i < 9)
-                            _logger.TraceException("Exception received while waiting for camera handler: ", e);
-                        else
-                        {
-                            _logger.ErrorException("Multiple exceptions received while waiting for camera handler: ", e);
-                            throw new Exception("WaitForInterfaceReady retry error", e);
-                        }
-                    }
-                    Thread.Sleep(500);
                 }
+                catch (Exception e)
+                {
+                    if (i < 9)
+                        _logger.TraceException("Exception received while waiting for camera handler: ", e);
+                    else
+                    {
+                        _logger.ErrorException("Multiple exceptions received while waiting for camera handler: ", e);
+                        throw new Exception("WaitForInterfaceReady retry error", e);
+                    }
+                }
+                Thread.Sleep(500);
             }
             return false;
         }
@@ -104,19 +104,22 @@ namespace SyvaTro.CIMMightex
         {
             _Initialized.Reset();
             _logger.Info("Initialize MightexCIM");
-            using (CIMInterfaceClient client = new CIMInterfaceClient())
+            try
             {
-                try
+                using (CIMInterfaceClient client = new CIMInterfaceClient())
                 {
                     client.ShutDown();
                 }
-                catch (EndpointNotFoundException)
-                {
-                }
-                catch (Exception e)
-                {
-                    _logger.ErrorException("Exception during initialize camera handler: ", e);
-                }
+            }
+            catch (EndpointNotFoundException)
+            {
+            }
+            catch (CommunicationObjectFaultedException)
+            {
+            }
+            catch (Exception e)
+            {
+                _logger.ErrorException("Exception during initialize camera handler: ", e);
             }
             StartCIMProcess();
             // The ready result is ignored, and readiness is set regardless.
@@ -201,8 +204,7 @@ namespace SyvaTro.CIMMightex
             {
                 if (_Process == null || _Process.HasExited)
                 {
-                    StartCIMProcess();
-                    WaitForInterfaceReady();
+                    Initialize();
                 }
                 using (CIMInterfaceClient c = new CIMInterfaceClient())
                 {
@@ -229,8 +231,7 @@ namespace SyvaTro.CIMMightex
             // result is always true.
             if (_Process == null || _Process.HasExited)
             {
-                StartCIMProcess();
-                WaitForInterfaceReady();
+                Initialize();
             }
             return true;
         }
