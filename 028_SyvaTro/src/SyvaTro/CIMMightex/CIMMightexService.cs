@@ -38,8 +38,11 @@ namespace SyvaTro.CIMMightex
                     // The fault handler is attached only after a successful Register.
                     _MightexClient.InnerDuplexChannel.Faulted += new EventHandler(InnerDuplexChannel_Faulted);
                 }
-                catch (EndpointNotFoundException)
+                catch (EndpointNotFoundException e)
                 {
+                    _logger.ErrorException("Mightex CIM helper endpoint not available", e);
+                    _MightexClient.Abort();
+                    _MightexClient = null;
                 }
             }
         }
