@@ -269,18 +269,17 @@ namespace SyvaTro.CameraManager
         public ICamera GetCamera(string name)
         {
             // On a miss the camera list is refreshed once before giving up.
-            if (ActiveCameraNames.ContainsKey(name))
+            Guid id;
+            lock (LocalCameraProtect)
             {
-                return GetCamera(ActiveCameraNames[name]);
+                if (!ActiveCameraNames.TryGetValue(name, out id))
+                {
+                    CheckCameras();
+                    if (!ActiveCameraNames.TryGetValue(name, out id))
+                        return null;
+                }
             }
-            else
-            {
-                CheckCameras();
-                if (ActiveCameraNames.ContainsKey(name))
-                    return GetCamera(ActiveCameraNames[name]);
-                else
-                    return null;
-            }
+            return GetCamera(id);
         }
 
         /// <summary>
@@ -291,17 +290,20 @@ namespace SyvaTro.CameraManager
         public ICamera GetCamera(Guid id)
         {
             ICamera camera = null;
-            if (ActiveCameras.ContainsKey(id))
+            lock (LocalCameraProtect)
             {
-                camera = ActiveCameras[id];
-            }
-            else
-            {
-                // On a miss the camera list is refreshed once before giving up.
-                CheckCameras();
                 if (ActiveCameras.ContainsKey(id))
                 {
                     camera = ActiveCameras[id];
+                }
+                else
+                {
+                    // On a miss the camera list is refreshed once before giving up.
+                    CheckCameras();
+                    if (ActiveCameras.ContainsKey(id))
+                    {
+                        camera = ActiveCameras[id];
+                    }
                 }
             }
             if (camera != null)
