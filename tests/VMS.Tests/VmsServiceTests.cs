@@ -107,6 +107,20 @@ namespace VMS.Tests
         }
 
         [Fact]
+        public void ClipSetupWithUnknownCameraMakesNoClip()
+        {
+            var factory = new ChannelFactory<SyvaTro.VMSInterface.IVideo>(new NetTcpBinding(SecurityMode.None) { SendTimeout = Answer }, "net.tcp://localhost:8741/SyvaTroVideoManagement/Video");
+            SyvaTro.VMSInterface.IVideo video = factory.CreateChannel();
+            var unknown = new SyvaTro.VMSInterface.Camera { Name = "NoSuchCamera", Id = Guid.NewGuid() };
+
+            SyvaTro.VMSInterface.VideoClipInfo clip = video.CreateVideoClip(new SyvaTro.VMSInterface.VideoClipSetup { CameraList = new[] { unknown }, ImpactTime = DateTime.Now, PreImpactDuration = 1.0, PostImpactDuration = 1.0, Quality = 5 });
+
+            Assert.Equal(0, clip.FileCount);
+            Assert.Empty(clip.FileIdentifiers);
+            ((IClientChannel)video).Close();
+        }
+
+        [Fact]
         public void WhitebalanceOfUnknownCameraAnswersAsItsSnapshot()
         {
             var factory = new ChannelFactory<SyvaTro.VMSInterface.IVideo>(new NetTcpBinding(SecurityMode.None) { SendTimeout = Answer }, "net.tcp://localhost:8741/SyvaTroVideoManagement/Video");

@@ -51,6 +51,11 @@ namespace SyvaTro.VMSInterface
         /// </summary>
         static bool _Paused = true;
         /// <summary>
+        /// Held by Resume while it initializes and by Pause while it uninitializes, so the two
+        /// never run over each other.
+        /// </summary>
+        static readonly object _PauseProtect = new object();
+        /// <summary>
         /// Counts registered clients plus explicit UseVms calls. When ReleaseVms brings it to zero,
         /// the cameras are paused.
         /// </summary>
@@ -351,9 +356,16 @@ namespace SyvaTro.VMSInterface
             // uninitialized.
             Thread.Sleep(5000);
 
-            CIMMightexCamera.UnInitialize();
-            CIMDSCamera.UnInitialize();
-            CIMCasioEXF1Camera.UnInitialize();
+            // A request during the wait has already resumed the cameras, so leave them running.
+            // The lock keeps a Resume that is still initializing from being undone here.
+            lock (_PauseProtect)
+            {
+                if (!_Paused) return;
+
+                CIMMightexCamera.UnInitialize();
+                CIMDSCamera.UnInitialize();
+                CIMCasioEXF1Camera.UnInitialize();
+            }
         }
 
         /// <summary>
@@ -362,36 +374,39 @@ namespace SyvaTro.VMSInterface
         /// </summary>
         internal static void Resume()
         {
-            try
+            lock (_PauseProtect)
             {
-                CIMMightexCamera.Initialize();
-            }
-            catch (Exception e)
-            {
-                _logger.ErrorException("Error: Initializing Mightex Camera Interface: ", e);
-            }
+                try
+                {
+                    CIMMightexCamera.Initialize();
+                }
+                catch (Exception e)
+                {
+                    _logger.ErrorException("Error: Initializing Mightex Camera Interface: ", e);
+                }
 
-            try
-            {
-                CIMDSCamera.Initialize();
-            }
-            catch (Exception e)
-            {
-                _logger.ErrorException("Error: Initializing DirectShow Camera Interface: ", e);
-            }
+                try
+                {
+                    CIMDSCamera.Initialize();
+                }
+                catch (Exception e)
+                {
+                    _logger.ErrorException("Error: Initializing DirectShow Camera Interface: ", e);
+                }
 
-            try
-            {
-                CIMCasioEXF1Camera.Initialize();
-            }
-            catch (Exception e)
-            {
-                _logger.ErrorException("Error: Initializing Casio EX-F1 Camera Interface: ", e);
-            }
+                try
+                {
+                    CIMCasioEXF1Camera.Initialize();
+                }
+                catch (Exception e)
+                {
+                    _logger.ErrorException("Error: Initializing Casio EX-F1 Camera Interface: ", e);
+                }
 
-            // The flag is cleared before CheckCameras, so a nested read during the check does not
-            // call Resume again.
-            _Paused = false;
+                // The flag is cleared before CheckCameras, so a nested read during the check does not
+                // call Resume again.
+                _Paused = false;
+            }
 
             _cameraManager.CheckCameras();
             // Stamps the refresh time only if no refresh holds the semaphore. A Refresh within the
@@ -1573,7 +1588,10 @@ namespace SyvaTro.VMSInterface
             foreach (var cameraInfo in clipSetup.CameraList)
             {
                 var camera = GetCamera(cameraInfo.Id);
-                cameras.Add(camera);
+                if (camera != null)
+                {
+                    cameras.Add(camera);
+                }
             }
             VideoFileInfo[] fileIdentifiers;
             var count = MakeVideoClips(out fileIdentifiers, cameras.ToArray(), clipSetup.ImpactTime, clipSetup.PreImpactDuration, clipSetup.PostImpactDuration, clipSetup.Quality, clipSetup.MeasurementId, clipSetup.TeePosition, clipSetup.TargetPosition);
