@@ -183,7 +183,7 @@ namespace CIMInterface
                 headerText.Append("X-Frames: ");
                 headerText.AppendLine(_SavedFrames.ToString());
                 headerText.Append("X-FPS: ");
-                headerText.AppendLine((_SavedFrames/duration).ToString());
+                headerText.AppendLine((_SavedFrames/duration).ToString(NumberFormatInfo.InvariantInfo));
                 headerText.Append("X: ");                       // X: forces a filler, used to ensure a specific file size of the file.
                 // The new header must stay 300 characters so it replaces the placeholder exactly.
                 // Longer values reduce the filler, and if they exceed 300 the count goes negative

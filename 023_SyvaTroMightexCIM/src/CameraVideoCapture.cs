@@ -353,7 +353,7 @@ namespace SyvaTro.MightexCIM
                     meta_data.Append("X-FPS: ");
                     if (_SavedFrames > 1)
                     {
-                        meta_data.AppendLine((_SavedFrames / duration).ToString());
+                        meta_data.AppendLine((_SavedFrames / duration).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
                     }
                     else
                     {
