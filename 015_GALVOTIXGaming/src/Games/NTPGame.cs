@@ -91,11 +91,12 @@ namespace GALVOTIX.Gaming.Games
 
             if (stroke != null)
             {
-                // GetCorrectPoint returns null for ranking fields other than CARRY and FLATCARRY,
-                // and this line dereferences pt without a check.
+                // GetCorrectPoint returns null for ranking fields other than CARRY and FLATCARRY;
+                // the flag is then left where it is.
                 Point3DT pt = GetCorrectPoint(stroke);
-                gameControl.Engine.Logic.Events.TriggerEvent("CONTEST_GROUP_FLAG_POSITION",
-                    new Microsoft.Xna.Framework.Vector3(pt.Xf, pt.Yf, pt.Zf));
+                if (pt != null)
+                    gameControl.Engine.Logic.Events.TriggerEvent("CONTEST_GROUP_FLAG_POSITION",
+                        new Microsoft.Xna.Framework.Vector3(pt.Xf, pt.Yf, pt.Zf));
             }
             else
             {
