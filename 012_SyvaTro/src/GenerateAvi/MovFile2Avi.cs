@@ -154,6 +154,7 @@ namespace SyvaTro.GenerateAvi
             catch (Exception ex)
             {
                 TmGenerateAvi._logger.ErrorException("Exception during run", ex);
+                throw;
             }
             finally
             {
