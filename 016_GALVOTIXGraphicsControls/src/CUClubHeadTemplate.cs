@@ -185,6 +185,8 @@ namespace GALVOTIX.Graphics.Controls
 			cb.Items.Clear();
 			foreach (DataRow row in templatesTable.Rows)
 			{
+				if (row.RowState == DataRowState.Deleted)
+					continue;
 				object o = row[columnName];
 
 				if (o != null)
