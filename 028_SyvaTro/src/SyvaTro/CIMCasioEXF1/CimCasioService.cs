@@ -42,12 +42,14 @@ namespace SyvaTro.CIMCasioEXF1
                     // Register is what subscribes this service to callbacks. The Faulted handler
                     // is attached only after it succeeds.
                     _CasioClient.Register();
-                    // If the endpoint is not found, no handler is attached and _CasioClient is
-                    // left unregistered, so later faults do not trigger a reopen.
+                    // If the endpoint is not found, the half-open client is aborted and dropped.
                     _CasioClient.InnerDuplexChannel.Faulted += InnerDuplexChannel_Faulted;
                 }
-                catch (EndpointNotFoundException)
+                catch (EndpointNotFoundException e)
                 {
+                    _logger.ErrorException("Casio CIM helper endpoint not available", e);
+                    _CasioClient.Abort();
+                    _CasioClient = null;
                 }
             }
         }

@@ -38,15 +38,17 @@ namespace SyvaTro.CIMDirectShow
                 try
                 {
                     // If the helper is not listening yet, registration fails with
-                    // EndpointNotFoundException and the client stays unregistered, with no fault
-                    // handler attached.
+                    // EndpointNotFoundException and the half-open client is aborted and dropped.
                     _DSClient.Register();
                     // The fault handler is attached only after a successful Register, so only a
                     // registered link reconnects itself.
                     _DSClient.InnerDuplexChannel.Faulted += new EventHandler(InnerDuplexChannel_Faulted);
                 }
-                catch (EndpointNotFoundException)
+                catch (EndpointNotFoundException e)
                 {
+                    _logger.ErrorException("DirectShow CIM helper endpoint not available", e);
+                    _DSClient.Abort();
+                    _DSClient = null;
                 }
             }
         }
