@@ -129,7 +129,10 @@ namespace GALVOTIX.Graphics.Windows
                 strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
                 strokesStatsGrid1.DataFields = dataFieldList;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (GALVOTIX.Data.StrokeDataType.NORMALIZED == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 strokesStatsGrid1.Pages = pages;
 
                 // The two main grids listen to each other's pager, so a page change in either one
@@ -164,7 +167,10 @@ namespace GALVOTIX.Graphics.Windows
                 // series is selected. It is reset to the full list here.
                 seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (GALVOTIX.Data.StrokeDataType.NORMALIZED == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
 
                 UpdateSelectedSeries();

@@ -133,7 +133,10 @@ namespace GALVOTIX.Graphics.Windows
 				strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
 				strokesStatsGrid1.DataFields = fieldList;
 				strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-				strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+				if (StrokeDataType.NormalizedByAverage == context.StrokeDataType)
+					strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+				else
+					strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
 				strokesStatsGrid1.Pages = pages;
 
 				// The two pagers are linked both ways, so paging one grid pages the other. The avg
@@ -158,7 +161,10 @@ namespace GALVOTIX.Graphics.Windows
 			{
 				seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
 				strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-				strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+				if (StrokeDataType.NormalizedByAverage == context.StrokeDataType)
+					strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+				else
+					strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
 				seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
 				seriesSelectorGALVOTIX1.SeriesList = strokeManager.SeriesList;
 			}
@@ -297,7 +303,10 @@ namespace GALVOTIX.Graphics.Windows
 			SetAllSeriesVisible();
 
 			strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-			strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+			if (StrokeDataType.NormalizedByAverage == context.StrokeDataType)
+				strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+			else
+				strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
 			seriesStatsGrid1.UpdateGrid(true);
 			seriesAvgMaxMinGrid1.UpdateGrid(true, true, true);
 

@@ -130,7 +130,10 @@ namespace GALVOTIX.Graphics.Windows {
                 this.strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
                 this.strokesStatsGrid1.DataFields = dataFields;
                 this.strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                this.strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (context.StrokeDataType == GALVOTIX.Data.StrokeDataType.Normalized)
+                    this.strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    this.strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 this.strokesStatsGrid1.Pages = pages;
 
                 // Each grid hooks the other's pager, and the avg/max/min grid hooks both. All
@@ -151,7 +154,10 @@ namespace GALVOTIX.Graphics.Windows {
             } else {
                 this.seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
                 this.strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                this.strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (context.StrokeDataType == GALVOTIX.Data.StrokeDataType.Normalized)
+                    this.strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    this.strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 this.seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
                 this.seriesSelectorGALVOTIX1.SeriesList = strokeManager.SeriesList;
             }
@@ -285,14 +291,17 @@ namespace GALVOTIX.Graphics.Windows {
         }
 
         /// <summary>
-        /// The strokes grid is rebound to the raw StrokesList whatever the data type. Focus goes to
+        /// The strokes grid is rebound to the normalized or raw list by data type. Focus goes to
         /// the strokes grid if UpdateSelectedSeries left it visible, and otherwise to the series
         /// grid.
         /// </summary>
         protected override void OnHistoryClosed() {
             SetAllSeriesVisible();
             this.strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-            this.strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+            if (context.StrokeDataType == GALVOTIX.Data.StrokeDataType.Normalized)
+                this.strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+            else
+                this.strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
             this.seriesStatsGrid1.UpdateGrid(true);
             this.seriesAvgMaxMinGrid1.UpdateGrid(true, true, true);
             this.seriesSelectorGALVOTIX1.UpdateInternalValues();

@@ -162,7 +162,10 @@ namespace GALVOTIX.Graphics.Windows
                 strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
                 strokesStatsGrid1.DataFields = datafields;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.OptimizedTrajectory == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 strokesStatsGrid1.Pages = pages;
 
                 //let all the grids know about each other for creating pages.
@@ -201,7 +204,10 @@ namespace GALVOTIX.Graphics.Windows
             {
                 seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.OptimizedTrajectory == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
                 seriesSelectorGALVOTIX1.SeriesList = strokeManager.SeriesList;
             }

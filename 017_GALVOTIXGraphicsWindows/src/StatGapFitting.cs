@@ -114,7 +114,10 @@ namespace GALVOTIX.Graphics.Windows
                 strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
                 strokesStatsGrid1.DataFields = dataFields;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.NORMALIZED == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 strokesStatsGrid1.Pages = pagesStats;
                 
                 // Each grid registers on the other's pager so that turning a page in one moves the
@@ -141,7 +144,10 @@ namespace GALVOTIX.Graphics.Windows
                 seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
 
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.NORMALIZED == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
 
                 seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
                 UpdateSelectedSeries();

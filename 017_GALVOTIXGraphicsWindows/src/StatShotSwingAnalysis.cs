@@ -201,7 +201,10 @@ namespace GALVOTIX.Graphics.Windows
                 strokesStatsGrid1.SeriesFields = strokeManager.SeriesFieldsList;
                 strokesStatsGrid1.DataFields = stats;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.Normalized == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 strokesStatsGrid1.Pages = pages;
                 // The pagers are cross-linked so turning a page in one grid turns it in the other.
                 // The summary grid follows both.
@@ -223,7 +226,10 @@ namespace GALVOTIX.Graphics.Windows
 
                 seriesStatsGrid1.SeriesList = strokeManager.SeriesList;
                 strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+                if (StrokeDataType.Normalized == context.StrokeDataType)
+                    strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+                else
+                    strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
                 seriesAvgMaxMinGrid1.SeriesList = strokeManager.SeriesList;
             }
 
@@ -428,7 +434,10 @@ namespace GALVOTIX.Graphics.Windows
             // The series and stroke lists are set again before any grid recomputes, then the
             // selection logic picks the visible grid.
             strokesStatsGrid1.SeriesList = strokeManager.SeriesList;
-            strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
+            if (StrokeDataType.Normalized == context.StrokeDataType)
+                strokesStatsGrid1.StrokesList = strokeManager.NormalizedStrokesList;
+            else
+                strokesStatsGrid1.StrokesList = strokeManager.StrokesList;
             seriesStatsGrid1.UpdateGrid(true);
             seriesAvgMaxMinGrid1.UpdateGrid(true, true, true);
             seriesSelectorGALVOTIX1.UpdateInternalValues();
