@@ -9,7 +9,7 @@ internal partial class Module1
 	/// <summary>
 	/// Resets a statistics block to its initial state.
 	/// </summary>
-	internal static unsafe galvotix.syvatro.adr* ResetStats(galvotix.syvatro.adr* stats)
+	internal static unsafe galvotix.syvatro.RunningStats* ResetStats(galvotix.syvatro.RunningStats* stats)
 	{
 		InitStats(stats);
 		return stats;
@@ -18,7 +18,7 @@ internal partial class Module1
 	/// <summary>
 	/// Adds a sample to the running sum, sum of squares, count and min/max.
 	/// </summary>
-	internal static unsafe void AddSample(galvotix.syvatro.adr* stats, float value)
+	internal static unsafe void AddSample(galvotix.syvatro.RunningStats* stats, float value)
 	{
 		// Layout used by these helpers: sum at byte 0, sum of squares at 4, minimum at 8, maximum
 		// at 12, all floats, and an int count at 16.
@@ -46,7 +46,7 @@ internal partial class Module1
 	/// <summary>
 	/// Mean of the samples added so far, 0 when there are none.
 	/// </summary>
-	internal static unsafe float GetMean(galvotix.syvatro.adr* stats)
+	internal static unsafe float GetMean(galvotix.syvatro.RunningStats* stats)
 	{
 		// A zero count returns 0 rather than dividing by zero.
 		int count = *(int*)((byte*)stats + 16);
@@ -62,7 +62,7 @@ internal partial class Module1
 	/// <summary>
 	/// Number of samples added so far.
 	/// </summary>
-	internal static unsafe uint GetSampleCount(galvotix.syvatro.adr* stats)
+	internal static unsafe uint GetSampleCount(galvotix.syvatro.RunningStats* stats)
 	{
 		// The signed count is reinterpreted as unsigned, so a count that has overflowed past
 		// int.MaxValue reads as a large positive number.
@@ -72,7 +72,7 @@ internal partial class Module1
 	/// <summary>
 	/// Clears sums and count and sets min/max to their extreme start values.
 	/// </summary>
-	internal static unsafe void InitStats(galvotix.syvatro.adr* stats)
+	internal static unsafe void InitStats(galvotix.syvatro.RunningStats* stats)
 	{
 		*(float*)((byte*)stats + 4) = 0f;
 		*(float*)stats = 0f;
