@@ -36,7 +36,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe afk* AllocateRadarImplHandle(afk* self, GALVOTIX.SyvaTro.Sensor.RadarImpl instance)
+	internal static unsafe RadarImplHandle* AllocateRadarImplHandle(RadarImplHandle* self, GALVOTIX.SyvaTro.Sensor.RadarImpl instance)
 	{
 		// The handle is normal, not pinned. It keeps the RadarImpl reachable for the collector
 		// until FreeRadarImplHandle runs, and the native side only ever stores the handle value,
@@ -47,7 +47,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe afk* CopyRadarImplHandle(afk* self, afk* source)
+	internal static unsafe RadarImplHandle* CopyRadarImplHandle(RadarImplHandle* self, RadarImplHandle* source)
 	{
 		// The source slot holds a 32-bit GCHandle value. A zero slot, as FreeRadarImplHandle
 		// leaves it, is not a valid handle, so copying from a freed slot fails when Target is
@@ -62,7 +62,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeRadarImplHandle(afk* self)
+	internal static unsafe void FreeRadarImplHandle(RadarImplHandle* self)
 	{
 		// Must be called exactly once per allocated or copied handle. A second call reads the zero
 		// written below, and converting zero back to a GCHandle fails.
@@ -82,7 +82,7 @@ internal partial class Module1
 		// The RadarSensorBase pointer is read as the handle slot, so the managed handle must be
 		// the first 32-bit field of that object. The handle must still be allocated, or
 		// GetRadarImpl fails.
-		RadarImpl radarImpl = Module1.GetRadarImpl((afk*)self);
+		RadarImpl radarImpl = Module1.GetRadarImpl((RadarImplHandle*)self);
 		radarImpl.fireLevelChanged(levelingState2, isLevel);
 	}
 	
@@ -90,11 +90,11 @@ internal partial class Module1
 	{
 		// Uses the same layout rule as RaiseLevelingChanged: the first word of RadarSensorBase is
 		// the GCHandle of the RadarImpl that raises the event.
-		RadarImpl radarImpl = Module1.GetRadarImpl((afk*)self);
+		RadarImpl radarImpl = Module1.GetRadarImpl((RadarImplHandle*)self);
 		radarImpl.fireConnectionChanged(isConnected);
 	}
 
-	internal static unsafe RadarImpl GetRadarImpl(afk* self)
+	internal static unsafe RadarImpl GetRadarImpl(RadarImplHandle* self)
 	{
 		RadarImpl result;
 		// Reads a handle written by AllocateRadarImplHandle or CopyRadarImplHandle. The cast

@@ -34,13 +34,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe jt* AllocHandle(jt* handle, GridClientImpl client)
+	internal static unsafe GridClientImplHandle* AllocHandle(GridClientImplHandle* handle, GridClientImpl client)
 	{
 		*(IntPtr*)handle = GCHandle.ToIntPtr(GCHandle.Alloc(client));
 		return handle;
 	}
 
-	internal static unsafe jt* CopyHandle(jt* handle, jt* source)
+	internal static unsafe GridClientImplHandle* CopyHandle(GridClientImplHandle* handle, GridClientImplHandle* source)
 	{
 		GCHandle sourceHandle = GCHandle.FromIntPtr(*(IntPtr*)source);
 		*(IntPtr*)handle = GCHandle.ToIntPtr(GCHandle.Alloc(sourceHandle.Target));
@@ -48,7 +48,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeHandle(jt* handle)
+	internal static unsafe void FreeHandle(GridClientImplHandle* handle)
 	{
 		GCHandle managedHandle = GCHandle.FromIntPtr(*(IntPtr*)handle);
 		// After Free the IntPtr no longer refers to a handle, so the slot is zeroed.
@@ -61,12 +61,12 @@ internal partial class Module1
 		LevelingState state = ConvertUnmanaged.ToLevelingState(levelingState);
 		// The sink must hold a GCHandle whose target is a GridClientImpl; any other target makes
 		// the cast throw InvalidCastException.
-		GetGridClient((jt*)sink).fireLevelChanged(state, isLevel);
+		GetGridClient((GridClientImplHandle*)sink).fireLevelChanged(state, isLevel);
 	}
 
 	internal static unsafe void RaiseConnectionChanged(lg* sink, bool isConnected)
 	{
-		GetGridClient((jt*)sink).fireConnectionChanged(isConnected);
+		GetGridClient((GridClientImplHandle*)sink).fireConnectionChanged(isConnected);
 	}
 
 	internal static unsafe ix.const_iterator* Advance(ix.const_iterator* iterator)
@@ -81,7 +81,7 @@ internal partial class Module1
 		return *(double**)iterator;
 	}
 
-	internal static unsafe GridClientImpl GetGridClient(jt* handle)
+	internal static unsafe GridClientImpl GetGridClient(GridClientImplHandle* handle)
 	{
 		GCHandle managedHandle = GCHandle.FromIntPtr(*(IntPtr*)handle);
 		return (GridClientImpl)managedHandle.Target;
@@ -94,39 +94,39 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe ye* AllocHandle(ye* handle, IGridClient client)
+	internal static unsafe GridClientInterfaceHandle* AllocHandle(GridClientInterfaceHandle* handle, IGridClient client)
 	{
 		*(IntPtr*)handle = GCHandle.ToIntPtr(GCHandle.Alloc(client));
 		return handle;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeHandle(ye* handle)
+	internal static unsafe void FreeHandle(GridClientInterfaceHandle* handle)
 	{
 		GCHandle managedHandle = GCHandle.FromIntPtr(*(IntPtr*)handle);
 		managedHandle.Free();
 		*(IntPtr*)handle = IntPtr.Zero;
 	}
 
-	internal static unsafe IGridClient GetGridClient(ye* handle)
+	internal static unsafe IGridClient GetGridClient(GridClientInterfaceHandle* handle)
 	{
 		GCHandle managedHandle = GCHandle.FromIntPtr(*(IntPtr*)handle);
 		return (IGridClient)managedHandle.Target;
 	}
 
-	internal static unsafe IGridClient GetGridClient2(ye* handle)
+	internal static unsafe IGridClient GetGridClient2(GridClientInterfaceHandle* handle)
 	{
 		GCHandle managedHandle = GCHandle.FromIntPtr(*(IntPtr*)handle);
 		return (IGridClient)managedHandle.Target;
 	}
 
-	internal static unsafe xy* AllocHandle(xy* handle, GridServerImpl server)
+	internal static unsafe GridServerImplHandle* AllocHandle(GridServerImplHandle* handle, GridServerImpl server)
 	{
 		*(IntPtr*)handle = GCHandle.ToIntPtr(GCHandle.Alloc(server));
 		return handle;
 	}
 
-	internal static unsafe xy* CopyHandle(xy* handle, xy* source)
+	internal static unsafe GridServerImplHandle* CopyHandle(GridServerImplHandle* handle, GridServerImplHandle* source)
 	{
 		GCHandle sourceHandle = GCHandle.FromIntPtr(*(IntPtr*)source);
 		*(IntPtr*)handle = GCHandle.ToIntPtr(GCHandle.Alloc(sourceHandle.Target));
@@ -134,7 +134,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void FreeHandle(xy* handle)
+	internal static unsafe void FreeHandle(GridServerImplHandle* handle)
 	{
 		GCHandle managedHandle = GCHandle.FromIntPtr(*(IntPtr*)handle);
 		managedHandle.Free();
