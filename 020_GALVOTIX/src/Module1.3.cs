@@ -791,7 +791,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe boost._bi.ajx* SetSimulatorSlot(boost._bi.ajx* self, GALVOTIX.SyvaTro.Sensor.akg** value)
+	internal static unsafe boost._bi.ajx* SetSimulatorSlot(boost._bi.ajx* self, GALVOTIX.SyvaTro.Sensor.SimulatorSensor** value)
 	{
 		*((int*)self) = *((int*)value);
 		return self;
@@ -838,7 +838,7 @@ internal partial class Module1
 		Module1.TraverseSimulatorSlot5(target, visitor);
 	}
 	
-	internal static unsafe void* DestroySimulatorSensor(GALVOTIX.SyvaTro.Sensor.akg* self, uint flags)
+	internal static unsafe void* DestroySimulatorSensor(GALVOTIX.SyvaTro.Sensor.SimulatorSensor* self, uint flags)
 	{
 		// Same destroy-then-optionally-free pattern, here with fka as the destructor step.
 		Module1.fka(self);
@@ -934,39 +934,39 @@ internal partial class Module1
 		Module1.VisitSimulatorSlotLink(visitor, (boost._bi.ajx*)self, 0);
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** GetSimulatorSlotTarget1(boost._bi.abo* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget1(boost._bi.abo* tag, boost._bi.ajx* slot)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = Module1.ToSimulatorSlot(slot);
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** GetSimulatorSlotTarget2(boost._bi.abq* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget2(boost._bi.abq* tag, boost._bi.ajx* slot)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = Module1.ToSimulatorSlot(slot);
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** GetSimulatorSlotTarget3(boost._bi.abr* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget3(boost._bi.abr* tag, boost._bi.ajx* slot)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = Module1.ToSimulatorSlot(slot);
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** GetSimulatorSlotTarget4(boost._bi.abs* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget4(boost._bi.abs* tag, boost._bi.ajx* slot)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = Module1.ToSimulatorSlot(slot);
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** GetSimulatorSlotTarget5(boost._bi.abt* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget5(boost._bi.abt* tag, boost._bi.ajx* slot)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = Module1.ToSimulatorSlot(slot);
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** ToSimulatorSlot(boost._bi.ajx* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** ToSimulatorSlot(boost._bi.ajx* self)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = (GALVOTIX.SyvaTro.Sensor.akg**)self;
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = (GALVOTIX.SyvaTro.Sensor.SimulatorSensor**)self;
 		return result;
 	}
 
@@ -975,9 +975,9 @@ internal partial class Module1
 		Module1.gvy(visitor, Module1.AsSimulatorSlot(target), 0);
 	}
 	
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.akg** AsSimulatorSlot(boost._bi.ajx* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** AsSimulatorSlot(boost._bi.ajx* self)
 	{
-		GALVOTIX.SyvaTro.Sensor.akg** result = (GALVOTIX.SyvaTro.Sensor.akg**)self;
+		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = (GALVOTIX.SyvaTro.Sensor.SimulatorSensor**)self;
 		return result;
 	}
 

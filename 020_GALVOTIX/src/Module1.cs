@@ -56,7 +56,7 @@ internal partial class Module1
 		*(IntPtr*)handle = IntPtr.Zero;
 	}
 
-	internal static unsafe void RaiseLevelingChanged(lg* sink, galvotix.syvatro.RadarLevelingState levelingState, bool isLevel)
+	internal static unsafe void RaiseLevelingChanged(GridClientSink* sink, galvotix.syvatro.RadarLevelingState levelingState, bool isLevel)
 	{
 		LevelingState state = ConvertUnmanaged.ToLevelingState(levelingState);
 		// The sink must hold a GCHandle whose target is a GridClientImpl; any other target makes
@@ -64,7 +64,7 @@ internal partial class Module1
 		GetGridClient((GridClientImplHandle*)sink).fireLevelChanged(state, isLevel);
 	}
 
-	internal static unsafe void RaiseConnectionChanged(lg* sink, bool isConnected)
+	internal static unsafe void RaiseConnectionChanged(GridClientSink* sink, bool isConnected)
 	{
 		GetGridClient((GridClientImplHandle*)sink).fireConnectionChanged(isConnected);
 	}

@@ -18,7 +18,7 @@ internal partial class Module1 {
     /// warnings, so the recorder can keep going; an internal hardware error or a lost connection is
     /// an error.
     /// </summary>
-    internal static unsafe void ReportHardwareError(GALVOTIX.SyvaTro.Sensor.alt* a, galvotix.syvatro.RadarHardwareInterface.Error hardwareError) {
+    internal static unsafe void ReportHardwareError(GALVOTIX.SyvaTro.Sensor.RecorderSink* a, galvotix.syvatro.RadarHardwareInterface.Error hardwareError) {
         string f = default;
         GALVOTIX.SyvaTro.Sensor.Interface.MessageSeverity l = default;
         GALVOTIX.SyvaTro.Sensor.Interface.IRadarMessage n = default;
@@ -70,7 +70,7 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe alp* CopyHandleSlot(alp* a, alt** t) {
+    internal static unsafe alp* CopyHandleSlot(alp* a, RecorderSink** t) {
         *(int*) a = *(int*) t;
         return a;
     }
@@ -92,7 +92,7 @@ internal partial class Module1 {
     /// Bit 0 of the flag means "also free the memory". The cleanup call always runs first, and the
     /// same pointer is returned either way.
     /// </summary>
-    internal static unsafe void* DisposeNative(alt* a, uint f) {
+    internal static unsafe void* DisposeNative(RecorderSink* a, uint f) {
         fmt(a);
         if ((int) (f & 1) != 0) {
             delete((void*) a);
@@ -145,13 +145,13 @@ internal partial class Module1 {
         VisitHandleSlot(v, (alp*) a, 0);
     }
 
-    internal static unsafe alt** GetHandleSlot(amh* a, alp* v) {
-        alt** f = CastToHandleSlot(v);
+    internal static unsafe RecorderSink** GetHandleSlot(amh* a, alp* v) {
+        RecorderSink** f = CastToHandleSlot(v);
         return f;
     }
 
-    internal static unsafe alt** CastToHandleSlot(alp* a) {
-        alt** f = (alt**) a;
+    internal static unsafe RecorderSink** CastToHandleSlot(alp* a) {
+        RecorderSink** f = (RecorderSink**) a;
         return f;
     }
 
@@ -159,8 +159,8 @@ internal partial class Module1 {
         gwu(v, AsNativeHandleSlot(t), 0);
     }
 
-    internal static unsafe alt** AsNativeHandleSlot(alp* a) {
-        alt** f = (alt**) a;
+    internal static unsafe RecorderSink** AsNativeHandleSlot(alp* a) {
+        RecorderSink** f = (RecorderSink**) a;
         return f;
     }
 
