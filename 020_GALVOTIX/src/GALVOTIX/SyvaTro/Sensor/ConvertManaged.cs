@@ -14,8 +14,8 @@ namespace GALVOTIX.SyvaTro.Sensor
     /// Writes into storage the caller supplies and returns that same pointer, so the result can be
     /// passed straight into a native call.
     /// </summary>
-    internal static unsafe galvotix.syvatro.eo* ToPoint3D(
-      galvotix.syvatro.eo* point,
+    internal static unsafe galvotix.syvatro.Point3f* ToPoint3D(
+      galvotix.syvatro.Point3f* point,
       Vector3D @in)
     {
       // The components are handed to the native setter in X, Y, Z order, matching the layout read

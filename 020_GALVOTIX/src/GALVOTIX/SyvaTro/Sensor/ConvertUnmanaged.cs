@@ -13,7 +13,7 @@ namespace GALVOTIX.SyvaTro.Sensor
     /// Returns an empty field when the native value is unset, so an unset flag is never reported as
     /// false.
     /// </summary>
-    internal static unsafe DataField<Boolean> ToBool(galvotix.syvatro.eg* value)
+    internal static unsafe DataField<Boolean> ToBool(galvotix.syvatro.DataFieldBool* value)
     {
       DataField<Boolean> field = new DataField<Boolean>();
       if (Module1.fww(value))
@@ -21,12 +21,12 @@ namespace GALVOTIX.SyvaTro.Sensor
       return field;
     }
 
-    internal static unsafe Boolean? ToBool(galvotix.syvatro.eh* value)
+    internal static unsafe Boolean? ToBool(galvotix.syvatro.OptionalBool* value)
     {
       return Module1.fwl(value) ? new Boolean?(*((Byte*) Module1.fwk(value)) != 0) : new Boolean?();
     }
 
-    internal static unsafe DataField<UInt32> ToUInt(galvotix.syvatro.ei* value)
+    internal static unsafe DataField<UInt32> ToUInt(galvotix.syvatro.DataFieldUInt* value)
     {
       DataField<UInt32> field = new DataField<UInt32>();
       if (Module1.fwz(value))
@@ -34,13 +34,13 @@ namespace GALVOTIX.SyvaTro.Sensor
       return field;
     }
 
-    internal static unsafe UInt32? ToUInt(galvotix.syvatro.ej* value)
+    internal static unsafe UInt32? ToUInt(galvotix.syvatro.OptionalUInt* value)
     {
       // An unset native value maps to a null result instead of 0.
       return Module1.fwn(value) ? new UInt32?((uint) *((int*) Module1.fwm(value))) : new UInt32?();
     }
 
-    internal static unsafe DataField<Single> ToFloat(galvotix.syvatro.ek* value)
+    internal static unsafe DataField<Single> ToFloat(galvotix.syvatro.DataFieldFloat* value)
     {
       DataField<Single> field = new DataField<Single>();
       if (Module1.fvy(value))
@@ -48,7 +48,7 @@ namespace GALVOTIX.SyvaTro.Sensor
       return field;
     }
 
-    internal static unsafe Single? ToFloat(galvotix.syvatro.el* value)
+    internal static unsafe Single? ToFloat(galvotix.syvatro.OptionalFloat* value)
     {
       return Module1.fwf(value) ? new Single?(*Module1.fwe(value)) : new Single?();
     }
@@ -56,7 +56,7 @@ namespace GALVOTIX.SyvaTro.Sensor
     /// <summary>
     /// Reads the same native float as ToFloat and widens it; the precision stays that of a float.
     /// </summary>
-    internal static unsafe DataField<Double> ToDouble(galvotix.syvatro.ek* value)
+    internal static unsafe DataField<Double> ToDouble(galvotix.syvatro.DataFieldFloat* value)
     {
       DataField<Double> field = new DataField<Double>();
       if (Module1.fvy(value))
@@ -81,7 +81,7 @@ namespace GALVOTIX.SyvaTro.Sensor
       return !Module1.fzm(@in) ? new Guid(ConvertUnmanaged.ToString(@in)) : Guid.Empty;
     }
 
-    internal static unsafe DataField<Vector3D> ToVector3D(galvotix.syvatro.en* @in)
+    internal static unsafe DataField<Vector3D> ToVector3D(galvotix.syvatro.DataFieldPoint3f* @in)
     {
       DataField<Vector3D> field = new DataField<Vector3D>();
       if (Module1.fwb(@in))
@@ -89,7 +89,7 @@ namespace GALVOTIX.SyvaTro.Sensor
       return field;
     }
 
-    internal static unsafe Vector3D ToVector3D(galvotix.syvatro.eo* @in)
+    internal static unsafe Vector3D ToVector3D(galvotix.syvatro.Point3f* @in)
     {
       // Reads three consecutive 4-byte floats as X, Y, Z; the pointer must reference at least 12
       // readable bytes, and no null check is made.
@@ -104,8 +104,8 @@ namespace GALVOTIX.SyvaTro.Sensor
       position.Time = *(float*) ((IntPtr) @in + 4);
       // Position and velocity sit 12 bytes apart because each vector occupies three 4-byte floats;
       // bytes 8 to 19 are not read here.
-      position.Position = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 20));
-      position.Velocity = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 32));
+      position.Position = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 20));
+      position.Velocity = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 32));
       return position;
     }
 
@@ -124,8 +124,8 @@ namespace GALVOTIX.SyvaTro.Sensor
       // offset 0 and the segment index at offset 4.
       parameter.Time = *(float*) @in;
       parameter.SegmentIndex = (uint) *(int*) ((IntPtr) @in + 4);
-      parameter.Position = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 8));
-      parameter.Velocity = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 20));
+      parameter.Position = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 8));
+      parameter.Velocity = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 20));
       return parameter;
     }
 
@@ -144,9 +144,9 @@ namespace GALVOTIX.SyvaTro.Sensor
       @out.SegmentIndex = (uint) *(int*) ((IntPtr) @in + 8);
       // Position, velocity and acceleration are packed 12 bytes apart starting at offset 52; bytes
       // 12 to 51 are skipped.
-      @out.Position = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 52));
-      @out.Velocity = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 64));
-      @out.Acceleration = ConvertUnmanaged.ToVector3D((galvotix.syvatro.eo*) ((IntPtr) @in + 76));
+      @out.Position = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 52));
+      @out.Velocity = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 64));
+      @out.Acceleration = ConvertUnmanaged.ToVector3D((galvotix.syvatro.Point3f*) ((IntPtr) @in + 76));
     }
 
     /// <summary>
