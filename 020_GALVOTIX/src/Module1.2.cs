@@ -131,7 +131,7 @@ internal partial class Module1
 	{
 		// The device name is read from the start of the settings block, ahead of the flag bytes at
 		// offsets 28 to 30.
-		return ConvertUnmanaged.ToString((std.em*)DeviceSettings(data));
+		return ConvertUnmanaged.ToString((std.basic_string*)DeviceSettings(data));
 	}
 
 	internal static unsafe bool GetFlag28(RadarImplUnmanagedData* data)

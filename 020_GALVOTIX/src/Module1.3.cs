@@ -663,9 +663,9 @@ internal partial class Module1
 	internal static unsafe galvotix.syvatro.RadarHardwareFactory.RadarHardwareDevice* CopyHardwareDevice(galvotix.syvatro.RadarHardwareFactory.RadarHardwareDevice* self, galvotix.syvatro.RadarHardwareFactory.RadarHardwareDevice* source)
 	{
 		*((int*)self) = *((int*)source);
-		// The first word is copied directly. The std.em member at offset 4 is copied through fvu,
+		// The first word is copied directly. The std.basic_string member at offset 4 is copied through fvu,
 		// and the four words at offsets 32 to 44 are copied by value.
-		Module1.fvu((std.em*)((byte*)self + 4), (std.em*)((byte*)source + 4));
+		Module1.fvu((std.basic_string*)((byte*)self + 4), (std.basic_string*)((byte*)source + 4));
 		*((int*)((byte*)self + 32)) = *((int*)((byte*)source + 32));
 		*((int*)((byte*)self + 36)) = *((int*)((byte*)source + 36));
 		*((int*)((byte*)self + 40)) = *((int*)((byte*)source + 40));
@@ -687,9 +687,9 @@ internal partial class Module1
 	
 	internal static unsafe galvotix.syvatro.RadarHardwareFactory.RadarHardwareDevice* ReleaseHardwareDevice(galvotix.syvatro.RadarHardwareFactory.RadarHardwareDevice* self)
 	{
-		// Only the std.em member at offset 4 is released; the scalar words around it need no
+		// Only the std.basic_string member at offset 4 is released; the scalar words around it need no
 		// cleanup.
-		Module1.fzk((std.em*)((byte*)self + 4));
+		Module1.fzk((std.basic_string*)((byte*)self + 4));
 		return self;
 	}
 
@@ -1014,7 +1014,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseSyvaTroFile(galvotix.syvatro.SyvaTroFileHelper* self)
 	{
-		Module1.fzo((std.em*)self);
+		Module1.fzo((std.basic_string*)self);
 	}
 	
 	internal static unsafe NativeBlock* AllocateRecorderHandle(NativeBlock* self, GALVOTIX.SyvaTro.Sensor.Recorder instance)

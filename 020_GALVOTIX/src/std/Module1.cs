@@ -235,8 +235,8 @@ internal partial class Module1 {
     /// The two members are 28 bytes apart and copied in field order.
     /// </summary>
     internal static unsafe SystemServiceConfiguration* CopySystemServiceConfiguration(galvotix.syvatro.SystemServiceConfiguration* a, SystemServiceConfiguration* f) {
-        fvu((em*) a, (em*) f);
-        fvu((em*) ((int) a + 28), (em*) ((int) f + 28));
+        fvu((basic_string*) a, (basic_string*) f);
+        fvu((basic_string*) ((int) a + 28), (basic_string*) ((int) f + 28));
         SystemServiceConfiguration* l = a;
         return l;
     }
@@ -260,9 +260,9 @@ internal partial class Module1 {
         *(byte*) a = *(byte*) f;
         *(byte*) ((int) a + 1) = *(byte*) ((int) f + 1);
         *(byte*) ((int) a + 2) = *(byte*) ((int) f + 2);
-        fvu((em*) ((int) a + 4), (em*) ((int) f + 4));
-        fvu((em*) ((int) a + 32), (em*) ((int) f + 32));
-        fvu((em*) ((int) a + 60), (em*) ((int) f + 60));
+        fvu((basic_string*) ((int) a + 4), (basic_string*) ((int) f + 4));
+        fvu((basic_string*) ((int) a + 32), (basic_string*) ((int) f + 32));
+        fvu((basic_string*) ((int) a + 60), (basic_string*) ((int) f + 60));
         gxx((mu*) ((int) a + 88), (mu*) ((int) f + 88));
         LogServiceConfiguration* l = a;
         return l;
@@ -279,8 +279,8 @@ internal partial class Module1 {
     }
 
     internal static unsafe pu* CopyBufferPair(pu* a, pu* f) {
-        fvu((em*) a, (em*) f);
-        fvu((em*) ((int) a + 28), (em*) ((int) f + 28));
+        fvu((basic_string*) a, (basic_string*) f);
+        fvu((basic_string*) ((int) a + 28), (basic_string*) ((int) f + 28));
         pu* l = a;
         return l;
     }

@@ -64,7 +64,7 @@ namespace GALVOTIX.SyvaTro.Sensor
       return field;
     }
 
-    internal static unsafe String ToString(std.em* @in)
+    internal static unsafe String ToString(std.basic_string* @in)
     {
       return new String(Module1.fzn(@in));
     }
@@ -74,7 +74,7 @@ namespace GALVOTIX.SyvaTro.Sensor
       return new String(Module1.fvo(@in));
     }
 
-    internal static unsafe Guid ToGuid(std.em* @in)
+    internal static unsafe Guid ToGuid(std.basic_string* @in)
     {
       // An empty native string gives Guid.Empty; a non-empty string that is not a valid GUID makes
       // the Guid constructor throw.
@@ -218,8 +218,8 @@ namespace GALVOTIX.SyvaTro.Sensor
     {
       // The lower bound list starts the area and the upper bound list starts 24 bytes later; both
       // lists are read through the same accessor pair.
-      std.fp* upperBound = (std.fp*) ((IntPtr) @in + 24);
-      std.fp* lowerBound = (std.fp*) @in;
+      std.vector* upperBound = (std.vector*) ((IntPtr) @in + 24);
+      std.vector* lowerBound = (std.vector*) @in;
       OptimalArea parameter = new OptimalArea();
       // Arrays are sized from the native counts first, so an empty native list yields an empty
       // array rather than null.
