@@ -164,15 +164,15 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe void DestroyStream(aqr* a) {
-        DestroyStreamBase((aqu*) a);
+    internal static unsafe void DestroyStream(list* a) {
+        DestroyStreamBase((_List_val*) a);
     }
 
-    internal static unsafe void DestroyStreamBase(aqu* a) {
-        DestroyStreamCore((aqx*) a);
+    internal static unsafe void DestroyStreamBase(_List_val* a) {
+        DestroyStreamCore((_List_nod*) a);
     }
 
-    internal static unsafe void DestroyStreamCore(aqx* a) {
+    internal static unsafe void DestroyStreamCore(_List_nod* a) {
         gdg((wq*) a);
     }
 
@@ -190,7 +190,7 @@ internal partial class Module1 {
     /// Same flag rule as DisposeNative. The node's connection, 8 bytes in, is disconnected before
     /// the node may be freed.
     /// </summary>
-    internal static unsafe void* DeleteNode(aqx._Node* a, uint f) {
+    internal static unsafe void* DeleteNode(_List_nod._Node* a, uint f) {
         DisconnectNode(a);
         if ((int) (f & 1) != 0) {
             delete((void*) a);
@@ -199,7 +199,7 @@ internal partial class Module1 {
         return l;
     }
 
-    internal static unsafe void DisconnectNode(aqx._Node* a) {
+    internal static unsafe void DisconnectNode(_List_nod._Node* a) {
         gdj((connection*) ((int) a + 8));
     }
 
