@@ -164,15 +164,15 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe void DestroyStream(list* a) {
-        DestroyStreamBase((_List_val*) a);
+    internal static unsafe void DestroyList(list* a) {
+        DestroyListVal((_List_val*) a);
     }
 
-    internal static unsafe void DestroyStreamBase(_List_val* a) {
-        DestroyStreamCore((_List_nod*) a);
+    internal static unsafe void DestroyListVal(_List_val* a) {
+        DestroyListNod((_List_nod*) a);
     }
 
-    internal static unsafe void DestroyStreamCore(_List_nod* a) {
+    internal static unsafe void DestroyListNod(_List_nod* a) {
         gdg((wq*) a);
     }
 
