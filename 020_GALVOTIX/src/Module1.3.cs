@@ -105,7 +105,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe boost._bi.afv* BindSensorSlot(boost._bi.afv* self, boost._bi.aew a1, boost.hw a2)
+	internal static unsafe boost._bi.afv* BindSensorSlot(boost._bi.afv* self, boost._bi.aew a1, boost.arg1 a2)
 	{
 		Module1.BindOneArgLink((boost._bi.afy*)self, a1, a2);
 		return self;
@@ -117,7 +117,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe boost._bi.afw* BindConnectionSlot(boost._bi.afw* self, boost._bi.afc a1, boost.hw a2)
+	internal static unsafe boost._bi.afw* BindConnectionSlot(boost._bi.afw* self, boost._bi.afc a1, boost.arg1 a2)
 	{
 		Module1.BindConnectionLink((boost._bi.afz*)self, a1, a2);
 		return self;
@@ -129,7 +129,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe boost._bi.afx* BindTwoArgSlot(boost._bi.afx* self, boost._bi.afc a1, boost.hw a2, boost.hy a3)
+	internal static unsafe boost._bi.afx* BindTwoArgSlot(boost._bi.afx* self, boost._bi.afc a1, boost.arg1 a2, boost.arg2 a3)
 	{
 		Module1.BindThreeArgLink((boost._bi.aga*)self, a1, a2, a3);
 		return self;
@@ -138,13 +138,13 @@ internal partial class Module1
 	/// <summary>
 	/// The third argument is accepted but ignored; only the first bound value is stored.
 	/// </summary>
-	internal static unsafe boost._bi.afy* BindOneArgLink(boost._bi.afy* self, boost._bi.aew a1, boost.hw unused)
+	internal static unsafe boost._bi.afy* BindOneArgLink(boost._bi.afy* self, boost._bi.aew a1, boost.arg1 unused)
 	{
 		Module1.fca((boost._bi.agb*)self, a1);
 		return self;
 	}
 
-	internal static unsafe boost._bi.afz* BindConnectionLink(boost._bi.afz* self, boost._bi.afc a1, boost.hw unused)
+	internal static unsafe boost._bi.afz* BindConnectionLink(boost._bi.afz* self, boost._bi.afc a1, boost.arg1 unused)
 	{
 		Module1.fcb((boost._bi.agc*)self, a1);
 		return self;
@@ -154,7 +154,7 @@ internal partial class Module1
 	/// The extra argument is dropped. Storage is identical to the two-argument connection link, so
 	/// both share BindConnectionLink.
 	/// </summary>
-	internal static unsafe boost._bi.aga* BindThreeArgLink(boost._bi.aga* self, boost._bi.afc a1, boost.hw a2, boost.hy unused)
+	internal static unsafe boost._bi.aga* BindThreeArgLink(boost._bi.aga* self, boost._bi.afc a1, boost.arg1 a2, boost.arg2 unused)
 	{
 		// Relies on aga and afz sharing their leading layout.
 		Module1.BindConnectionLink((boost._bi.afz*)self, a1, a2);
@@ -480,24 +480,24 @@ internal partial class Module1
 		Module1.fzr((boost.detail.shared_count*)((byte*)self + 4));
 	}
 	
-	internal static unsafe boost.hw* RetainHandleA(boost.hw* self)
+	internal static unsafe boost.arg1* RetainHandleA(boost.arg1* self)
 	{
 		Module1.AsSelf(self);
-		boost.hw* result = self;
+		boost.arg1* result = self;
 		return result;
 	}
 
-	internal static unsafe boost.hw* RetainHandleB(boost.hw* self)
+	internal static unsafe boost.arg1* RetainHandleB(boost.arg1* self)
 	{
 		Module1.AsSelf(self);
-		boost.hw* result = self;
+		boost.arg1* result = self;
 		return result;
 	}
 
-	internal static unsafe boost.hy* RetainHandleC(boost.hy* self)
+	internal static unsafe boost.arg2* RetainHandleC(boost.arg2* self)
 	{
 		Module1.AsSelf(self);
-		boost.hy* result = self;
+		boost.arg2* result = self;
 		return result;
 	}
 
@@ -785,7 +785,7 @@ internal partial class Module1
 		return result;
 	}
 	
-	internal static unsafe boost._bi.akm* BindSimulatorSlot(boost._bi.akm* self, boost._bi.ajx a1, boost.hw a2)
+	internal static unsafe boost._bi.akm* BindSimulatorSlot(boost._bi.akm* self, boost._bi.ajx a1, boost.arg1 a2)
 	{
 		Module1.BindSimulatorLink((boost._bi.akn*)self, a1, a2);
 		return self;
@@ -797,7 +797,7 @@ internal partial class Module1
 		return self;
 	}
 	
-	internal static unsafe boost._bi.akn* BindSimulatorLink(boost._bi.akn* self, boost._bi.ajx a1, boost.hw unused)
+	internal static unsafe boost._bi.akn* BindSimulatorLink(boost._bi.akn* self, boost._bi.ajx a1, boost.arg1 unused)
 	{
 		Module1.fjp((boost._bi.ako*)self, a1);
 		return self;
@@ -892,10 +892,10 @@ internal partial class Module1
 		Module1.ForwardSimulatorLink3((boost._bi.ako*)self, visitor);
 	}
 
-	internal static unsafe boost.hw* RetainSimulatorHandle(boost.hw* self)
+	internal static unsafe boost.arg1* RetainSimulatorHandle(boost.arg1* self)
 	{
 		Module1.AsSelf(self);
-		boost.hw* result = self;
+		boost.arg1* result = self;
 		return result;
 	}
 

@@ -65,7 +65,7 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe ama* BindHandler(ama* a, alp a1, hw a2) {
+    internal static unsafe ama* BindHandler(ama* a, alp a1, arg1 a2) {
         BindHandlerBase((amb*) a, a1, a2);
         return a;
     }
@@ -75,7 +75,7 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe amb* BindHandlerBase(amb* a, alp a1, hw __unnamed001) {
+    internal static unsafe amb* BindHandlerBase(amb* a, alp a1, arg1 __unnamed001) {
         fmm((amc*) a, a1);
         return a;
     }
@@ -130,9 +130,9 @@ internal partial class Module1 {
         VisitBindingTarget((amc*) a, v);
     }
 
-    internal static unsafe hw* ResetHw(hw* a) {
+    internal static unsafe arg1* ResetArg1(arg1* a) {
         AsSelf(a);
-        hw* f = a;
+        arg1* f = a;
         return f;
     }
 
@@ -307,7 +307,7 @@ internal partial class Module1 {
         gyg((ayl*) a);
     }
 
-    internal static unsafe ayp* BindHandlerWithContext(ayp* a, ayg a1, hw a2, hy a3) {
+    internal static unsafe ayp* BindHandlerWithContext(ayp* a, ayg a1, arg1 a2, arg2 a3) {
         BindExceptionContext((ayq*) a, a1, a2, a3);
         return a;
     }
@@ -317,12 +317,12 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe ayq* BindExceptionContext(ayq* a, ayg a1, hw a2, hy __unnamed002) {
+    internal static unsafe ayq* BindExceptionContext(ayq* a, ayg a1, arg1 a2, arg2 __unnamed002) {
         BindExceptionBase((ayr*) a, a1, a2);
         return a;
     }
 
-    internal static unsafe ayr* BindExceptionBase(ayr* a, ayg a1, hw __unnamed001) {
+    internal static unsafe ayr* BindExceptionBase(ayr* a, ayg a1, arg1 __unnamed001) {
         frh((ays*) a, a1);
         return a;
     }
@@ -360,15 +360,15 @@ internal partial class Module1 {
         VisitExceptionBase((ayr*) a, v);
     }
 
-    internal static unsafe hy* ResetHy(hy* a) {
+    internal static unsafe arg2* ResetArg2(arg2* a) {
         AsSelf(a);
-        hy* f = a;
+        arg2* f = a;
         return f;
     }
 
-    internal static unsafe hw* ResetHwBase(hw* a) {
+    internal static unsafe arg1* ResetArg1Base(arg1* a) {
         AsSelf(a);
-        hw* f = a;
+        arg1* f = a;
         return f;
     }
 
