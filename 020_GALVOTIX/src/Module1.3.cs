@@ -105,31 +105,31 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe boost._bi.afv* BindSensorSlot(boost._bi.afv* self, boost._bi.aew a1, boost.arg1 a2)
+	internal static unsafe boost._bi.afv* BindSensorSlot(boost._bi.afv* self, boost._bi.value_RadarSensor a1, boost.arg1 a2)
 	{
 		Module1.BindOneArgLink((boost._bi.afy*)self, a1, a2);
 		return self;
 	}
 
-	internal static unsafe boost._bi.aew* SetSensorSlot(boost._bi.aew* self, GALVOTIX.SyvaTro.Sensor.RadarSensor** value)
+	internal static unsafe boost._bi.value_RadarSensor* SetSensorSlot(boost._bi.value_RadarSensor* self, GALVOTIX.SyvaTro.Sensor.RadarSensor** value)
 	{
 		*((int*)self) = *((int*)value);
 		return self;
 	}
 
-	internal static unsafe boost._bi.afw* BindConnectionSlot(boost._bi.afw* self, boost._bi.afc a1, boost.arg1 a2)
+	internal static unsafe boost._bi.afw* BindConnectionSlot(boost._bi.afw* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2)
 	{
 		Module1.BindConnectionLink((boost._bi.afz*)self, a1, a2);
 		return self;
 	}
 
-	internal static unsafe boost._bi.afc* SetConnectionSlot(boost._bi.afc* self, GALVOTIX.SyvaTro.Sensor.RadarSensorBase** value)
+	internal static unsafe boost._bi.value_RadarSensorBase* SetConnectionSlot(boost._bi.value_RadarSensorBase* self, GALVOTIX.SyvaTro.Sensor.RadarSensorBase** value)
 	{
 		*((int*)self) = *((int*)value);
 		return self;
 	}
 
-	internal static unsafe boost._bi.afx* BindTwoArgSlot(boost._bi.afx* self, boost._bi.afc a1, boost.arg1 a2, boost.arg2 a3)
+	internal static unsafe boost._bi.afx* BindTwoArgSlot(boost._bi.afx* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2, boost.arg2 a3)
 	{
 		Module1.BindThreeArgLink((boost._bi.aga*)self, a1, a2, a3);
 		return self;
@@ -138,13 +138,13 @@ internal partial class Module1
 	/// <summary>
 	/// The third argument is accepted but ignored; only the first bound value is stored.
 	/// </summary>
-	internal static unsafe boost._bi.afy* BindOneArgLink(boost._bi.afy* self, boost._bi.aew a1, boost.arg1 unused)
+	internal static unsafe boost._bi.afy* BindOneArgLink(boost._bi.afy* self, boost._bi.value_RadarSensor a1, boost.arg1 unused)
 	{
 		Module1.fca((boost._bi.agb*)self, a1);
 		return self;
 	}
 
-	internal static unsafe boost._bi.afz* BindConnectionLink(boost._bi.afz* self, boost._bi.afc a1, boost.arg1 unused)
+	internal static unsafe boost._bi.afz* BindConnectionLink(boost._bi.afz* self, boost._bi.value_RadarSensorBase a1, boost.arg1 unused)
 	{
 		Module1.fcb((boost._bi.agc*)self, a1);
 		return self;
@@ -154,7 +154,7 @@ internal partial class Module1
 	/// The extra argument is dropped. Storage is identical to the two-argument connection link, so
 	/// both share BindConnectionLink.
 	/// </summary>
-	internal static unsafe boost._bi.aga* BindThreeArgLink(boost._bi.aga* self, boost._bi.afc a1, boost.arg1 a2, boost.arg2 unused)
+	internal static unsafe boost._bi.aga* BindThreeArgLink(boost._bi.aga* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2, boost.arg2 unused)
 	{
 		// Relies on aga and afz sharing their leading layout.
 		Module1.BindConnectionLink((boost._bi.afz*)self, a1, a2);
@@ -547,86 +547,86 @@ internal partial class Module1
 	{
 		// The slot is passed on as the stored pointer-to-pointer, so the visitor sees the bound
 		// sensor object.
-		Module1.VisitSensorSlot(visitor, (boost._bi.aew*)self, 0);
+		Module1.VisitSensorSlot(visitor, (boost._bi.value_RadarSensor*)self, 0);
 	}
 
 	internal static unsafe void VisitBindingLinkB(boost._bi.agc* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.VisitConnectionSlot(visitor, (boost._bi.afc*)self, 0);
+		Module1.VisitConnectionSlot(visitor, (boost._bi.value_RadarSensorBase*)self, 0);
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget1(boost._bi.abo* tag, boost._bi.aew* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget1(boost._bi.abo* tag, boost._bi.value_RadarSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = Module1.ToSensorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget2(boost._bi.abq* tag, boost._bi.aew* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget2(boost._bi.abq* tag, boost._bi.value_RadarSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = Module1.ToSensorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget3(boost._bi.abr* tag, boost._bi.aew* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget3(boost._bi.abr* tag, boost._bi.value_RadarSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = Module1.ToSensorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget4(boost._bi.abs* tag, boost._bi.aew* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget4(boost._bi.abs* tag, boost._bi.value_RadarSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = Module1.ToSensorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget5(boost._bi.abt* tag, boost._bi.aew* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** GetSensorSlotTarget5(boost._bi.abt* tag, boost._bi.value_RadarSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = Module1.ToSensorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** GetConnectionSlotTarget1(boost._bi.un* tag, boost._bi.afc* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** GetConnectionSlotTarget1(boost._bi.un* tag, boost._bi.value_RadarSensorBase* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensorBase** result = Module1.ToConnectionSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** GetConnectionSlotTarget2(boost._bi.uo* tag, boost._bi.afc* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** GetConnectionSlotTarget2(boost._bi.uo* tag, boost._bi.value_RadarSensorBase* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensorBase** result = Module1.ToConnectionSlot(slot);
 		return result;
 	}
 	
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** ToSensorSlot(boost._bi.aew* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** ToSensorSlot(boost._bi.value_RadarSensor* self)
 	{
 		// A plain reinterpretation: the slot's only field is the pointer, at offset 0.
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = (GALVOTIX.SyvaTro.Sensor.RadarSensor**)self;
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** ToConnectionSlot(boost._bi.afc* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** ToConnectionSlot(boost._bi.value_RadarSensorBase* self)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensorBase** result = (GALVOTIX.SyvaTro.Sensor.RadarSensorBase**)self;
 		return result;
 	}
 
-	internal static unsafe void VisitSensorSlot(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.aew* target, int unused)
+	internal static unsafe void VisitSensorSlot(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.value_RadarSensor* target, int unused)
 	{
 		Module1.gpk(visitor, Module1.AsSensorSlot(target), 0);
 	}
 
-	internal static unsafe void VisitConnectionSlot(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.afc* target, int unused)
+	internal static unsafe void VisitConnectionSlot(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.value_RadarSensorBase* target, int unused)
 	{
 		Module1.gpl(visitor, Module1.AsConnectionSlot(target), 0);
 	}
 	
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** AsSensorSlot(boost._bi.aew* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensor** AsSensorSlot(boost._bi.value_RadarSensor* self)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensor** result = (GALVOTIX.SyvaTro.Sensor.RadarSensor**)self;
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** AsConnectionSlot(boost._bi.afc* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.RadarSensorBase** AsConnectionSlot(boost._bi.value_RadarSensorBase* self)
 	{
 		GALVOTIX.SyvaTro.Sensor.RadarSensorBase** result = (GALVOTIX.SyvaTro.Sensor.RadarSensorBase**)self;
 		return result;
@@ -785,19 +785,19 @@ internal partial class Module1
 		return result;
 	}
 	
-	internal static unsafe boost._bi.akm* BindSimulatorSlot(boost._bi.akm* self, boost._bi.ajx a1, boost.arg1 a2)
+	internal static unsafe boost._bi.akm* BindSimulatorSlot(boost._bi.akm* self, boost._bi.value_SimulatorSensor a1, boost.arg1 a2)
 	{
 		Module1.BindSimulatorLink((boost._bi.akn*)self, a1, a2);
 		return self;
 	}
 
-	internal static unsafe boost._bi.ajx* SetSimulatorSlot(boost._bi.ajx* self, GALVOTIX.SyvaTro.Sensor.SimulatorSensor** value)
+	internal static unsafe boost._bi.value_SimulatorSensor* SetSimulatorSlot(boost._bi.value_SimulatorSensor* self, GALVOTIX.SyvaTro.Sensor.SimulatorSensor** value)
 	{
 		*((int*)self) = *((int*)value);
 		return self;
 	}
 	
-	internal static unsafe boost._bi.akn* BindSimulatorLink(boost._bi.akn* self, boost._bi.ajx a1, boost.arg1 unused)
+	internal static unsafe boost._bi.akn* BindSimulatorLink(boost._bi.akn* self, boost._bi.value_SimulatorSensor a1, boost.arg1 unused)
 	{
 		Module1.fjp((boost._bi.ako*)self, a1);
 		return self;
@@ -931,51 +931,51 @@ internal partial class Module1
 
 	internal static unsafe void ForwardSimulatorLink3(boost._bi.ako* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.VisitSimulatorSlotLink(visitor, (boost._bi.ajx*)self, 0);
+		Module1.VisitSimulatorSlotLink(visitor, (boost._bi.value_SimulatorSensor*)self, 0);
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget1(boost._bi.abo* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget1(boost._bi.abo* tag, boost._bi.value_SimulatorSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget2(boost._bi.abq* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget2(boost._bi.abq* tag, boost._bi.value_SimulatorSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget3(boost._bi.abr* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget3(boost._bi.abr* tag, boost._bi.value_SimulatorSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget4(boost._bi.abs* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget4(boost._bi.abs* tag, boost._bi.value_SimulatorSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget5(boost._bi.abt* tag, boost._bi.ajx* slot)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** GetSimulatorSlotTarget5(boost._bi.abt* tag, boost._bi.value_SimulatorSensor* slot)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = Module1.ToSimulatorSlot(slot);
 		return result;
 	}
 
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** ToSimulatorSlot(boost._bi.ajx* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** ToSimulatorSlot(boost._bi.value_SimulatorSensor* self)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = (GALVOTIX.SyvaTro.Sensor.SimulatorSensor**)self;
 		return result;
 	}
 
-	internal static unsafe void VisitSimulatorSlotLink(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.ajx* target, int unused)
+	internal static unsafe void VisitSimulatorSlotLink(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.value_SimulatorSensor* target, int unused)
 	{
 		Module1.gvy(visitor, Module1.AsSimulatorSlot(target), 0);
 	}
 	
-	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** AsSimulatorSlot(boost._bi.ajx* self)
+	internal static unsafe GALVOTIX.SyvaTro.Sensor.SimulatorSensor** AsSimulatorSlot(boost._bi.value_SimulatorSensor* self)
 	{
 		GALVOTIX.SyvaTro.Sensor.SimulatorSensor** result = (GALVOTIX.SyvaTro.Sensor.SimulatorSensor**)self;
 		return result;

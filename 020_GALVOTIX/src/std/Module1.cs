@@ -65,17 +65,17 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe ama* BindHandler(ama* a, alp a1, arg1 a2) {
+    internal static unsafe ama* BindHandler(ama* a, value_RecorderSink a1, arg1 a2) {
         BindHandlerBase((amb*) a, a1, a2);
         return a;
     }
 
-    internal static unsafe alp* CopyHandleSlot(alp* a, RecorderSink** t) {
+    internal static unsafe value_RecorderSink* CopyHandleSlot(value_RecorderSink* a, RecorderSink** t) {
         *(int*) a = *(int*) t;
         return a;
     }
 
-    internal static unsafe amb* BindHandlerBase(amb* a, alp a1, arg1 __unnamed001) {
+    internal static unsafe amb* BindHandlerBase(amb* a, value_RecorderSink a1, arg1 __unnamed001) {
         fmm((amc*) a, a1);
         return a;
     }
@@ -142,24 +142,24 @@ internal partial class Module1 {
     }
 
     internal static unsafe void VisitBindingTarget(amc* a, bound_objects_visitor* v) {
-        VisitHandleSlot(v, (alp*) a, 0);
+        VisitHandleSlot(v, (value_RecorderSink*) a, 0);
     }
 
-    internal static unsafe RecorderSink** GetHandleSlot(amh* a, alp* v) {
+    internal static unsafe RecorderSink** GetHandleSlot(amh* a, value_RecorderSink* v) {
         RecorderSink** f = CastToHandleSlot(v);
         return f;
     }
 
-    internal static unsafe RecorderSink** CastToHandleSlot(alp* a) {
+    internal static unsafe RecorderSink** CastToHandleSlot(value_RecorderSink* a) {
         RecorderSink** f = (RecorderSink**) a;
         return f;
     }
 
-    internal static unsafe void VisitHandleSlot(bound_objects_visitor* v, alp* t, int __unnamed002) {
+    internal static unsafe void VisitHandleSlot(bound_objects_visitor* v, value_RecorderSink* t, int __unnamed002) {
         gwu(v, AsNativeHandleSlot(t), 0);
     }
 
-    internal static unsafe RecorderSink** AsNativeHandleSlot(alp* a) {
+    internal static unsafe RecorderSink** AsNativeHandleSlot(value_RecorderSink* a) {
         RecorderSink** f = (RecorderSink**) a;
         return f;
     }
@@ -307,22 +307,22 @@ internal partial class Module1 {
         gyg((ayl*) a);
     }
 
-    internal static unsafe ayp* BindHandlerWithContext(ayp* a, ayg a1, arg1 a2, arg2 a3) {
+    internal static unsafe ayp* BindHandlerWithContext(ayp* a, value_UnhandledExceptionHandler a1, arg1 a2, arg2 a3) {
         BindExceptionContext((ayq*) a, a1, a2, a3);
         return a;
     }
 
-    internal static unsafe ayg* CopyExceptionSlot(ayg* a, GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** t) {
+    internal static unsafe value_UnhandledExceptionHandler* CopyExceptionSlot(value_UnhandledExceptionHandler* a, GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** t) {
         *(int*) a = *(int*) t;
         return a;
     }
 
-    internal static unsafe ayq* BindExceptionContext(ayq* a, ayg a1, arg1 a2, arg2 __unnamed002) {
+    internal static unsafe ayq* BindExceptionContext(ayq* a, value_UnhandledExceptionHandler a1, arg1 a2, arg2 __unnamed002) {
         BindExceptionBase((ayr*) a, a1, a2);
         return a;
     }
 
-    internal static unsafe ayr* BindExceptionBase(ayr* a, ayg a1, arg1 __unnamed001) {
+    internal static unsafe ayr* BindExceptionBase(ayr* a, value_UnhandledExceptionHandler a1, arg1 __unnamed001) {
         frh((ays*) a, a1);
         return a;
     }
@@ -381,25 +381,25 @@ internal partial class Module1 {
         VisitExceptionLeaf((ays*) a, v);
     }
 
-    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** GetExceptionSlot(ayw* a, ayg* v) {
+    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** GetExceptionSlot(ayw* a, value_UnhandledExceptionHandler* v) {
         GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** f = CastToExceptionSlot(v);
         return f;
     }
 
-    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** CastToExceptionSlot(ayg* a) {
+    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** CastToExceptionSlot(value_UnhandledExceptionHandler* a) {
         GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** f = (GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler**) a;
         return f;
     }
 
     internal static unsafe void VisitExceptionLeaf(ays* a, bound_objects_visitor* v) {
-        VisitExceptionSlot(v, (ayg*) a, 0);
+        VisitExceptionSlot(v, (value_UnhandledExceptionHandler*) a, 0);
     }
 
-    internal static unsafe void VisitExceptionSlot(bound_objects_visitor* v, ayg* t, int __unnamed002) {
+    internal static unsafe void VisitExceptionSlot(bound_objects_visitor* v, value_UnhandledExceptionHandler* t, int __unnamed002) {
         gyq(v, AsNativeExceptionSlot(t), 0);
     }
 
-    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** AsNativeExceptionSlot(ayg* a) {
+    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** AsNativeExceptionSlot(value_UnhandledExceptionHandler* a) {
         GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** f = (GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler**) a;
         return f;
     }
