@@ -105,9 +105,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe boost._bi.afv* BindSensorSlot(boost._bi.afv* self, boost._bi.value_RadarSensor a1, boost.arg1 a2)
+	internal static unsafe boost._bi.list2_RadarSensor* BindSensorSlot(boost._bi.list2_RadarSensor* self, boost._bi.value_RadarSensor a1, boost.arg1 a2)
 	{
-		Module1.BindOneArgLink((boost._bi.afy*)self, a1, a2);
+		Module1.BindOneArgLink((boost._bi.storage2_RadarSensor*)self, a1, a2);
 		return self;
 	}
 
@@ -117,9 +117,9 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe boost._bi.afw* BindConnectionSlot(boost._bi.afw* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2)
+	internal static unsafe boost._bi.list2_RadarSensorBase* BindConnectionSlot(boost._bi.list2_RadarSensorBase* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2)
 	{
-		Module1.BindConnectionLink((boost._bi.afz*)self, a1, a2);
+		Module1.BindConnectionLink((boost._bi.storage2_RadarSensorBase*)self, a1, a2);
 		return self;
 	}
 
@@ -129,24 +129,24 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe boost._bi.afx* BindTwoArgSlot(boost._bi.afx* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2, boost.arg2 a3)
+	internal static unsafe boost._bi.list3_RadarSensorBase* BindTwoArgSlot(boost._bi.list3_RadarSensorBase* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2, boost.arg2 a3)
 	{
-		Module1.BindThreeArgLink((boost._bi.aga*)self, a1, a2, a3);
+		Module1.BindThreeArgLink((boost._bi.storage3_RadarSensorBase*)self, a1, a2, a3);
 		return self;
 	}
 	
 	/// <summary>
 	/// The third argument is accepted but ignored; only the first bound value is stored.
 	/// </summary>
-	internal static unsafe boost._bi.afy* BindOneArgLink(boost._bi.afy* self, boost._bi.value_RadarSensor a1, boost.arg1 unused)
+	internal static unsafe boost._bi.storage2_RadarSensor* BindOneArgLink(boost._bi.storage2_RadarSensor* self, boost._bi.value_RadarSensor a1, boost.arg1 unused)
 	{
-		Module1.fca((boost._bi.agb*)self, a1);
+		Module1.fca((boost._bi.storage1_RadarSensor*)self, a1);
 		return self;
 	}
 
-	internal static unsafe boost._bi.afz* BindConnectionLink(boost._bi.afz* self, boost._bi.value_RadarSensorBase a1, boost.arg1 unused)
+	internal static unsafe boost._bi.storage2_RadarSensorBase* BindConnectionLink(boost._bi.storage2_RadarSensorBase* self, boost._bi.value_RadarSensorBase a1, boost.arg1 unused)
 	{
-		Module1.fcb((boost._bi.agc*)self, a1);
+		Module1.fcb((boost._bi.storage1_RadarSensorBase*)self, a1);
 		return self;
 	}
 
@@ -154,10 +154,10 @@ internal partial class Module1
 	/// The extra argument is dropped. Storage is identical to the two-argument connection link, so
 	/// both share BindConnectionLink.
 	/// </summary>
-	internal static unsafe boost._bi.aga* BindThreeArgLink(boost._bi.aga* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2, boost.arg2 unused)
+	internal static unsafe boost._bi.storage3_RadarSensorBase* BindThreeArgLink(boost._bi.storage3_RadarSensorBase* self, boost._bi.value_RadarSensorBase a1, boost.arg1 a2, boost.arg2 unused)
 	{
-		// Relies on aga and afz sharing their leading layout.
-		Module1.BindConnectionLink((boost._bi.afz*)self, a1, a2);
+		// Relies on storage3_RadarSensorBase and storage2_RadarSensorBase sharing their leading layout.
+		Module1.BindConnectionLink((boost._bi.storage2_RadarSensorBase*)self, a1, a2);
 		return self;
 	}
 	
@@ -281,31 +281,31 @@ internal partial class Module1
 		// starts at offset 4 and is visited next, so any change in layout has to keep both offsets
 		// in step.
 		Module1.gou(visitor, (boost._mfi.aex*)self, 0);
-		Module1.ForwardBoundLink1((boost._bi.afv*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink1((boost._bi.list2_RadarSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseBoundSlot2(boost._bi.afp* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gov(visitor, (boost._mfi.aey*)self, 0);
-		Module1.ForwardBoundLink1((boost._bi.afv*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink1((boost._bi.list2_RadarSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseBoundSlot3(boost._bi.afq* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gow(visitor, (boost._mfi.aez*)self, 0);
-		Module1.ForwardBoundLink1((boost._bi.afv*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink1((boost._bi.list2_RadarSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseBoundSlot4(boost._bi.afr* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gox(visitor, (boost._mfi.afa*)self, 0);
-		Module1.ForwardBoundLink1((boost._bi.afv*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink1((boost._bi.list2_RadarSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseBoundSlot5(boost._bi.afs* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.goy(visitor, (boost._mfi.afb*)self, 0);
-		Module1.ForwardBoundLink1((boost._bi.afv*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink1((boost._bi.list2_RadarSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseBoundSlot6(boost._bi.aft* self, boost.signals.detail.bound_objects_visitor* visitor)
@@ -313,7 +313,7 @@ internal partial class Module1
 		// Same traversal shape, but the argument list at offset 4 is the connection-slot form
 		// rather than the sensor-slot form.
 		Module1.goz(visitor, (boost._mfi.afd*)self, 0);
-		Module1.ForwardBoundLink2((boost._bi.afw*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink2((boost._bi.list2_RadarSensorBase*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseBoundSlot7(boost._bi.afu* self, boost.signals.detail.bound_objects_visitor* visitor)
@@ -321,7 +321,7 @@ internal partial class Module1
 		// Same traversal shape with the three-argument list at offset 4. Only its first argument,
 		// the connection slot, reaches the visitor.
 		Module1.gpa(visitor, (boost._mfi.afe*)self, 0);
-		Module1.ForwardBoundLink3((boost._bi.afx*)((byte*)self + 4), visitor);
+		Module1.ForwardBoundLink3((boost._bi.list3_RadarSensorBase*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void ReleaseBadCastBase(boost.bad_any_cast* self)
@@ -388,19 +388,19 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void ForwardBoundLink1(boost._bi.afv* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardBoundLink1(boost._bi.list2_RadarSensor* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.ForwardBindingLink1((boost._bi.afy*)self, visitor);
+		Module1.ForwardBindingLink1((boost._bi.storage2_RadarSensor*)self, visitor);
 	}
 
-	internal static unsafe void ForwardBoundLink2(boost._bi.afw* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardBoundLink2(boost._bi.list2_RadarSensorBase* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.ForwardBindingLink2((boost._bi.afz*)self, visitor);
+		Module1.ForwardBindingLink2((boost._bi.storage2_RadarSensorBase*)self, visitor);
 	}
 
-	internal static unsafe void ForwardBoundLink3(boost._bi.afx* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardBoundLink3(boost._bi.list3_RadarSensorBase* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.ForwardBindingLink3((boost._bi.aga*)self, visitor);
+		Module1.ForwardBindingLink3((boost._bi.storage3_RadarSensorBase*)self, visitor);
 	}
 	
 	internal static unsafe void* DestroyIoDetailAgu(boost.io.detail.agu* self, uint flags)
@@ -414,21 +414,21 @@ internal partial class Module1
 		return result;
 	}	
 
-	internal static unsafe void ForwardBindingLink1(boost._bi.afy* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardBindingLink1(boost._bi.storage2_RadarSensor* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.VisitBindingLinkA((boost._bi.agb*)self, visitor);
+		Module1.VisitBindingLinkA((boost._bi.storage1_RadarSensor*)self, visitor);
 	}
 
-	internal static unsafe void ForwardBindingLink2(boost._bi.afz* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardBindingLink2(boost._bi.storage2_RadarSensorBase* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.VisitBindingLinkB((boost._bi.agc*)self, visitor);
+		Module1.VisitBindingLinkB((boost._bi.storage1_RadarSensorBase*)self, visitor);
 	}
 
-	internal static unsafe void ForwardBindingLink3(boost._bi.aga* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardBindingLink3(boost._bi.storage3_RadarSensorBase* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		// The three-argument link reuses the two-argument path, so the visitor sees only the
 		// connection slot.
-		Module1.ForwardBindingLink2((boost._bi.afz*)self, visitor);
+		Module1.ForwardBindingLink2((boost._bi.storage2_RadarSensorBase*)self, visitor);
 	}
 	
 	internal static unsafe void ReleaseIoStream(boost.io.aik* self)
@@ -543,14 +543,14 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void VisitBindingLinkA(boost._bi.agb* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void VisitBindingLinkA(boost._bi.storage1_RadarSensor* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		// The slot is passed on as the stored pointer-to-pointer, so the visitor sees the bound
 		// sensor object.
 		Module1.VisitSensorSlot(visitor, (boost._bi.value_RadarSensor*)self, 0);
 	}
 
-	internal static unsafe void VisitBindingLinkB(boost._bi.agc* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void VisitBindingLinkB(boost._bi.storage1_RadarSensorBase* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.VisitConnectionSlot(visitor, (boost._bi.value_RadarSensorBase*)self, 0);
 	}
@@ -785,9 +785,9 @@ internal partial class Module1
 		return result;
 	}
 	
-	internal static unsafe boost._bi.akm* BindSimulatorSlot(boost._bi.akm* self, boost._bi.value_SimulatorSensor a1, boost.arg1 a2)
+	internal static unsafe boost._bi.list2_SimulatorSensor* BindSimulatorSlot(boost._bi.list2_SimulatorSensor* self, boost._bi.value_SimulatorSensor a1, boost.arg1 a2)
 	{
-		Module1.BindSimulatorLink((boost._bi.akn*)self, a1, a2);
+		Module1.BindSimulatorLink((boost._bi.storage2_SimulatorSensor*)self, a1, a2);
 		return self;
 	}
 
@@ -797,9 +797,9 @@ internal partial class Module1
 		return self;
 	}
 	
-	internal static unsafe boost._bi.akn* BindSimulatorLink(boost._bi.akn* self, boost._bi.value_SimulatorSensor a1, boost.arg1 unused)
+	internal static unsafe boost._bi.storage2_SimulatorSensor* BindSimulatorLink(boost._bi.storage2_SimulatorSensor* self, boost._bi.value_SimulatorSensor a1, boost.arg1 unused)
 	{
-		Module1.fjp((boost._bi.ako*)self, a1);
+		Module1.fjp((boost._bi.storage1_SimulatorSensor*)self, a1);
 		return self;
 	}
 	
@@ -855,41 +855,41 @@ internal partial class Module1
 		Module1.gvo(visitor, (boost._mfi.ajy*)self, 0);
 		// Same traversal shape as the radar slots: the member-function part at offset 0, then the
 		// argument list at offset 4.
-		Module1.ForwardSimulatorLink1((boost._bi.akm*)((byte*)self + 4), visitor);
+		Module1.ForwardSimulatorLink1((boost._bi.list2_SimulatorSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseSimulatorSlot2(boost._bi.aki* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gvp(visitor, (boost._mfi.ajz*)self, 0);
-		Module1.ForwardSimulatorLink1((boost._bi.akm*)((byte*)self + 4), visitor);
+		Module1.ForwardSimulatorLink1((boost._bi.list2_SimulatorSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseSimulatorSlot3(boost._bi.akj* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gvq(visitor, (boost._mfi.aka*)self, 0);
-		Module1.ForwardSimulatorLink1((boost._bi.akm*)((byte*)self + 4), visitor);
+		Module1.ForwardSimulatorLink1((boost._bi.list2_SimulatorSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseSimulatorSlot4(boost._bi.akk* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gvr(visitor, (boost._mfi.akb*)self, 0);
-		Module1.ForwardSimulatorLink1((boost._bi.akm*)((byte*)self + 4), visitor);
+		Module1.ForwardSimulatorLink1((boost._bi.list2_SimulatorSensor*)((byte*)self + 4), visitor);
 	}
 
 	internal static unsafe void TraverseSimulatorSlot5(boost._bi.akl* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.gvs(visitor, (boost._mfi.akc*)self, 0);
-		Module1.ForwardSimulatorLink1((boost._bi.akm*)((byte*)self + 4), visitor);
+		Module1.ForwardSimulatorLink1((boost._bi.list2_SimulatorSensor*)((byte*)self + 4), visitor);
 	}
 
-	internal static unsafe void ForwardSimulatorLink1(boost._bi.akm* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardSimulatorLink1(boost._bi.list2_SimulatorSensor* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.ForwardSimulatorLink2((boost._bi.akn*)self, visitor);
+		Module1.ForwardSimulatorLink2((boost._bi.storage2_SimulatorSensor*)self, visitor);
 	}
 	
-	internal static unsafe void ForwardSimulatorLink2(boost._bi.akn* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardSimulatorLink2(boost._bi.storage2_SimulatorSensor* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
-		Module1.ForwardSimulatorLink3((boost._bi.ako*)self, visitor);
+		Module1.ForwardSimulatorLink3((boost._bi.storage1_SimulatorSensor*)self, visitor);
 	}
 
 	internal static unsafe boost.arg1* RetainSimulatorHandle(boost.arg1* self)
@@ -929,7 +929,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ForwardSimulatorLink3(boost._bi.ako* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void ForwardSimulatorLink3(boost._bi.storage1_SimulatorSensor* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		Module1.VisitSimulatorSlotLink(visitor, (boost._bi.value_SimulatorSensor*)self, 0);
 	}

@@ -65,8 +65,8 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe ama* BindHandler(ama* a, value_RecorderSink a1, arg1 a2) {
-        BindHandlerBase((amb*) a, a1, a2);
+    internal static unsafe list2_RecorderSink* BindHandler(list2_RecorderSink* a, value_RecorderSink a1, arg1 a2) {
+        BindHandlerBase((storage2_RecorderSink*) a, a1, a2);
         return a;
     }
 
@@ -75,8 +75,8 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe amb* BindHandlerBase(amb* a, value_RecorderSink a1, arg1 __unnamed001) {
-        fmm((amc*) a, a1);
+    internal static unsafe storage2_RecorderSink* BindHandlerBase(storage2_RecorderSink* a, value_RecorderSink a1, arg1 __unnamed001) {
+        fmm((storage1_RecorderSink*) a, a1);
         return a;
     }
 
@@ -105,15 +105,15 @@ internal partial class Module1 {
         gws(v, (alq*) a, 0);
         // The bound handler sits 4 bytes after the slot list, so the visitor walks the list first
         // and the handler second.
-        VisitBoundHandler((ama*) ((int) a + 4), v);
+        VisitBoundHandler((list2_RecorderSink*) ((int) a + 4), v);
     }
 
-    internal static unsafe void VisitBoundHandler(ama* a, bound_objects_visitor* v) {
-        VisitBindingBase((amb*) a, v);
+    internal static unsafe void VisitBoundHandler(list2_RecorderSink* a, bound_objects_visitor* v) {
+        VisitBindingBase((storage2_RecorderSink*) a, v);
     }
 
-    internal static unsafe amh* InitErrorHolder(amh* a, RadarHardwareInterface.Error* a1) {
-        StoreError((ami*) a, a1);
+    internal static unsafe list1_Error* InitErrorHolder(list1_Error* a, RadarHardwareInterface.Error* a1) {
+        StoreError((storage1_Error*) a, a1);
         return a;
     }
 
@@ -121,13 +121,13 @@ internal partial class Module1 {
     /// Stores the address of the error, not its value, truncated to 32 bits. The pointed-to error
     /// must outlive this holder.
     /// </summary>
-    internal static unsafe ami* StoreError(ami* a, RadarHardwareInterface.Error* a1) {
+    internal static unsafe storage1_Error* StoreError(storage1_Error* a, RadarHardwareInterface.Error* a1) {
         *(int*) a = (int) a1;
         return a;
     }
 
-    internal static unsafe void VisitBindingBase(amb* a, bound_objects_visitor* v) {
-        VisitBindingTarget((amc*) a, v);
+    internal static unsafe void VisitBindingBase(storage2_RecorderSink* a, bound_objects_visitor* v) {
+        VisitBindingTarget((storage1_RecorderSink*) a, v);
     }
 
     internal static unsafe arg1* ResetArg1(arg1* a) {
@@ -141,11 +141,11 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe void VisitBindingTarget(amc* a, bound_objects_visitor* v) {
+    internal static unsafe void VisitBindingTarget(storage1_RecorderSink* a, bound_objects_visitor* v) {
         VisitHandleSlot(v, (value_RecorderSink*) a, 0);
     }
 
-    internal static unsafe RecorderSink** GetHandleSlot(amh* a, value_RecorderSink* v) {
+    internal static unsafe RecorderSink** GetHandleSlot(list1_Error* a, value_RecorderSink* v) {
         RecorderSink** f = CastToHandleSlot(v);
         return f;
     }
@@ -307,8 +307,8 @@ internal partial class Module1 {
         gyg((ayl*) a);
     }
 
-    internal static unsafe ayp* BindHandlerWithContext(ayp* a, value_UnhandledExceptionHandler a1, arg1 a2, arg2 a3) {
-        BindExceptionContext((ayq*) a, a1, a2, a3);
+    internal static unsafe list3_UnhandledExceptionHandler* BindHandlerWithContext(list3_UnhandledExceptionHandler* a, value_UnhandledExceptionHandler a1, arg1 a2, arg2 a3) {
+        BindExceptionContext((storage3_UnhandledExceptionHandler*) a, a1, a2, a3);
         return a;
     }
 
@@ -317,13 +317,13 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe ayq* BindExceptionContext(ayq* a, value_UnhandledExceptionHandler a1, arg1 a2, arg2 __unnamed002) {
-        BindExceptionBase((ayr*) a, a1, a2);
+    internal static unsafe storage3_UnhandledExceptionHandler* BindExceptionContext(storage3_UnhandledExceptionHandler* a, value_UnhandledExceptionHandler a1, arg1 a2, arg2 __unnamed002) {
+        BindExceptionBase((storage2_UnhandledExceptionHandler*) a, a1, a2);
         return a;
     }
 
-    internal static unsafe ayr* BindExceptionBase(ayr* a, value_UnhandledExceptionHandler a1, arg1 __unnamed001) {
-        frh((ays*) a, a1);
+    internal static unsafe storage2_UnhandledExceptionHandler* BindExceptionBase(storage2_UnhandledExceptionHandler* a, value_UnhandledExceptionHandler a1, arg1 __unnamed001) {
+        frh((storage1_UnhandledExceptionHandler*) a, a1);
         return a;
     }
 
@@ -333,31 +333,31 @@ internal partial class Module1 {
 
     internal static unsafe void VisitExceptionSlots(ayo* a, bound_objects_visitor* v) {
         gyo(v, (ayh*) a, 0);
-        VisitExceptionHandler((ayp*) ((int) a + 4), v);
+        VisitExceptionHandler((list3_UnhandledExceptionHandler*) ((int) a + 4), v);
     }
 
-    internal static unsafe void VisitExceptionHandler(ayp* a, bound_objects_visitor* v) {
-        VisitExceptionBinding((ayq*) a, v);
+    internal static unsafe void VisitExceptionHandler(list3_UnhandledExceptionHandler* a, bound_objects_visitor* v) {
+        VisitExceptionBinding((storage3_UnhandledExceptionHandler*) a, v);
     }
 
-    internal static unsafe ayw* BindThreadWithAllocator(ayw* a, Thread** a1, StdVectorHeader* a2) {
-        BindThreadBase((ayx*) a, a1, a2);
+    internal static unsafe list2_Thread* BindThreadWithAllocator(list2_Thread* a, Thread** a1, StdVectorHeader* a2) {
+        BindThreadBase((storage2_Thread*) a, a1, a2);
         return a;
     }
 
-    internal static unsafe ayx* BindThreadBase(ayx* a, Thread** a1, StdVectorHeader* a2) {
-        StoreThreadSlot((ayy*) a, a1);
+    internal static unsafe storage2_Thread* BindThreadBase(storage2_Thread* a, Thread** a1, StdVectorHeader* a2) {
+        StoreThreadSlot((storage1_Thread*) a, a1);
         *(int*) ((int) a + 4) = (int) a2;
         return a;
     }
 
-    internal static unsafe ayy* StoreThreadSlot(ayy* a, Thread** a1) {
+    internal static unsafe storage1_Thread* StoreThreadSlot(storage1_Thread* a, Thread** a1) {
         *(int*) a = (int) a1;
         return a;
     }
 
-    internal static unsafe void VisitExceptionBinding(ayq* a, bound_objects_visitor* v) {
-        VisitExceptionBase((ayr*) a, v);
+    internal static unsafe void VisitExceptionBinding(storage3_UnhandledExceptionHandler* a, bound_objects_visitor* v) {
+        VisitExceptionBase((storage2_UnhandledExceptionHandler*) a, v);
     }
 
     internal static unsafe arg2* ResetArg2(arg2* a) {
@@ -377,11 +377,11 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe void VisitExceptionBase(ayr* a, bound_objects_visitor* v) {
-        VisitExceptionLeaf((ays*) a, v);
+    internal static unsafe void VisitExceptionBase(storage2_UnhandledExceptionHandler* a, bound_objects_visitor* v) {
+        VisitExceptionLeaf((storage1_UnhandledExceptionHandler*) a, v);
     }
 
-    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** GetExceptionSlot(ayw* a, value_UnhandledExceptionHandler* v) {
+    internal static unsafe GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** GetExceptionSlot(list2_Thread* a, value_UnhandledExceptionHandler* v) {
         GALVOTIX.SyvaTro.Sensor.UnhandledExceptionHandler** f = CastToExceptionSlot(v);
         return f;
     }
@@ -391,7 +391,7 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe void VisitExceptionLeaf(ays* a, bound_objects_visitor* v) {
+    internal static unsafe void VisitExceptionLeaf(storage1_UnhandledExceptionHandler* a, bound_objects_visitor* v) {
         VisitExceptionSlot(v, (value_UnhandledExceptionHandler*) a, 0);
     }
 
