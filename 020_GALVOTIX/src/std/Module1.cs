@@ -412,7 +412,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe greg_day* SetDayOfMonth(greg_day* a, ushort day_of_month) {
-        SetCheckedDay((kj*) a, day_of_month);
+        SetCheckedDay((greg_day_rep*) a, day_of_month);
         return a;
     }
 
@@ -422,7 +422,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe greg_year* SetYear(greg_year* a, ushort year) {
-        SetCheckedYear((kk*) a, year);
+        SetCheckedYear((greg_year_rep*) a, year);
         return a;
     }
 
@@ -432,7 +432,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe greg_month* SetMonth(greg_month* a, ushort theMonth) {
-        SetCheckedMonth((kl*) a, theMonth);
+        SetCheckedMonth((greg_month_rep*) a, theMonth);
         return a;
     }
 
@@ -563,22 +563,22 @@ internal partial class Module1 {
     internal static unsafe void LogLicenseEvent(LicenseManagerUnmanaged* a, string value) {
     }
 
-    internal static unsafe kj* SetCheckedDay(kj* a, ushort value) {
+    internal static unsafe greg_day_rep* SetCheckedDay(greg_day_rep* a, ushort value) {
         ValidateDay(a, value);
         return a;
     }
 
-    internal static unsafe kk* SetCheckedYear(kk* a, ushort value) {
+    internal static unsafe greg_year_rep* SetCheckedYear(greg_year_rep* a, ushort value) {
         ValidateYear(a, value);
         return a;
     }
 
-    internal static unsafe kl* SetCheckedMonth(kl* a, ushort value) {
+    internal static unsafe greg_month_rep* SetCheckedMonth(greg_month_rep* a, ushort value) {
         ValidateMonth(a, value);
         return a;
     }
 
-    internal static unsafe void ValidateDay(kj* a, ushort value) {
+    internal static unsafe void ValidateDay(greg_day_rep* a, ushort value) {
         // The ushort is widened to int before adding 1, so this cannot wrap and equals value <
         // MinDay(). For example, value 0 gives 1 < 2, a min violation. On either violation the
         // stored day keeps its old value, and the handler receives both the old and the rejected
@@ -595,7 +595,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ValidateYear(kk* a, ushort value) {
+    internal static unsafe void ValidateYear(greg_year_rep* a, ushort value) {
         // Same widening as in ValidateDay. Years 1400 to 10000 inclusive are stored; 1399 gives a
         // min violation and 10001 a max violation, and the old year is kept.
         if (value + 1 < MinYear() + 1) {
@@ -609,7 +609,7 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ValidateMonth(kl* a, ushort value) {
+    internal static unsafe void ValidateMonth(greg_month_rep* a, ushort value) {
         // Months 1 to 12 inclusive are stored. 0 gives a min violation and 13 a max violation, and
         // the old month is kept.
         if (value + 1 < MinMonth() + 1) {
