@@ -329,15 +329,15 @@ internal partial class Module1
 		Module1.gdv((std.bad_cast*)self);
 	}
 	
-	internal static unsafe void ReleaseIoDetailBuffer(boost.io.detail.ahg* self)
+	internal static unsafe void ReleaseIoDetailBuffer(boost.io.detail.stream_format_state* self)
 	{
 		// Only the member at offset 24 needs releasing; the scalar fields before it hold nothing
 		// to free.
-		Module1.gne((boost.agf*)((byte*)self + 24));
+		Module1.gne((boost.optional_locale*)((byte*)self + 24));
 	}
 
 	[SpecialName]
-	internal static unsafe boost.io.detail.ahg* CopyIoDetailSettings(boost.io.detail.ahg* self, boost.io.detail.ahg* source)
+	internal static unsafe boost.io.detail.stream_format_state* CopyIoDetailSettings(boost.io.detail.stream_format_state* self, boost.io.detail.stream_format_state* source)
 	{
 		*((int*)self) = *((int*)source);
 		*((int*)((byte*)self + 4)) = *((int*)((byte*)source + 4));
@@ -348,7 +348,7 @@ internal partial class Module1
 		// The six scalar fields at offsets 0 to 20 are copied by value. Offset 8 is a single byte,
 		// and offsets 9 to 11 are padding that is left untouched. The member at offset 24 needs
 		// gof's own copy logic.
-		Module1.gof((boost.agf*)((byte*)self + 24), (boost.agf*)((byte*)source + 24));
+		Module1.gof((boost.optional_locale*)((byte*)self + 24), (boost.optional_locale*)((byte*)source + 24));
 		return self;
 	}
 	
@@ -403,7 +403,7 @@ internal partial class Module1
 		Module1.ForwardBindingLink3((boost._bi.storage3_RadarSensorBase*)self, visitor);
 	}
 	
-	internal static unsafe void* DestroyIoDetailAgu(boost.io.detail.agu* self, uint flags)
+	internal static unsafe void* DestroyFormatItem(boost.io.detail.format_item* self, uint flags)
 	{
 		Module1.fdk(self);
 		if ((flags & 1u) != 0u)
@@ -439,7 +439,7 @@ internal partial class Module1
 		Module1.gsy((std.av*)((byte*)self + 12));
 	}
 
-	internal static unsafe boost.io.detail.agu* CopyIoDetailAgu(boost.io.detail.agu* self, boost.io.detail.agu* source)
+	internal static unsafe boost.io.detail.format_item* CopyFormatItem(boost.io.detail.format_item* self, boost.io.detail.format_item* source)
 	{
 		*((int*)self) = *((int*)source);
 		// The two vector headers at offsets 4 and 32 are copied through grr, not bitwise, so each
@@ -449,13 +449,13 @@ internal partial class Module1
 		Module1.grr((std.StdVectorHeader*)((byte*)self + 32), (std.StdVectorHeader*)((byte*)source + 32));
 		// The embedded settings block at offset 60 is 32 bytes. The two words after it, at 92 and
 		// 96, are copied last.
-		Module1.CopyIoDetailSettingsB((boost.io.detail.ahg*)((byte*)self + 60), (boost.io.detail.ahg*)((byte*)source + 60));
+		Module1.CopyIoDetailSettingsB((boost.io.detail.stream_format_state*)((byte*)self + 60), (boost.io.detail.stream_format_state*)((byte*)source + 60));
 		*((int*)((byte*)self + 92)) = *((int*)((byte*)source + 92));
 		*((int*)((byte*)self + 96)) = *((int*)((byte*)source + 96));
 		return self;
 	}
 
-	internal static unsafe boost.io.detail.ahg* CopyIoDetailSettingsB(boost.io.detail.ahg* self, boost.io.detail.ahg* source)
+	internal static unsafe boost.io.detail.stream_format_state* CopyIoDetailSettingsB(boost.io.detail.stream_format_state* self, boost.io.detail.stream_format_state* source)
 	{
 		*((int*)self) = *((int*)source);
 		*((int*)((byte*)self + 4)) = *((int*)((byte*)source + 4));
@@ -465,7 +465,7 @@ internal partial class Module1
 		*((int*)((byte*)self + 20)) = *((int*)((byte*)source + 20));
 		// Same layout as CopyIoDetailSettings, but the member at offset 24 is copied through gpc
 		// instead of gof.
-		Module1.gpc((boost.agf*)((byte*)self + 24), (boost.agf*)((byte*)source + 24));
+		Module1.gpc((boost.optional_locale*)((byte*)self + 24), (boost.optional_locale*)((byte*)source + 24));
 		return self;
 	}
 
