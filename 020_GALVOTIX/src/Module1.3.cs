@@ -216,12 +216,12 @@ internal partial class Module1
 		Module1.TraverseBoundSlot5(target, visitor);
 	}
 
-	internal static unsafe void VisitBoundSlot6(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.aft* target, int unused)
+	internal static unsafe void VisitBoundSlot6(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.bind_t_RadarSensorBase_mf1* target, int unused)
 	{
 		Module1.TraverseBoundSlot6(target, visitor);
 	}
 
-	internal static unsafe void VisitBoundSlot7(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.afu* target, int unused)
+	internal static unsafe void VisitBoundSlot7(boost.signals.detail.bound_objects_visitor* visitor, boost._bi.bind_t_RadarSensorBase_mf2* target, int unused)
 	{
 		Module1.TraverseBoundSlot7(target, visitor);
 	}
@@ -308,19 +308,19 @@ internal partial class Module1
 		Module1.ForwardBoundLink1((boost._bi.list2_RadarSensor*)((byte*)self + 4), visitor);
 	}
 
-	internal static unsafe void TraverseBoundSlot6(boost._bi.aft* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void TraverseBoundSlot6(boost._bi.bind_t_RadarSensorBase_mf1* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		// Same traversal shape, but the argument list at offset 4 is the connection-slot form
 		// rather than the sensor-slot form.
-		Module1.goz(visitor, (boost._mfi.afd*)self, 0);
+		Module1.goz(visitor, (boost._mfi.mf1_RadarSensorBase*)self, 0);
 		Module1.ForwardBoundLink2((boost._bi.list2_RadarSensorBase*)((byte*)self + 4), visitor);
 	}
 
-	internal static unsafe void TraverseBoundSlot7(boost._bi.afu* self, boost.signals.detail.bound_objects_visitor* visitor)
+	internal static unsafe void TraverseBoundSlot7(boost._bi.bind_t_RadarSensorBase_mf2* self, boost.signals.detail.bound_objects_visitor* visitor)
 	{
 		// Same traversal shape with the three-argument list at offset 4. Only its first argument,
 		// the connection slot, reaches the visitor.
-		Module1.gpa(visitor, (boost._mfi.afe*)self, 0);
+		Module1.gpa(visitor, (boost._mfi.mf2_RadarSensorBase*)self, 0);
 		Module1.ForwardBoundLink3((boost._bi.list3_RadarSensorBase*)((byte*)self + 4), visitor);
 	}
 
@@ -531,15 +531,15 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe boost._mfi.afd* IdentityCast6(boost._mfi.afd* value, int unused)
+	internal static unsafe boost._mfi.mf1_RadarSensorBase* IdentityCast6(boost._mfi.mf1_RadarSensorBase* value, int unused)
 	{
-		boost._mfi.afd* result = value;
+		boost._mfi.mf1_RadarSensorBase* result = value;
 		return result;
 	}
 
-	internal static unsafe boost._mfi.afe* IdentityCast7(boost._mfi.afe* value, int unused)
+	internal static unsafe boost._mfi.mf2_RadarSensorBase* IdentityCast7(boost._mfi.mf2_RadarSensorBase* value, int unused)
 	{
-		boost._mfi.afe* result = value;
+		boost._mfi.mf2_RadarSensorBase* result = value;
 		return result;
 	}
 

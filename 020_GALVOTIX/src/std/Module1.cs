@@ -84,7 +84,7 @@ internal partial class Module1 {
         gdt((sp_counted_base*) a);
     }
 
-    internal static unsafe void VisitBoundSignal(bound_objects_visitor* v, aly* t, int __unnamed002) {
+    internal static unsafe void VisitBoundSignal(bound_objects_visitor* v, bind_t_RecorderSink* t, int __unnamed002) {
         VisitSignalSlots(t, v);
     }
 
@@ -101,8 +101,8 @@ internal partial class Module1 {
         return l;
     }
 
-    internal static unsafe void VisitSignalSlots(aly* a, bound_objects_visitor* v) {
-        gws(v, (alq*) a, 0);
+    internal static unsafe void VisitSignalSlots(bind_t_RecorderSink* a, bound_objects_visitor* v) {
+        gws(v, (mf1_RecorderSink*) a, 0);
         // The bound handler sits 4 bytes after the slot list, so the visitor walks the list first
         // and the handler second.
         VisitBoundHandler((list2_RecorderSink*) ((int) a + 4), v);
@@ -136,8 +136,8 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe alq* ToIteratorBase(alq* f, int __unnamed001) {
-        alq* a = f;
+    internal static unsafe mf1_RecorderSink* ToIteratorBase(mf1_RecorderSink* f, int __unnamed001) {
+        mf1_RecorderSink* a = f;
         return a;
     }
 
@@ -327,12 +327,12 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe void VisitExceptionTarget(bound_objects_visitor* v, ayo* t, int __unnamed002) {
+    internal static unsafe void VisitExceptionTarget(bound_objects_visitor* v, bind_t_UnhandledExceptionHandler* t, int __unnamed002) {
         VisitExceptionSlots(t, v);
     }
 
-    internal static unsafe void VisitExceptionSlots(ayo* a, bound_objects_visitor* v) {
-        gyo(v, (ayh*) a, 0);
+    internal static unsafe void VisitExceptionSlots(bind_t_UnhandledExceptionHandler* a, bound_objects_visitor* v) {
+        gyo(v, (mf2_UnhandledExceptionHandler*) a, 0);
         VisitExceptionHandler((list3_UnhandledExceptionHandler*) ((int) a + 4), v);
     }
 
@@ -372,8 +372,8 @@ internal partial class Module1 {
         return f;
     }
 
-    internal static unsafe ayh* ToExceptionIteratorBase(ayh* f, int __unnamed001) {
-        ayh* a = f;
+    internal static unsafe mf2_UnhandledExceptionHandler* ToExceptionIteratorBase(mf2_UnhandledExceptionHandler* f, int __unnamed001) {
+        mf2_UnhandledExceptionHandler* a = f;
         return a;
     }
 
