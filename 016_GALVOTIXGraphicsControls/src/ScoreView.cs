@@ -337,7 +337,7 @@ namespace GALVOTIX.Graphics.Controls
             g = CreateGraphics();
             // The scale runs from 2*Width/10 to Width - Width/20. A width of 400 gives xleft 40
             // and a line from 80 to 380.
-            int xleft = (int)Width / 10;
+            int xleft = Width / 10;
             int xmarginleft = 2 * xleft;
 
             int xright = Width - xleft / 2;
@@ -364,7 +364,7 @@ namespace GALVOTIX.Graphics.Controls
             g.Dispose();
 
             // The top offset is Height/12, never less than 2 px.
-            int yOffsetTop = (int)Math.Max(Height / 12, 2);
+            int yOffsetTop = Math.Max(Height / 12, 2);
 
             // yLine sits one text height plus 5 px below the HCP labels. OnPaint draws with it.
             yLine = yOffsetTop + sizeText.Height + 5;
@@ -416,14 +416,14 @@ namespace GALVOTIX.Graphics.Controls
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
 
-            int xleft = (int)Width / 10;
+            int xleft = Width / 10;
             int xmarginleft=2*xleft;
 
             int xright = Width - xleft / 2;
 
             SizeF sizeText;
 
-            int yOffsetTop = (int)Math.Max(Height / 12, 2);
+            int yOffsetTop = Math.Max(Height / 12, 2);
             g.DrawString(HCPtext, Font, colorHCP, 6, yOffsetTop);
 
             g.DrawLine(colorScale, (float)xmarginleft, yLine, (float)xright, yLine);
@@ -485,9 +485,9 @@ namespace GALVOTIX.Graphics.Controls
 
                 armPoints[0] = new Point(xArm, yArm);
 
-                armPoints[1] = new Point(xArm + (int)arrowSize / 3, yArm + (int)arrowSize / 2);
+                armPoints[1] = new Point(xArm + arrowSize / 3, yArm + arrowSize / 2);
 
-                armPoints[2] = new Point(xArm - arrowSize / 3, yArm + (int)arrowSize / 2);
+                armPoints[2] = new Point(xArm - arrowSize / 3, yArm + arrowSize / 2);
 
                 armPoints[3] = new Point(xArm, yArm);
 

@@ -334,7 +334,7 @@ namespace GALVOTIX.Graphics.Controls
 			if(!initialResponse.Equals(String.Empty)) {
 				// Makes sure the presentation of the strings are conforming to the rules in the pres. mgr.
 				// The optimizer's values are SI, as the trajectory overlay and the club fitting report take them.
-				initialResponse = StrokeManager.Instance.GetFormatVal((object)initialResponse, (string)df.dataFieldIdentifier, true).ToString();
+				initialResponse = StrokeManager.Instance.GetFormatVal(initialResponse, df.dataFieldIdentifier, true).ToString();
 			}
 			return initialResponse;
 		}

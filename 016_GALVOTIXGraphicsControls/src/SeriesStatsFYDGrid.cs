@@ -775,7 +775,7 @@ namespace GALVOTIX.Graphics.Controls
             {
                 // All four grids are bound to one table filled in sortedSeries order, so a row
                 // index is also the index of its series in sortedSeries.
-                OnActualSelectedSeriesChanged((StrokeSeries)sortedSeries[e.RowIndex]);
+                OnActualSelectedSeriesChanged(sortedSeries[e.RowIndex]);
             }
         }
 

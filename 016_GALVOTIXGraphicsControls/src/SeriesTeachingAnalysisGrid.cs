@@ -571,8 +571,8 @@ namespace GALVOTIX.Graphics.Controls
 			
 			for (int i = 0; i < dataFields.Count; i++)
 			{
-				SeriesStatsGrid.DataField dataField = (SeriesStatsGrid.DataField) dataFields[i];
-				DataGridViewColumn dataGridViewColumn = (DataGridViewColumn) dgvValues.Columns[i];
+				SeriesStatsGrid.DataField dataField = dataFields[i];
+				DataGridViewColumn dataGridViewColumn = dgvValues.Columns[i];
 				dataGridViewColumn.HeaderText = string.Empty;
 				
 				// A field with an empty identifier gets a blank header and no unit lookup.

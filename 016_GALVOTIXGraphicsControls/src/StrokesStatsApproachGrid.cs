@@ -379,7 +379,7 @@ namespace GALVOTIX.Graphics.Controls
             {
                 // Row indices match strokesList positions because the rows are built from
                 // strokesList in the same order.
-                OnActualSelectedStrokeChanged((int)e.RowIndex, strokesList[(int)e.RowIndex]);
+                OnActualSelectedStrokeChanged(e.RowIndex, strokesList[e.RowIndex]);
             }
         }
 

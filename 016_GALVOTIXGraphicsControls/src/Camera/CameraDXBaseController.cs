@@ -1434,7 +1434,7 @@ namespace GALVOTIX.Graphics.Controls.Camera
             }
             // rect comes from SetCameraScaleRectangle, so that must run before a picture is taken.
             // The cropped region is then rescaled to the camera interface Resolution.
-            return new System.Drawing.Bitmap((System.Drawing.Bitmap)bmpTmpPicture.Clone(rect,
+            return new System.Drawing.Bitmap(bmpTmpPicture.Clone(rect,
                 PixelFormat.Format24bppRgb),
                 StrokeManager.Instance.CameraInterface.Resolution.X,
                 StrokeManager.Instance.CameraInterface.Resolution.Y);

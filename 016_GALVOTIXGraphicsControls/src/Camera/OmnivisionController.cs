@@ -271,8 +271,8 @@ namespace GALVOTIX.Graphics.Controls.Camera
 
                 bool result;
 
-                int Res = (int)WindowWrapper.SendMessage(hWndExposureAuto, WindowWrapper.BM_GETCHECK, 0, (IntPtr)0);
-                if (Res == (int)WindowWrapper.BST_CHECKED)
+                int Res = WindowWrapper.SendMessage(hWndExposureAuto, WindowWrapper.BM_GETCHECK, 0, (IntPtr)0);
+                if (Res == WindowWrapper.BST_CHECKED)
                 {
                     result = true;
                 }
@@ -303,12 +303,12 @@ namespace GALVOTIX.Graphics.Controls.Camera
                 if (value == true)
                 {
                     WindowWrapper.SendMessage(hWndExposureAuto,
-                        WindowWrapper.BM_SETCHECK, (int)WindowWrapper.BST_CHECKED, (IntPtr)0);
+                        WindowWrapper.BM_SETCHECK, WindowWrapper.BST_CHECKED, (IntPtr)0);
                 }
                 else
                 {
                     WindowWrapper.SendMessage(hWndExposureAuto,
-                        WindowWrapper.BM_SETCHECK, (int)WindowWrapper.BST_UNCHECKED, (IntPtr)0);
+                        WindowWrapper.BM_SETCHECK, WindowWrapper.BST_UNCHECKED, (IntPtr)0);
                 }
 
                 
