@@ -142,8 +142,7 @@ namespace GALVOTIX.Graphics.Controls
 
         public DsDevice[] GetDevices()
         {
-            DsDevice[] captureDevices = DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice);
-            return captureDevices;
+            return DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice);
         }
 
         /// <summary>

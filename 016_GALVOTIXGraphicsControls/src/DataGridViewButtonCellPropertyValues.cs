@@ -66,8 +66,7 @@ namespace GALVOTIX.Graphics.Controls
         {
             // Only the label carries over; the constructor rebuilds the rest, so each row gets its
             // own button.
-            DataGridViewButtonCellPropertyValues dataGridViewButtonCell = new DataGridViewButtonCellPropertyValues(button.BText);
-            return dataGridViewButtonCell;
+            return new DataGridViewButtonCellPropertyValues(button.BText);
         }
     }
     #endregion

@@ -867,8 +867,7 @@ namespace GALVOTIX.Graphics.Controls
                 try
                 {
                     // A selected item that is not a PlayerFilter falls back to None.
-                    PlayerFilter newFilter = (PlayerFilter)comboBoxFilter.SelectedItem;
-                    return newFilter;
+                    return (PlayerFilter)comboBoxFilter.SelectedItem;
                 }
                 catch (InvalidCastException)
                 {
@@ -887,8 +886,7 @@ namespace GALVOTIX.Graphics.Controls
                 try
                 {
                     // A selected item that is not a PlayerAppearance falls back to Field.
-                    EventSettings.PlayerAppearance newAppearance = (EventSettings.PlayerAppearance) comboBoxAppearance.SelectedItem;
-                    return newAppearance;
+                    return (EventSettings.PlayerAppearance) comboBoxAppearance.SelectedItem;
                 }
                 catch (InvalidCastException)
                 {

@@ -151,15 +151,13 @@ namespace GALVOTIX.Graphics.Controls
 			// Maps a coordinate to an offset within the range span, with no barsize correction and
 			// no position_min added. With screen_min 20, screen_max 220 and range 0..100, s 120
 			// gives 100 * (100 / 200) = 50.
-			int p = (int)((position_max - position_min) * ( (double)(s-screen_min)/(double)(screen_max - screen_min)));
-			return p; }
+			return (int)((position_max - position_min) * ( (double)(s-screen_min)/(double)(screen_max - screen_min))); }
 
 		public int Position2Screen(int p)	{
 			// Uses p without subtracting position_min, and the usable track is shortened by
 			// barsize so the thumb's far edge stops at screen_max. With screen_min 20, screen_max
 			// 220, barsize 40 and range 0..100, p 50 gives 20 + 50 * 160 / 100 = 100.
-			int s = screen_min + (int)((double)p * ((double)(screen_max - screen_min) - barsize ) / (double)(position_max - position_min));
-			return s; }
+			return screen_min + (int)((double)p * ((double)(screen_max - screen_min) - barsize ) / (double)(position_max - position_min)); }
 
 
 		/// <summary>

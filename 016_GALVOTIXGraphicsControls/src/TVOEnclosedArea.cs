@@ -460,13 +460,11 @@ namespace GALVOTIX.Graphics.Controls
 
         static private PointF getPointXY(Vector3D point3D)
         {
-            PointF res = new PointF(point3D.X, point3D.Y);
-            return res;
+            return new PointF(point3D.X, point3D.Y);
         }
         static private PointF getPointXZ(Vector3D point3D)
         {
-            PointF res = new PointF(point3D.X, point3D.Z);
-            return res;
+            return new PointF(point3D.X, point3D.Z);
         }
 
         /// <summary>
