@@ -237,7 +237,7 @@ namespace GALVOTIX.Graphics.Windows
       Point3D xPoint = strokeManager.MaxXPoint;
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           if (tView != null)
           {
@@ -295,7 +295,7 @@ namespace GALVOTIX.Graphics.Windows
     {
       if (this.HasTrajectories == false)
         return;
-      foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+      foreach (TrajectoryView tView in trajectoryViews)
         ForceRedrawTrajectory(tView);
     }
 
@@ -315,7 +315,7 @@ namespace GALVOTIX.Graphics.Windows
     {
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           tView.UnitMetrics = context.Distance;
           ForceRedrawTrajectory(tView);
@@ -339,7 +339,7 @@ namespace GALVOTIX.Graphics.Windows
     {
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           tView.Distance = context.TargetPosition;
           ForceRedrawTrajectory(tView);
@@ -352,7 +352,7 @@ namespace GALVOTIX.Graphics.Windows
       // this is only applicable to 2D trajectoryviews!!!
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           if (context.TrajectoryBallPositionAppSpec != TrajectoryBallPosition.USER_PREFERENCE)
             tView.TrajectoryBallPosition = context.TrajectoryBallPositionAppSpec;
@@ -392,7 +392,7 @@ namespace GALVOTIX.Graphics.Windows
     {
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
           tView.ShowAverage = context.ShowAverages;
       }
       
@@ -406,7 +406,7 @@ namespace GALVOTIX.Graphics.Windows
     {
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           tView.CourseHole = courseManager.CourseHole;
           ForceRedrawTrajectory(tView);
@@ -418,7 +418,7 @@ namespace GALVOTIX.Graphics.Windows
     {
       if (this.HasTrajectories == true)
       {
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           tView.TrajectoryGridType = courseManager.TrajectoryGridType;
           ForceRedrawTrajectory(tView);
@@ -757,7 +757,7 @@ namespace GALVOTIX.Graphics.Windows
         if (!float.IsNaN(additionalMinDistance))
           xPoint.X = Math.Max(additionalMinDistance, xPoint.X);
 
-        foreach (TrajectoryView tView in (List<TrajectoryView>)trajectoryViews)
+        foreach (TrajectoryView tView in trajectoryViews)
         {
           if (tView != null)
           {

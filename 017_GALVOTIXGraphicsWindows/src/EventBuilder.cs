@@ -457,7 +457,7 @@ namespace GALVOTIX.Graphics.Windows
 			{
 				float size = float.Parse((string) e.Value);
 				size = (float) UnitConverter.Convert(context.Distance, UnitMetrics.METER, size );
-				e.Value = (float) size;
+				e.Value = size;
 			} 
 			catch ( System.FormatException ) 
 			{

@@ -38,16 +38,16 @@ namespace GALVOTIX.Graphics.Windows
             }
             else
             {
-                res.Score = ((int)points).ToString() + " POINTS";
+                res.Score = points.ToString() + " POINTS";
 
                 // Calculate and show the handicap:
                 double hcp = score.Points2HCP(points);
                 // A positive value is shown with a leading plus and a negative one without its
                 // sign, e.g. 2.5 gives "+2.5" and -7.3 gives "7.3".
                 if(hcp > 0)
-                    res.HCP = "+" + ((double)hcp).ToString("F1");
+                    res.HCP = "+" + hcp.ToString("F1");
                 else
-                    res.HCP = ((double)(-hcp)).ToString("F1");
+                    res.HCP = (-hcp).ToString("F1");
 
                 UnitConverter strokeAvg2 = new UnitConverter(0.0, context.Distance);
                 int iStrokeSum = 0;

@@ -18,7 +18,7 @@ namespace GALVOTIX.Graphics.Windows
                 ldcntpgame = new LDCPrototype();
                 ldcntpgame.CurrentPlayer = (User)userManager.CurrentPlayer;
                 ((GameImp)ldcntpgame).Initialize("", this.gameControl);
-                userManager.SetCurrentClub((Guid)new Guid("00000000-0000-0000-0001-000000000000"));
+                userManager.SetCurrentClub(new Guid("00000000-0000-0000-0001-000000000000"));
                 game = ldcntpgame;
             }
 

@@ -355,7 +355,7 @@ namespace GALVOTIX.Graphics.Windows
                     int currentIndex = ((QuickAddBox)formQuickAdd).SelectedIndex;
                     if (currentIndex == -1)
                     {
-                        TMOItemsDS.User newPlayer = (TMOItemsDS.User)provider.NewPlayer(Context.Instance.UserManager.PlayerList);
+                        TMOItemsDS.User newPlayer = provider.NewPlayer(Context.Instance.UserManager.PlayerList);
                         newPlayer.Name = ((QuickAddBox)formQuickAdd).NewItemName;
                         cuPlayer1.Player = newPlayer;
                         selectSimpleItem1.CurrentItemGuid = cuPlayer1.Player.Guid;

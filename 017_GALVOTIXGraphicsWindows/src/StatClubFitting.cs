@@ -737,7 +737,7 @@ namespace GALVOTIX.Graphics.Windows
                 for (int i = 0; i < strokeManager.SeriesList.Count; i++)
                 {
                     StrokeSeries serie = (StrokeSeries)strokeManager.SeriesList[i];
-                    TVOAverageShot tvo = (TVOAverageShot)tvosAverageShots[i];
+                    TVOAverageShot tvo = tvosAverageShots[i];
                     if (tvo.AvgStroke == null)
                     {
                         tvo.AvgStroke = strokeManager.GetAverageStroke(serie);
