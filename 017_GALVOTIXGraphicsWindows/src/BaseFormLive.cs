@@ -1038,8 +1038,7 @@ namespace GALVOTIX.Graphics.Windows
             // The database size check runs before the new session is created.
             Utility.CheckAndHandleDatabaseSizeRequirements();
 
-            Guid seriesID = strokeManager.NewSession(this.sessionType);
-            return seriesID;
+            return strokeManager.NewSession(this.sessionType);
         }
 
 

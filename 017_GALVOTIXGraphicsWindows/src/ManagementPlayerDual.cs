@@ -503,8 +503,7 @@ namespace GALVOTIX.Graphics.Windows
         {
             if (selectSimpleItem1.CustomItemList.Count > 0)
             {
-                Guid firstGuid = (Guid)selectSimpleItem1.CustomItemList[0].Row[0];
-                return firstGuid;
+                return (Guid)selectSimpleItem1.CustomItemList[0].Row[0];
             }
             // An empty list gives Guid.Empty, which SetCurrentPlayer receives as no player.
             return Guid.Empty;

@@ -297,8 +297,7 @@ namespace GALVOTIX.Graphics.Windows
                     zip.AppendFiles(lbLogFiles.Items[i].ToString(), false);
                 }
             }
-            byte[] buffer = zip.WriteToMemory();
-            return buffer;
+            return zip.WriteToMemory();
         }
         #endregion
      
@@ -521,8 +520,7 @@ namespace GALVOTIX.Graphics.Windows
         private string GetTMOVersion()
         {
             // Example format: "Name (AppVersion / DllVersion)".
-            string version = context.ApplicationName + " (" + context.ApplicationVersion + " / " + context.DLLVersion + ")";
-            return version;
+            return context.ApplicationName + " (" + context.ApplicationVersion + " / " + context.DLLVersion + ")";
         }
 
         #region IDiagnosticCaller Members
