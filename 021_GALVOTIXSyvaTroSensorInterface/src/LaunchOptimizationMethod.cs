@@ -14,7 +14,7 @@ namespace GALVOTIX.SyvaTro.Sensor.Interface
 
         /// <summary>
         /// Names the GUI parts (016/017) use, from another version of this enum; added after the
-        /// members above, whose values stay as they were (see coord/enums.md).
+        /// members above, whose values stay as they were.
         /// </summary>
         MaxCarry,
         NoOptimization,

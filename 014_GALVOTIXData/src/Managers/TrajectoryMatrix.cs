@@ -1,4 +1,3 @@
-// Moved down from 016 (h8 wrote it there): 014's BallLocationPoint3D/RadarLocationPoint3D are trajectory view objects.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
