@@ -459,23 +459,23 @@ namespace GALVOTIX.SyvaTro.DataSDK.Golf
         {
             writer.WriteStartElement(element);
 
-            writer.WriteAttributeString("Type", ((Data.Stroke.LandingData)landingData).Type.ToString());
-            WriteBoolean(writer, "Valid", ((Data.Stroke.LandingData)landingData).IsValid);
-            WriteFloat(writer, "Time", "{0:F2}", ((Data.Stroke.LandingData)landingData).Time);
+            writer.WriteAttributeString("Type", landingData.Type.ToString());
+            WriteBoolean(writer, "Valid", landingData.IsValid);
+            WriteFloat(writer, "Time", "{0:F2}", landingData.Time);
 
-            WriteFloat(writer, "X", "{0:F2}", ((Data.Stroke.LandingData)landingData).Position.X);
-            WriteFloat(writer, "Y", "{0:F2}", ((Data.Stroke.LandingData)landingData).Position.Y);
-            WriteFloat(writer, "Z", "{0:F2}", ((Data.Stroke.LandingData)landingData).Position.Z);
+            WriteFloat(writer, "X", "{0:F2}", landingData.Position.X);
+            WriteFloat(writer, "Y", "{0:F2}", landingData.Position.Y);
+            WriteFloat(writer, "Z", "{0:F2}", landingData.Position.Z);
 
-            WriteFloat(writer, "Carry", "{0:F2}", ((Data.Stroke.LandingData)landingData).Range);
-            WriteFloat(writer, "Side", "{0:F2}", ((Data.Stroke.LandingData)landingData).Side);
+            WriteFloat(writer, "Carry", "{0:F2}", landingData.Range);
+            WriteFloat(writer, "Side", "{0:F2}", landingData.Side);
 
             // Vertical landing angle is written as its absolute value, so a descending ball gives
             // a positive angle, e.g. -0.7 rad becomes "40.11".
-            WriteFloat(writer, "VerticalAngle", "{0:F2}", (Math.Abs(((Data.Stroke.LandingData)landingData).VerticalAngle)), 57.29577951308232);
-            WriteFloat(writer, "HorizontalAngle", "{0:F2}", (((Data.Stroke.LandingData)landingData).HorizontalAngle), 57.29577951308232);
+            WriteFloat(writer, "VerticalAngle", "{0:F2}", Math.Abs(landingData.VerticalAngle), 57.29577951308232);
+            WriteFloat(writer, "HorizontalAngle", "{0:F2}", landingData.HorizontalAngle, 57.29577951308232);
 
-            WriteFloat(writer, "Speed", "{0:F2}", ((Data.Stroke.LandingData)landingData).Speed);
+            WriteFloat(writer, "Speed", "{0:F2}", landingData.Speed);
             writer.WriteEndElement();
         }
 
@@ -495,7 +495,7 @@ namespace GALVOTIX.SyvaTro.DataSDK.Golf
 
             WriteString(writer, "UID", strokeData.DataGuid.ToString());
             WriteString(writer, "Datafile", strokeData.Datafile);
-            WriteNullable(writer, "DatafileNumber", (uint?)strokeData.DatafileNumber);
+            WriteNullable(writer, "DatafileNumber", strokeData.DatafileNumber);
 
             // Launch, trajectory and landing elements are only present when a flight segment
             // exists; otherwise the stroke holds just UID and datafile fields.
@@ -524,15 +524,14 @@ namespace GALVOTIX.SyvaTro.DataSDK.Golf
         // Construct XML StrokeConditions tags from StrokeData object
         //
         // Parameters:
-        // in:	strokeConditions	Object containing the StrokeConditions
+        // in:	conditions	Object containing the StrokeConditions
         //		element				Name of the XML tag
         // out:	writer	XmlWriter to add the XML to
         //
-        private void WriteStrokeConditionsType(XmlWriter writer, Data.Conditions.Golf.IGolfConditions strokeConditions, string element)
+        private void WriteStrokeConditionsType(XmlWriter writer, Data.Conditions.Golf.IGolfConditions conditions, string element)
         {
             writer.WriteStartElement(element);
 
-            Data.Conditions.Golf.IGolfConditions conditions = (Data.Conditions.Golf.IGolfConditions)strokeConditions;
             WriteString(writer, "PlayerName", conditions.Player.Name);
             WriteString(writer, "PlayerID", conditions.Player.ExternalID.ToString());
             WriteString(writer, "CourseName", conditions.Course.Name);
