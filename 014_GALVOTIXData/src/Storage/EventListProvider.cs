@@ -19,9 +19,7 @@ namespace GALVOTIX.Data.Storage
             EventTableAdapter adapter =
                 (EventTableAdapter)StorageTableAdaptersFactory.CreateTableAdapter(typeof(EventTableAdapter));
 
-            EventDS.EventTableDataTable eventList = adapter.GetData();
-
-            return eventList;
+            return adapter.GetData();
         }
 
         /// <summary>
@@ -207,7 +205,7 @@ namespace GALVOTIX.Data.Storage
         {
             // The new row stays detached until the caller adds it to the table. The text fields
             // start as empty strings and both dates as today.
-            EventDS.EventTableRow newEvent = (EventDS.EventTableRow)eventTable.NewEventTableRow();
+            EventDS.EventTableRow newEvent = eventTable.NewEventTableRow();
             newEvent.AddressLine1 = "";
             newEvent.AddressLine12 = "";
             newEvent.CityName = "";
@@ -238,7 +236,7 @@ namespace GALVOTIX.Data.Storage
         {
             // The group gets a new GUID and the name "new". It is not linked to any event until
             // AddNewGroup creates the link row.
-            EventDS.EventGroupRow newGroup = (EventDS.EventGroupRow)groupTable.NewEventGroupRow();
+            EventDS.EventGroupRow newGroup = groupTable.NewEventGroupRow();
             newGroup.GroupName = "new";
             newGroup.GroupGuid = Guid.NewGuid();
             
@@ -249,7 +247,7 @@ namespace GALVOTIX.Data.Storage
         {
             // The three GUIDs are only placeholders. Callers overwrite EventGuid and PlayerGuid,
             // and the row stays detached until added.
-            EventDS.EventPlayerRow newEventPlayer = (EventDS.EventPlayerRow)playerTable.NewEventPlayerRow();
+            EventDS.EventPlayerRow newEventPlayer = playerTable.NewEventPlayerRow();
             newEventPlayer.EventGuid = Guid.NewGuid();
             newEventPlayer.EventPlayerGuid = Guid.NewGuid();
             newEventPlayer.PlayerGuid = Guid.NewGuid();
@@ -261,7 +259,7 @@ namespace GALVOTIX.Data.Storage
         {
             // The link GUIDs are random placeholders that AddNewGroup overwrites before the row is
             // added.
-            EventDS.EventEventGroupRow newEventGroup = (EventDS.EventEventGroupRow)table.NewEventEventGroupRow();
+            EventDS.EventEventGroupRow newEventGroup = table.NewEventEventGroupRow();
             newEventGroup.EventEventGroupGuid = Guid.NewGuid();
             newEventGroup.EventGroupGuid = Guid.NewGuid();
             newEventGroup.EventTableGuid = Guid.NewGuid();
@@ -272,7 +270,7 @@ namespace GALVOTIX.Data.Storage
         {
             // EventPlayerGuid and EventEventGroupGuid must be set to real rows before adding, as
             // AddPlayerToGroup does.
-            EventDS.EventPlayerEventEventGroupRow newRef = (EventDS.EventPlayerEventEventGroupRow)table.NewEventPlayerEventEventGroupRow();
+            EventDS.EventPlayerEventEventGroupRow newRef = table.NewEventPlayerEventEventGroupRow();
             newRef.EventEventGroupGuid = Guid.NewGuid();
             newRef.EventPlayerEventEventGroupGuid = Guid.NewGuid();
             newRef.EventPlayerGuid = Guid.NewGuid();
