@@ -214,7 +214,7 @@ namespace GALVOTIX.Gaming.StateHandling
             {
                 return null;
             }
-            return (State)this.States[index];
+            return this.States[index];
         }
 
 
@@ -422,7 +422,7 @@ namespace GALVOTIX.Gaming.StateHandling
                 return null;
             }
 
-            return (IStateValue)this.StateValues[index];
+            return this.StateValues[index];
         }
 
 
