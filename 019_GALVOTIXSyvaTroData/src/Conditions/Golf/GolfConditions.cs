@@ -69,7 +69,7 @@ namespace GALVOTIX.SyvaTro.Data.Conditions.Golf
         /// Initialize with existing conditions.
         /// </summary>
         /// <param name="conditions"></param>
-        public GolfConditions(IGolfConditions conditions) : base((IConditions)conditions)
+        public GolfConditions(IGolfConditions conditions) : base(conditions)
         {
             // Each group is copied into a new plain object, so later changes to the source's
             // groups do not reach this instance.

@@ -544,7 +544,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 			// Scoring side is the negated Z coordinate of the scoring point, so a point at Z = 0.3
 			// reports a side of -0.3; it keeps the type of the scoring point and is null when that
 			// point has no value.
-			get { return this.scoringPoint.HasValue ? new DataField<float>(-this.scoringPoint.Value.Z, this.scoringPoint.Type) : (DataField<float>)(float?)null; }
+			get { return this.scoringPoint.HasValue ? new DataField<float>(-this.scoringPoint.Value.Z, this.scoringPoint.Type) : (float?)null; }
 		}
 
 		public DataField<Vector3D> ScoringVelocity
@@ -557,7 +557,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 		{
 			// Speed is the length of the scoring velocity and keeps its type; null when the
 			// velocity has no value.
-			get { return this.scoringVelocity.HasValue ? new DataField<float>(this.scoringVelocity.Value.Length, this.scoringVelocity.Type) : (DataField<float>)(float?)null; }
+			get { return this.scoringVelocity.HasValue ? new DataField<float>(this.scoringVelocity.Value.Length, this.scoringVelocity.Type) : (float?)null; }
 		}
 
 		public DataField<float> ScoringTime
@@ -570,7 +570,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 
 		public DataField<float> ApproachAngleVertical
 		{
-			get { return this.scoringVelocity.HasValue ? new DataField<float>(AngleConverter.ToVerticalAngle(this.scoringVelocity.Value), this.scoringVelocity.Type) : (DataField<float>)(float?)null; }
+			get { return this.scoringVelocity.HasValue ? new DataField<float>(AngleConverter.ToVerticalAngle(this.scoringVelocity.Value), this.scoringVelocity.Type) : (float?)null; }
 		}
 
 		public DataField<float> ApproachAngleHorizontal
@@ -578,7 +578,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 			// The velocity is negated before the horizontal angle is taken, so the angle describes
 			// the approach direction seen from the plate rather than the direction of travel; the
 			// vertical angle uses the velocity as it stands.
-			get { return this.scoringVelocity.HasValue ? new DataField<float>(AngleConverter.ToHorizontalAngle(-this.scoringVelocity.Value), this.scoringVelocity.Type) : (DataField<float>)(float?)null; }
+			get { return this.scoringVelocity.HasValue ? new DataField<float>(AngleConverter.ToHorizontalAngle(-this.scoringVelocity.Value), this.scoringVelocity.Type) : (float?)null; }
 		}
 
 		public bool? IsStrike
@@ -597,7 +597,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 				// inputs.
 				return this.breakPointVertical.HasValue && this.scoringPoint.HasValue
 					? new DataField<float>(this.breakPointVertical.Value.X - this.scoringPoint.Value.X, DataField.GetCombinedType(breakPointVertical.Type, scoringPoint.Type))
-				: (DataField<float>)(float?)null;
+				: (float?)null;
 			}
 		}
 
@@ -609,7 +609,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 				// point affects both break distances.
 				return this.breakPointHorizontal.HasValue && this.scoringPoint.HasValue
 					? new DataField<float>(this.breakPointHorizontal.Value.X - this.scoringPoint.Value.X, DataField.GetCombinedType(breakPointHorizontal.Type, scoringPoint.Type))
-				: (DataField<float>)(float?)null;
+				: (float?)null;
 			}
 		}
 
@@ -621,7 +621,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 				// null when either time has no value.
 				return this.breakTimeVertical.HasValue && this.scoringTime.HasValue
 					? new DataField<float>(this.scoringTime.Value - this.breakTimeVertical.Value, DataField.GetCombinedType(scoringTime.Type, breakTimeVertical.Type))
-				: (DataField<float>)(float?)null;
+				: (float?)null;
 			}
 		}
 
@@ -631,7 +631,7 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Baseball
 			{
 				return this.breakTimeHorizontal.HasValue && this.scoringTime.HasValue
 					? new DataField<float>(this.scoringTime.Value - this.breakTimeHorizontal.Value, DataField.GetCombinedType(scoringTime.Type, breakTimeHorizontal.Type))
-				: (DataField<float>)(float?)null;
+				: (float?)null;
 			}
 		}
 
