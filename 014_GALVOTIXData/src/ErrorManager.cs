@@ -29,14 +29,12 @@ namespace GALVOTIX.Data
         public static void LogError(ILog log, string FunctionName, string Message)
         {
             if (Environment.HasShutdownStarted) return;
-            string s = getString(FunctionName, Message);                 
-            log.Error(s);
+            log.Error(getString(FunctionName, Message));
         }
         public static void LogError(ILog log, string FunctionName, string Message, string StackTrace)
         {
             if (Environment.HasShutdownStarted) return;
-            string s = getString(FunctionName, Message, StackTrace);
-            log.Error(s);
+            log.Error(getString(FunctionName, Message, StackTrace));
         }
         /// <summary>
         /// Uses only the exception's Message and StackTrace, so inner exceptions and the exception
