@@ -51,8 +51,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Gaming
             TMOItemsDS.User ann = null;
             TMOItemsDS.User bob = null;
             BaseForm live = null;
-            // Until BaseFormLive.OnStatClosed keeps it (requests.md, h13 -> h11), the contest's statistics leave
-            // DefaultView2D null and the next live form fails on it: kept here for the tests that follow.
+            // The default 2D view, put back for the tests that follow.
             ViewMenuItem view = context.DefaultView2D;
             try
             {
