@@ -426,7 +426,7 @@ namespace SyvaTro.DirectShowCIM
                 metaData.AppendLine(_SavedFrames.ToString());
                 metaData.Append("X-FPS: ");
                 if (_SavedFrames > 1 && seconds > 0)
-                    metaData.AppendLine(((double)(_SavedFrames / seconds)).ToString(NumberFormatInfo.InvariantInfo));
+                    metaData.AppendLine((_SavedFrames / seconds).ToString(NumberFormatInfo.InvariantInfo));
                 else
                     metaData.AppendLine("1.0");
                 if (baseSize.Width != 0)

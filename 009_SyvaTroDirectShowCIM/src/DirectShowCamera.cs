@@ -1368,7 +1368,7 @@ namespace SyvaTro.DirectShowCIM
                         // on SampleCB storing exactly width*3 bytes per row. For example, 1024 px
                         // gives 3072 bytes, already a multiple of 4, so it matches the bitmap
                         // stride.
-                        Marshal.Copy((byte[])_LastFrame.Buffer.GetBuffer(), 0, bmpData.Scan0, (int)_LastFrame.Buffer.Length);
+                        Marshal.Copy(_LastFrame.Buffer.GetBuffer(), 0, bmpData.Scan0, (int)_LastFrame.Buffer.Length);
                         bmp.UnlockBits(bmpData);
 
                         ret = true;
@@ -2147,7 +2147,7 @@ namespace SyvaTro.DirectShowCIM
                         for (int index = 0; index < this.height; index++)
                         {
                             IntPtr ofset = new IntPtr(imageBuffer.ToInt64() + (long)(this.height - 1 - index) * stride);
-                            Marshal.Copy(ofset, (byte[])image.Buffer.GetBuffer(), index * stride, stride);
+                            Marshal.Copy(ofset, image.Buffer.GetBuffer(), index * stride, stride);
                         }
                         /// Use system time instead of SampleTime
                         /// We'll manage timing and drop frames when running to slow

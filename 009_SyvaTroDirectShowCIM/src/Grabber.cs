@@ -101,9 +101,9 @@ namespace SyvaTro.DirectShowCIM
 
                             // Half the frame period, so timestamps advance one field per frame; at
                             // 400000 units per frame this gives 200000.
-                            _FieldDistance = (long)(vih.AvgTimePerFrame / 2);
-                            _Size.Width = (int)vih.BmiHeader.Width;
-                            _Size.Height = (int)vih.BmiHeader.Height;
+                            _FieldDistance = vih.AvgTimePerFrame / 2;
+                            _Size.Width = vih.BmiHeader.Width;
+                            _Size.Height = vih.BmiHeader.Height;
                             DsUtils.FreeAMMediaType(mt);
                         }
                     }
