@@ -1327,7 +1327,7 @@ namespace CasioEXF1Support
 
         private int ShutterSpeed
         {
-            get { return (int)Interlocked.CompareExchange(ref _ShutterSpeed, _ShutterSpeed, -1); }
+            get { return Interlocked.CompareExchange(ref _ShutterSpeed, _ShutterSpeed, -1); }
             set
             {
                 int temp = Interlocked.Exchange(ref _ShutterSpeed, value);
@@ -1339,7 +1339,7 @@ namespace CasioEXF1Support
         private int ShutterMode
         {
 
-            get { return (int)Interlocked.CompareExchange(ref _ShutterMode, _ShutterMode, -1); }
+            get { return Interlocked.CompareExchange(ref _ShutterMode, _ShutterMode, -1); }
             set
             {
 
@@ -1363,7 +1363,7 @@ namespace CasioEXF1Support
 
         private int FocusValue
         {
-            get { return (int)Interlocked.CompareExchange(ref _FocusValue, _FocusValue, -1); }
+            get { return Interlocked.CompareExchange(ref _FocusValue, _FocusValue, -1); }
             set
             {
                 Interlocked.Exchange(ref _FocusValueTarget, value);
@@ -1379,7 +1379,7 @@ namespace CasioEXF1Support
         {
             get
             {
-                int val = (int)Interlocked.CompareExchange(ref _FocusValueTarget, _FocusValueTarget, -1);
+                int val = Interlocked.CompareExchange(ref _FocusValueTarget, _FocusValueTarget, -1);
                 if (val < 0) return 0;
                 int val2 = Interlocked.CompareExchange(ref _FocusValue, _FocusValue, -1);
                 if (val2 < 0) return 50;
