@@ -1305,7 +1305,7 @@ namespace CasioEXF1Support
             get { return (int)Interlocked.Read(ref _Zoom); }
             set
             {
-                int temp = (int)Interlocked.Exchange(ref _Zoom, (Int64)value);
+                Interlocked.Exchange(ref _Zoom, (Int64)value);
             }
         }
 
@@ -1393,14 +1393,14 @@ namespace CasioEXF1Support
             get { return (FrameRates)Interlocked.CompareExchange(ref _FrameRate, _FrameRate,-1); }
             set
             {
-                int temp = Interlocked.Exchange(ref _FrameRate, (int)value);
+                Interlocked.Exchange(ref _FrameRate, (int)value);
             }
         }
 
         public HSFramerRates HSFramerate
         {
             get { return (HSFramerRates)Interlocked.CompareExchange(ref _HSFrameRate, _HSFrameRate,-1); }
-            set { int temp = Interlocked.Exchange(ref _HSFrameRate, (int)value); }
+            set { Interlocked.Exchange(ref _HSFrameRate, (int)value); }
         }
 
         /// <summary>
