@@ -33,7 +33,7 @@ namespace SyvaTro.GenerateAvi
             if (avi.Seek(4, SeekOrigin.Begin) == 4)
             {
                 var reader = new BinaryReader(avi);
-                length = (int) reader.ReadInt32();
+                length = reader.ReadInt32();
             }
 
         
