@@ -81,7 +81,7 @@ namespace SyvaTro.GenerateAvi
             {
                 // Average frame spacing in 100 ns units, e.g. 10 s over 250 frames gives 0.04 s,
                 // or 400000.
-                _AverageFrameDistance = (long)(_InputFile.Duration / _InputFile.TotalFrames * 1E7);
+                _AverageFrameDistance = (long)(_InputFile.Duration / _InputFile.TotalFrames * UNIT);
                 Bitmap bm;
                 BitmapData bitmapData;
                 if (_InputFile.ContentType.Contains("jpeg"))
