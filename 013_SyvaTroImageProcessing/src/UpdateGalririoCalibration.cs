@@ -15,8 +15,7 @@ namespace SyvaTro.ImageProcessing
             double[] array = new double[2];
             array[0] = ImageSizeX / 2;
             array[1] = ImageSizeY / 2;
-            double[] result = array;
-            return result;
+            return array;
         }
 
 
@@ -32,8 +31,7 @@ namespace SyvaTro.ImageProcessing
             array[0] = x1;
             array[1] = y2;
             array[2] = z3;
-            double[] result = array;
-            return result;
+            return array;
         }
 
 
@@ -44,8 +42,7 @@ namespace SyvaTro.ImageProcessing
             double[] array = new double[2];
             array[0] = 1 / HorizontalPixel2Angle;
             array[1] = 1 / VerticalPixel2Angle;
-            double[] result = array;
-            return result;
+            return array;
         }
 
     }

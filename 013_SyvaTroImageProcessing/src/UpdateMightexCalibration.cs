@@ -18,8 +18,7 @@ namespace SyvaTro.ImageProcessing
             array[0] = x1;
             array[1] = y2;
             array[2] = z3;
-            double[] result = array;
-            return result;
+            return array;
         }
 
     }
