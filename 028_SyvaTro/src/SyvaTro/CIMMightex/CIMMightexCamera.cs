@@ -303,8 +303,7 @@ namespace SyvaTro.CIMMightex
             {
                 using (CIMInterfaceClient c = new CIMInterfaceClient())
                 {
-                    bool result = c.StartBuffering(_HardwareId, preBufferSeconds);
-                    return result;
+                    return c.StartBuffering(_HardwareId, preBufferSeconds);
                 }
             }
             catch (Exception e)

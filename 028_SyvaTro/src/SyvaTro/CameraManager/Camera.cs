@@ -132,8 +132,7 @@ namespace SyvaTro.CameraManager
             System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create();
             // Encoding.Default is the system ANSI code page, so the id of a non-ASCII hardware
             // string depends on that setting.
-            byte[] data = md5.ComputeHash(System.Text.Encoding.Default.GetBytes(input));
-            return data;
+            return md5.ComputeHash(System.Text.Encoding.Default.GetBytes(input));
         }
 
         #region *** constructors ***
@@ -369,8 +368,7 @@ namespace SyvaTro.CameraManager
                             metadata = this._ImageProcessor.Metadata;
                         }
                     }
-                    System.Drawing.Bitmap toBitmap = (System.Drawing.Bitmap)this._Image;
-                    return toBitmap;
+                    return (System.Drawing.Bitmap)this._Image;
                 }
             }
             return null;
@@ -421,9 +419,7 @@ namespace SyvaTro.CameraManager
                     bmp.Save(s, System.Drawing.Imaging.ImageFormat.Jpeg);
                     s.Seek(0, System.IO.SeekOrigin.Begin);
                     // The metadata read for this frame travels with the JPEG stream.
-                    ImageProcessing.JpegImageStream jpegStream =
-                        new ImageProcessing.JpegImageStream(s, _CachedMetadata);
-                    return jpegStream;
+                    return new ImageProcessing.JpegImageStream(s, _CachedMetadata);
                 }
                 return System.IO.Stream.Null;
             }

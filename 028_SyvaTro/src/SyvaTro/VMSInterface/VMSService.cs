@@ -1481,8 +1481,7 @@ namespace SyvaTro.VMSInterface
                 c.Open();
                 // Returns the camera's settings object as it is. Any exception from Open or the
                 // read is logged and turned into null.
-                CameraSettings settings = c.Settings;
-                return settings;
+                return c.Settings;
             }
             catch (Exception e)
             {
@@ -1681,8 +1680,7 @@ namespace SyvaTro.VMSInterface
             string filePath = VideoDatabase.GetVideoFileName(fileIdentifier, out status);
             if (!String.IsNullOrEmpty(filePath))
             {
-                Stream stream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
-                return stream;
+                return new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
             }
             return Stream.Null;
         }
