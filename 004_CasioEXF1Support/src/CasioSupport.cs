@@ -1939,7 +1939,7 @@ namespace CasioEXF1Support
                     // pass sends only the first block and reads the reply. If the reply equals the
                     // second block, the loop ends. Otherwise the command becomes 0x1016 and the
                     // second pass sends every block.
-                    bool previewCommandReceived = (p.command == 0x1015 && data.Length > 1);
+                    bool previewCommandReceived = (p.command == (UInt16)CasioBulkOperations.GetPropertyValue && data.Length > 1);
                     int loopCount = (previewCommandReceived) ? 2 : 1;
                     while (loopCount-- > 0)
                     {
@@ -2110,7 +2110,7 @@ namespace CasioEXF1Support
                                                     }
                                                     break;
 
-                                                case 0x1015:
+                                                case (UInt16)CasioBulkOperations.GetPropertyValue:
                                                     {
                                                         UInt32 resp = BitConverter.ToUInt32(w.Data[0], 0);
                                                         switch (resp)
@@ -2205,7 +2205,7 @@ namespace CasioEXF1Support
                                                                 }
                                                                 else
                                                                 {
-                                                                    p.command = 0x1016;
+                                                                    p.command = (UInt16)CasioBulkOperations.SetPropertyValue;
                                                                 }
                                                             }
                                                         }
