@@ -32,7 +32,7 @@ namespace GALVOTIX.Data.Storage
 
             if (includeGenericPlayers)
             {
-                TMOItemsDS.UsersDataTable genericPlayers = adapter.GetUserPlayers(userGuid);
+                TMOItemsDS.UsersDataTable genericPlayers = adapter.GetUserPlayers(Guid.Empty);
                 players.Merge(genericPlayers);
             }
 

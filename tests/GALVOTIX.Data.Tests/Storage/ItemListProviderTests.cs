@@ -49,6 +49,25 @@ namespace GALVOTIX.Data.Tests.Storage
         }
 
         [Fact]
+        public void GenericPlayersJoinTheOwnersPlayers()
+        {
+            using (new TestDatabase())
+            {
+                PlayerListProvider provider = new PlayerListProvider();
+                TMOItemsDS.UsersDataTable generic = provider.GetList(Guid.Empty, false);
+                TMOItemsDS.User guest = provider.NewPlayer(generic);
+                provider.AddNewPlayer(Guid.Empty, generic, guest);
+                TMOItemsDS.UsersDataTable own = provider.GetList(Owner, false);
+                TMOItemsDS.User ann = provider.NewPlayer(own);
+
+                TMOItemsDS.UsersDataTable read = provider.AddNewPlayer(Owner, own, ann);
+
+                Assert.NotNull(read.FindBy_IdentifierData_UserGuid(guest.Guid));
+                Assert.NotNull(read.FindBy_IdentifierData_UserGuid(ann.Guid));
+            }
+        }
+
+        [Fact]
         public void ClubIsAddedAndReadBackWithTheSharedClubs()
         {
             using (new TestDatabase())
