@@ -464,6 +464,15 @@ namespace GALVOTIX.Data.Storage
                     RemoveGroup(eventRow.EventGuid, eventGroups, eventGroupReferenceTable, eventPlayersTable, playerGroupReferenceTable, groupRowToDelete);
                 }
 
+                // Players added to the event without a group are not removed with a group.
+                foreach (EventDS.EventPlayerRow eventPlayer in eventPlayersTable)
+                {
+                    if (eventPlayer.RowState != DataRowState.Deleted && eventPlayer.EventGuid == eventRow.EventGuid)
+                    {
+                        eventPlayer.Delete();
+                    }
+                }
+
                 // Then remove the event and persist all changes
                 eventRow.Delete();
 

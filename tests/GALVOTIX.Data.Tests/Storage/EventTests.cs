@@ -68,6 +68,10 @@ namespace GALVOTIX.Data.Tests.Storage
                 EventListProvider events = new EventListProvider();
                 Guid[] ids = StoreEventWithGroup(events);
                 events.AddPlayerToGroup(StorePlayer("Ann"), ids[1], ids[0]);
+                // Bob is in the event without a group.
+                EventDS.EventPlayerDataTable eventPlayers = events.GetEventPlayerTable();
+                events.AddPlayerToEvent(StorePlayer("Bob"), ids[0], eventPlayers);
+                events.PersistEventPlayerTable(eventPlayers);
                 EventDS.EventTableDataTable eventTable = events.GetEventTable(Owner);
 
                 EventDS.EventTableDataTable left = events.RemoveEvent(Owner, eventTable, eventTable.Single());
