@@ -28,14 +28,11 @@ namespace GALVOTIX.SyvaTro.Data.Stroke.Golf
 		/// Constructor that copies another existing OptimalGolfStroke
 		/// </summary>
 		/// <param name="optimalStroke">The OptimalGolfStroke to copy</param>
-		public OptimalGolfStroke(OptimalGolfStroke optimalStroke)
+		public OptimalGolfStroke(OptimalGolfStroke optimalStroke) : base(optimalStroke ?? throw new ArgumentNullException("optimalStroke"))
 		{
-			// Only the null check is made. Nothing is copied from the argument, and optimalData is
-			// not initialised in this constructor.
-			if(optimalStroke == null)
-			{
-				throw new ArgumentNullException("optimalStroke");
-			}
+			// The golf stroke is copied as GolfStroke copies it; the OptimalData object is shared,
+			// like the bounce segments.
+			optimalData = optimalStroke.optimalData;
 		}
 		
 		/// <summary>The OptimalData of this stroke</summary>
