@@ -150,13 +150,14 @@ namespace GALVOTIX.Gaming
 
         /// <summary>
         /// Names must be unique; a second machine with the same name makes Add throw. Null is
-        /// ignored.
+        /// ignored. The game is finished once a registered machine reaches its end state.
         /// </summary>
         public void RegisterStateMachine(StateMachine sm)
         {
             if (sm != null)
             {
                 stateMachines.Add(sm.Name, sm);
+                sm.OnTerminationAnonymous += delegate { isFinished = true; };
             }
         }
 

@@ -114,5 +114,20 @@ namespace GALVOTIX.Gaming.Tests
             roundFinished = true;
             Assert.Equal("B", Tick());
         }
+
+        [Fact]
+        public void AGameIsFinishedOnceItsMachineReachesTheEndState()
+        {
+            GameImp game = new GameImp();
+            game.RegisterStateMachine(machine);
+            machine.SetEndState(b);
+            Run(new CounterTransition(2));
+
+            Tick();
+            Assert.False(game.IsFinished);
+            Tick();
+            Assert.Equal("B", Tick());
+            Assert.True(game.IsFinished);
+        }
     }
 }
