@@ -59,11 +59,11 @@ namespace GALVOTIX.Graphics.Controls
 				if(_position_min == value)	{
 					return; }
 				_position_min = value;
-				if(_position < _position_min) {
-					_position = _position_min; }
 				// The minimum is kept no greater than the maximum.
 				if(_position_min > _position_max) {
 					_position_min = _position_max; }
+				if(_position < _position_min) {
+					_position = _position_min; }
 				RecalcButtons_Redraw();
 				this.Invalidate();
 			}
