@@ -461,18 +461,19 @@ namespace GALVOTIX.Graphics.Controls
 			}
 			else if(rect_1.Contains(p)) {
 				state = ScrollBarState.Down_rect1;
-				// At a limit the position does not move, but the change is still reported.
+				// At a limit the position does not move, but the change is still reported. The
+				// setter raises positionChanged, so only the hub message is sent here.
 				this.ModifyPosition(-1);
 				this.recalcRect_button();
 				this.Refresh();
-				firePositionChanged();
+				SendClick();
 			}
 			else if(rect_2.Contains(p)) {
 				state = ScrollBarState.Down_rect2;
 				this.ModifyPosition(1);
 				this.recalcRect_button();
 				this.Refresh();
-				firePositionChanged();
+				SendClick();
 
 			}
 			else {
@@ -484,13 +485,13 @@ namespace GALVOTIX.Graphics.Controls
 					ModifyPosition(-10);
 					this.recalcRect_button();
 					this.Refresh();
-					firePositionChanged();
+					SendClick();
 				}
 				else {
 					ModifyPosition(10);
 					this.recalcRect_button();
 					this.Refresh();
-					firePositionChanged();
+					SendClick();
 				}
 			}
 
@@ -541,12 +542,12 @@ namespace GALVOTIX.Graphics.Controls
 			if(e.KeyCode == Keys.Up || e.KeyCode == Keys.Left || e.KeyCode == Keys.PageUp) {
 				this.ModifyPosition(-1);
 				this.Refresh();
-				firePositionChanged();
+				SendClick();
 			}
 			else if (e.KeyCode == Keys.Down  || e.KeyCode == Keys.Right || e.KeyCode == Keys.PageDown) {
 				this.ModifyPosition(1);
 				this.Refresh();
-				firePositionChanged();
+				SendClick();
 			}
 			else
 				base.OnKeyUp (e);
