@@ -315,6 +315,7 @@ namespace GALVOTIX.Graphics.Controls
 			System.Drawing.Graphics g = this.CreateGraphics();
 			this.CreateButton1_2(rect_1.Width, rect_1.Height, g, ref this.image, ref this.image_down);
 			this.CreateScrollButton(rect_button.Width, rect_button.Height, g, ref this.image_button, ref this.image_down_button);
+			g.Dispose();
 		}
 		
 		private void CreateButton1_2(int w, int h, System.Drawing.Graphics g, ref Bitmap _image, ref Bitmap _image_down)	{

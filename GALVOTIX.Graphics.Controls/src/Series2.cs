@@ -174,6 +174,7 @@ namespace GALVOTIX.Graphics.Controls
 
             SizeF header = g.MeasureString("H", this.Font);
             SizeF values = g.MeasureString("H", syvatro_number_font);
+            g.Dispose();
             int headersHeight = Convert.ToInt32(header.Height);
             // The bordered value area starts below the header text line.
             Size inflatedSize = new Size(Size.Width, this.Height - headersHeight);
