@@ -346,15 +346,20 @@ namespace GALVOTIX.Graphics.Controls
             double release;
             if (scoreInterpolationType == ScoreInterpolationType.POINTS)
             {
-                xshownumber = score - (int)Points[0];
-                // release is the fraction of the way from the first entry to the last. It is
-                // linear across the whole span, so uneven Points steps can put the marker off the
-                // tick labelled with that score. For HCP -36..6, a score of -15 gives 21/42 = 0.5,
-                // so the marker centre is at 80 + 0.5*300 = 230.
-                release = (double)xshownumber / ((int)Points[Points.Count - 1] - (int)Points[0]);
+                // The ticks are evenly spaced by index, so release is counted in ticks: the
+                // Points step k that holds the score, plus the share of that step. With the
+                // defaults, a score of 35 is tick 3 of 7, and 40 is 3 + 5/11 ticks.
+                int k = 0;
+                while (k < HCP.Count - 2 && score > (int)Points[k + 1])
+                    k++;
+                xshownumber = score - (int)Points[k];
+                release = (k + (double)xshownumber / ((int)Points[k + 1] - (int)Points[k])) / (HCP.Count - 1);
             }
             else
             {
+                // release is the fraction of the way from the first entry to the last. For HCP
+                // -36..6, a score of -15 gives 21/42 = 0.5, so the marker centre is at
+                // 80 + 0.5*300 = 230.
                 xshownumber = score - (int)HCP[0];
                 release = (double)xshownumber / ((int)HCP[HCP.Count - 1] - (int)HCP[0]);
             }
