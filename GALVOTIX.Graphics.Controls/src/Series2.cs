@@ -88,10 +88,10 @@ namespace GALVOTIX.Graphics.Controls
             set
             {
                 paintHeaders = value;
-                // OnResize runs before the minimum is recalculated, so this resize is clamped
-                // against the previous minimunSize.
-                OnResize(null);
+                // The minimum is recalculated first, so the resize is clamped against it and lays
+                // the columns out for the actual width.
                 CalculateMinimunSizes();
+                OnResize(null);
             }
         }
         /// <summary>
@@ -103,8 +103,8 @@ namespace GALVOTIX.Graphics.Controls
             set
             {
                 valuesToShow = value;
-                OnResize(null);
                 CalculateMinimunSizes();
+                OnResize(null);
             }
         }
 
