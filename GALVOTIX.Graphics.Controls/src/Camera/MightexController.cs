@@ -536,10 +536,12 @@ namespace GALVOTIX.Graphics.Controls.Camera
 
             try
             {
-                cropImage = new Bitmap(
-                    _VmsInterface.GetBMPSnapshot(_cameraName).Clone(rect, System.Drawing.Imaging.PixelFormat.Format24bppRgb)
-                    , StrokeManager.Instance.CameraInterface.Resolution.X,
-                    StrokeManager.Instance.CameraInterface.Resolution.Y);
+                using (Bitmap snapshot = _VmsInterface.GetBMPSnapshot(_cameraName))
+                using (Bitmap crop = snapshot.Clone(rect, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
+                {
+                    cropImage = new Bitmap(crop, StrokeManager.Instance.CameraInterface.Resolution.X,
+                        StrokeManager.Instance.CameraInterface.Resolution.Y);
+                }
             }
             catch (System.Exception exp)
             {
