@@ -168,7 +168,7 @@ namespace GALVOTIX.Graphics.Controls.Camera
                         value2 = Math.Pow(10, value / 100.0) - 1;
                     }
                 }
-                if (Context.Instance.CameraSettings.CurrentCameraConfigurationSetting.Name == "MANUAL")
+                if (Context.Instance.CameraSettings.CurrentCameraConfigurationSetting.Name == "MANUAL" || Context.Instance.CameraSettings.CurrentCameraConfigurationSetting.Name == "AUTO")
                 {
                     if (value2 <= 0.001)
                     {
@@ -176,8 +176,9 @@ namespace GALVOTIX.Graphics.Controls.Camera
                     }
                     else
                     {
-                        // Example: 50 gives 750^0.5, about 27.4 ms. Under any other configuration
-                        // name, including AUTO, the value is written as milliseconds unchanged.
+                        // Example: 50 gives 750^0.5, about 27.4 ms, matching the MANUAL and AUTO
+                        // getter. Under any other configuration name the value is written as
+                        // milliseconds unchanged.
                         value2 = Math.Pow(750, value / 100.0);
                     }
                 }
