@@ -70,6 +70,21 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
         }
 
         [Fact]
+        public void MetadataReportsABarrelDistortion()
+        {
+            using (var processor = new ImageProcessor(new ImageMetadata
+            {
+                FocalLengthVector = new Point2d(Fx, Fy),
+                PrincipalPoint = new Point2d(Cx, Cy),
+                CalibrationParameters = new CalibrationParameters { K1 = K1, K2 = K2, P1 = P1, P2 = P2 }
+            }))
+            {
+                // The distorted picture's metadata keeps its lens terms, here a negative K1.
+                Assert.Equal(K1, processor.Metadata.CalibrationParameters.K1);
+            }
+        }
+
+        [Fact]
         public void TwoPointCalibrateFindsTheCameraPositionAndTargetAngle()
         {
             var metadata = new ImageMetadata

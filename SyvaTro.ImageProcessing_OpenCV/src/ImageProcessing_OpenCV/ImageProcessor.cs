@@ -384,9 +384,9 @@ namespace SyvaTro.ImageProcessing_OpenCV
                 metadata.FocalLengthVector = new Point2d(matrix[0, 0], matrix[1, 1]);
                 metadata.PrincipalPoint = new Point2d(matrix[0, 2], matrix[1, 2]);
                 double[] distortion = _Distortion.ToArray();
-                // Tests the signed sum of the distortion terms, so terms that cancel each other
-                // out are not reported.
-                if (distortion.Sum() > _EqDiff)
+                // Tests the sum of the distortion terms' sizes, so negative (barrel) terms are
+                // reported too.
+                if (distortion.Sum(d => Math.Abs(d)) > _EqDiff)
                     metadata.CalibrationParameters = new CalibrationParameters
                     {
                         K1 = distortion[0],
