@@ -85,6 +85,21 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
         }
 
         [Fact]
+        public void MetadataOfADownsampledPictureBeforeCalibrationHasNoCamera()
+        {
+            var image = cvlib.CvCreateImage(new CvSize(Width / 2, Height / 2), opencv_const.IPL_DEPTH_8U, 3);
+            using (var processor = new ImageProcessor())
+            {
+                var metadata = new ImageMetadata { DownsamplingFactor = 2, BaseSize = new Size2d(Width, Height), Origin = new Point2d(0, 0) };
+                Assert.True(processor.UndistortImage(ref image, metadata));
+
+                Assert.Null(processor.Metadata.PrincipalPoint);
+                Assert.Null(processor.Metadata.FocalLengthVector);
+            }
+            cvlib.CvReleaseImage(ref image);
+        }
+
+        [Fact]
         public void TwoPointCalibrateFindsTheCameraPositionAndTargetAngle()
         {
             var metadata = new ImageMetadata

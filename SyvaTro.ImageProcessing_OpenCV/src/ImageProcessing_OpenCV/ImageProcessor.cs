@@ -190,8 +190,10 @@ namespace SyvaTro.ImageProcessing_OpenCV
                 int downSample = metadata.DownsamplingFactor;
                 if (downSample > 1)
                 {
-                    metadata.PrincipalPoint = new Point2d(metadata.PrincipalPoint.x / downSample, metadata.PrincipalPoint.y / downSample);
-                    metadata.FocalLengthVector = new Point2d(metadata.FocalLengthVector.x / downSample, metadata.FocalLengthVector.y / downSample);
+                    if (metadata.PrincipalPoint != null)
+                        metadata.PrincipalPoint = new Point2d(metadata.PrincipalPoint.x / downSample, metadata.PrincipalPoint.y / downSample);
+                    if (metadata.FocalLengthVector != null)
+                        metadata.FocalLengthVector = new Point2d(metadata.FocalLengthVector.x / downSample, metadata.FocalLengthVector.y / downSample);
                 }
             }
             else
