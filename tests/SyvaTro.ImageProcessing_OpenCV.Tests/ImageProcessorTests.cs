@@ -21,19 +21,17 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
             return new PointF((float)(Fx * xd + Cx), (float)(Fy * yd + Cy));
         }
 
-        [Fact]
-        public void UndistortImagePutsAPointWhereTheCorrectedCameraProjectsIt()
+        static readonly ImageMetadata Calibration = new ImageMetadata
         {
-            var metadata = new ImageMetadata
-            {
-                FocalLengthVector = new Point2d(Fx, Fy),
-                PrincipalPoint = new Point2d(Cx, Cy),
-                CalibrationParameters = new CalibrationParameters { K1 = K1, K2 = K2, P1 = P1, P2 = P2 },
-                ScaleMode = ScaleMode.PerspectiveCorrectedFullImage
-            };
-            double x = -0.3, y = 0.2;
-            var seen = Distorted(x, y);
+            FocalLengthVector = new Point2d(Fx, Fy),
+            PrincipalPoint = new Point2d(Cx, Cy),
+            CalibrationParameters = new CalibrationParameters { K1 = K1, K2 = K2, P1 = P1, P2 = P2 },
+            ScaleMode = ScaleMode.PerspectiveCorrectedFullImage
+        };
 
+        /// <summary>A dark gray picture with a bright point where the camera sees it.</summary>
+        static IplImage Spot(PointF seen)
+        {
             var image = cvlib.CvCreateImage(new CvSize(Width, Height), opencv_const.IPL_DEPTH_8U, 1);
             for (int v = 0; v < Height; v++)
                 for (int u = 0; u < Width; u++)
@@ -41,10 +39,18 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
                     double d2 = (u - seen.X) * (u - seen.X) + (v - seen.Y) * (v - seen.Y);
                     cvlib.CvSetReal2D(ref image, v, u, 250 * Math.Exp(-d2 / 4.5));
                 }
+            return image;
+        }
+
+        [Fact]
+        public void UndistortImagePutsAPointWhereTheCorrectedCameraProjectsIt()
+        {
+            double x = -0.3, y = 0.2;
+            var image = Spot(Distorted(x, y));
 
             using (var processor = new ImageProcessor())
             {
-                processor.SetCameraProcessingParameters(metadata);
+                processor.SetCameraProcessingParameters(Calibration);
                 Assert.True(processor.UndistortImage(ref image, 1, new Size(Width, Height), Point.Empty));
 
                 // The corrected image has no distortion: its camera projects the ray directly.
@@ -70,14 +76,27 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
         }
 
         [Fact]
+        public void UndistortImageKeepsThePointAtTheCentreOfTheRegionOfInterest()
+        {
+            var image = Spot(new PointF(Width / 2, Height / 2));
+            var roi = new CvRect(Width / 4, Height / 4, Width / 2, Height / 2);
+            cvlib.CvSetImageROI(ref image, roi);
+
+            using (var processor = new ImageProcessor())
+            {
+                processor.SetCameraProcessingParameters(Calibration);
+                Assert.True(processor.UndistortImage(ref image, 1, new Size(Width, Height), Point.Empty));
+            }
+
+            Assert.Equal(roi, cvlib.CvGetImageROI(ref image));
+            Assert.InRange(cvlib.CvGetReal2D(ref image, Height / 4, Width / 4), 240, 250);
+            cvlib.CvReleaseImage(ref image);
+        }
+
+        [Fact]
         public void MetadataReportsABarrelDistortion()
         {
-            using (var processor = new ImageProcessor(new ImageMetadata
-            {
-                FocalLengthVector = new Point2d(Fx, Fy),
-                PrincipalPoint = new Point2d(Cx, Cy),
-                CalibrationParameters = new CalibrationParameters { K1 = K1, K2 = K2, P1 = P1, P2 = P2 }
-            }))
+            using (var processor = new ImageProcessor(Calibration))
             {
                 // The distorted picture's metadata keeps its lens terms, here a negative K1.
                 Assert.Equal(K1, processor.Metadata.CalibrationParameters.K1);

@@ -1166,6 +1166,8 @@ namespace SyvaTro.ImageProcessing_OpenCV
                         {
                             openCV.cvlib.CvReleaseImage(ref this._TempImage);
                             this._TempImage = openCV.cvlib.CvCloneImage(ref image);
+                            // The clone takes the image's ROI, but receives the whole frame below.
+                            openCV.cvlib.CvResetImageROI(ref this._TempImage);
                             this._MappingChanged = true;
                         }
                         if (this._MapX.width != image.width || this._MapX.height != image.height)
