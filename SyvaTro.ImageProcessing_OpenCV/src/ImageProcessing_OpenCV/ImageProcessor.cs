@@ -838,7 +838,9 @@ namespace SyvaTro.ImageProcessing_OpenCV
                 openCV.cvlib.CvSetReal2D(ref this.NewIntrinsic, 1, 2, ncm.val1 - v2.val2 + v1.val2);
                 openCV.cvlib.CvReleaseMat(ref dst);
                 openCV.cvlib.CvReleaseMat(ref src);
-                openCV.cvlib.CvInitUndistortRectifyMap(ref this.Intrinsic, ref this.Distortion, ref this.Rotation, ref this.NewIntrinsic, ref _MapX, ref _MapY);
+                // A new ROI has released the maps; UndistortImage then builds them after this call.
+                if (_MapX.ptr != IntPtr.Zero)
+                    openCV.cvlib.CvInitUndistortRectifyMap(ref this.Intrinsic, ref this.Distortion, ref this.Rotation, ref this.NewIntrinsic, ref _MapX, ref _MapY);
                 return;
             }
             /////////////////////////////////////////////////////
