@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using openCV;
 using SyvaTro.ImageProcessing;
 using SyvaTro.ImageProcessing_OpenCV;
@@ -91,6 +92,30 @@ namespace SyvaTro.ImageProcessing_OpenCV.Tests
             Assert.Equal(roi, cvlib.CvGetImageROI(ref image));
             Assert.InRange(cvlib.CvGetReal2D(ref image, Height / 4, Width / 4), 240, 250);
             cvlib.CvReleaseImage(ref image);
+        }
+
+        [Fact]
+        public void ProcessImagePutsAPartOfTheFrameAtItsOrigin()
+        {
+            // A quarter-size part of the frame, its centre at the frame's centre, with a bright point there.
+            int width = Width / 2, height = Height / 2, stride = width * 3;
+            var buffer = new byte[stride * height];
+            var spot = Spot(new PointF(width / 2, height / 2));
+            for (int v = 0; v < height; v++)
+                for (int u = 0; u < width; u++)
+                    buffer[v * stride + u * 3 + 1] = (byte)cvlib.CvGetReal2D(ref spot, v, u);
+            cvlib.CvReleaseImage(ref spot);
+
+            var handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+            using (var processor = new ImageProcessor())
+            {
+                processor.SetCameraProcessingParameters(Calibration);
+                processor.ProcessImage(handle.AddrOfPinnedObject(), buffer.Length, width, height, 1, new Size(Width, Height), new Point(Width / 4, Height / 4));
+            }
+            handle.Free();
+
+            // The centre of the part is the centre of the frame's region of interest, which stays in place.
+            Assert.InRange(buffer[height / 2 * stride + width / 2 * 3 + 1], 240, 250);
         }
 
         [Fact]

@@ -1302,11 +1302,15 @@ namespace SyvaTro.ImageProcessing_OpenCV
 
             if (this.ProcessingNeeded)
             {
-                // Copies bufferSize bytes from the start of _Image, whatever its ROI. The buffer
-                // size must match the image data layout.
-                CopyMemory(_Image.imageData, imageBuffer, bufferSize);
+                // Copies the buffer row by row into _Image's ROI (the whole image without one):
+                // buffer rows are bufferSize / heigth bytes apart, image rows widthStep.
+                var roi = openCV.cvlib.CvGetImageROI(ref this._Image);
+                var start = _Image.imageData + roi.y * _Image.widthStep + roi.x * 3;
+                for (int row = 0; row < heigth; row++)
+                    CopyMemory(start + row * _Image.widthStep, imageBuffer + row * (bufferSize / heigth), width * 3);
                 this.UndistortImage(ref this._Image, downSampling, baseSize, origin);
-                CopyMemory(imageBuffer, _Image.imageData, bufferSize);
+                for (int row = 0; row < heigth; row++)
+                    CopyMemory(imageBuffer + row * (bufferSize / heigth), start + row * _Image.widthStep, width * 3);
             }
         }
 
