@@ -655,7 +655,7 @@ namespace CIMInterface
                             sw.Write("Downsample: ");
                             sw.WriteLine(_LastFrame.downSample.ToString());
                             sw.Write("Base-Size: ");
-                            sw.WriteLine(new Size(2048, 1536).ToString());
+                            sw.WriteLine(_BaseSize.ToString());
                             sw.Write("Origin: ");
                             sw.WriteLine(_LastFrame.Origin.ToString());
                         }

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Text;
 using Xunit;
 
 namespace CIMInterface.Tests
@@ -51,6 +54,26 @@ namespace CIMInterface.Tests
             List<DateTime> queued = Fill(cache, start, 5, 0.4, 3);
 
             Assert.Equal(new[] { start.AddSeconds(0.8), start.AddSeconds(1.2), start.AddSeconds(1.6) }, queued);
+        }
+
+        [Fact]
+        public void RawFrameHeaderGivesTheCachesBaseSize()
+        {
+            ImageCache cache = new ImageCache(new Size(1280, 960));
+            ImageEntry entry = cache.GetEmptyEntry(640 * 480 * 3, DateTime.Now);
+            entry.width = 640;
+            entry.heigth = 480;
+            entry.downSample = 2;
+            cache.EnqueueImage(entry);
+            // The FIFO thread stores the frame; taking it from the queue waits for that.
+            Assert.NotNull(cache.GetQueuedFrame());
+
+            MemoryStream data = new MemoryStream();
+            DateTime timeStamp;
+            Assert.True(cache.GetLastFrameRaw(ref data, out timeStamp));
+            cache.Dispose();
+
+            Assert.Contains("\r\nBase-Size: {Width=1280, Height=960}\r\n", Encoding.ASCII.GetString(data.ToArray()));
         }
 
         /// <summary>
