@@ -136,11 +136,12 @@ namespace SyvaTro.GenerateAvi
                     hr = mediaSeeking.SetPositions(startLong2, AMSeekingSeekingFlags.AbsolutePositioning, null, AMSeekingSeekingFlags.NoPositioning);
                     DsError.ThrowExceptionForHR(hr);
                     // Pausing a seeked graph delivers one frame to SampleCB, which sets
-                    // _FrameProcessed and lets the next pass run.
+                    // _FrameProcessed and lets the next pass run; no frame within 5 s (as
+                    // FrameCutter waits for one) ends the run as a timeout.
                     hr = _InputMediaCtrl.Pause();
                     DsError.ThrowExceptionForHR(hr);
                 }
-                while (_FrameProcessed.WaitOne());
+                while (_FrameProcessed.WaitOne(5000));
                 if (timeout)
                 {
                     _logger.Error("Timeout analyzing video {0}, current pos: {1}", OutputFileName, currentPos);
