@@ -1038,6 +1038,12 @@ namespace GALVOTIX.Graphics.Windows
                     // Each pass starts clean: all child forms are closed, memory is collected and
                     // properties are reset, so no state from the previous screen carries over.
                     formManager.KillForm(FormManager.FormType.All);
+                    // KillForm disposes the football menu too (the golf and baseball menus are
+                    // kept), so a new one is taken for this pass.
+                    if (startMenu.IsDisposed)
+                    {
+                        startMenu = formManager.GetForm(FormManager.FormType.StartMenuFootball);
+                    }
                     GC.Collect();
 
                     ErrorManager.LogInfo(log, "", "WorkingSet = " + Environment.WorkingSet + " -> ActualMem: " + currentProcess.WorkingSet64 + " -> VirtualMem: " + currentProcess.VirtualMemorySize64);
@@ -1049,7 +1055,7 @@ namespace GALVOTIX.Graphics.Windows
 
                     // The start menu is shown only for these types. For any other formType, the
                     // branches below act on the previous r and startMenu.FormResult.
-                    if (formType == FormManager.FormType.StartMenuGolf || formType == FormManager.FormType.StartMenuBaseball || formType == FormManager.FormType.None)
+                    if (formType == FormManager.FormType.StartMenuGolf || formType == FormManager.FormType.StartMenuBaseball || formType == FormManager.FormType.StartMenuFootball || formType == FormManager.FormType.None)
                     {
                         r = formManager.ShowForm(formType, startMenu, this);
                     }

@@ -176,7 +176,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
                     if (name == "MsgBox")
                         form.BeginInvoke(new MethodInvoker(() => Press(form, "OK_Button")));
                     else if (name.StartsWith("StartMenu"))
-                        form.BeginInvoke(new MethodInvoker(() => Press(form, "btnExit")));
+                        form.BeginInvoke(new MethodInvoker(() => Press(form, name == "StartMenuFootball" ? "button1" : "btnExit")));
                 }
                 main.Join(500);
             }

@@ -32,7 +32,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
         }
 
         [Fact]
-        public void ExitPersistsTheContextAndTheNextStartOpensTheBaseballMenu()
+        public void ExitPersistsTheContextAndTheNextStartOpensTheBaseballThenTheFootballMenu()
         {
             using (ProgramDomain program = ProgramDomain.Start(dataHome))
             {
@@ -46,6 +46,12 @@ namespace GALVOTIX.Graphics.Windows.Tests.StartPath
             using (ProgramDomain program = ProgramDomain.Start(dataHome))
             {
                 Assert.Equal("StartMenuBaseball", program.WaitForForm("StartMenuBaseball"));
+                Assert.Equal(0, program.Exit("FOOTBALL"));
+            }
+
+            using (ProgramDomain program = ProgramDomain.Start(dataHome))
+            {
+                Assert.Equal("StartMenuFootball", program.WaitForForm("StartMenuFootball"));
                 Assert.Equal(0, program.Exit(null));
             }
         }
