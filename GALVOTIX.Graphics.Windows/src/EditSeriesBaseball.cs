@@ -132,16 +132,16 @@ namespace GALVOTIX.Graphics.Windows
             // The field is reused, so it is reset before every scan.
             allStrokesHaveTheSameNote = true;
 
-            // The first stroke's note is the reference, and every later note is compared with it.
-            // With no strokes, the note stays empty and the flag stays true.
+            // The first stroke's note is the reference, and every later note is compared with it (a
+            // null note as empty). With no strokes, the note stays empty and the flag stays true.
             foreach (GALVOTIX.Data.Stroke stroke in Series.Strokes)
             {
                 if (firstTextLoopDone)
                 {
-                    presetNote = stroke.StrokeConditions.DataNote;
+                    presetNote = stroke.StrokeConditions.DataNote ?? String.Empty;
                     firstTextLoopDone = false;
                 }
-                else if (presetNote != null && !presetNote.Equals(stroke.StrokeConditions.DataNote))
+                else if (!presetNote.Equals(stroke.StrokeConditions.DataNote ?? String.Empty))
                 {
                     allStrokesHaveTheSameNote = false;
                 }

@@ -64,13 +64,15 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                 StrokeManager strokeManager = StrokeManager.Instance;
                 Guid[] strokes = Pitch(2, live => new Func<bool>[0]);
 
-                // The second pitch's edit button, a note, OK; then the series' edit button.
+                // The second pitch's edit button, a note, OK; then, the first pitch with no note at all (null), the series'
+                // edit button and OK: the second pitch keeps its note.
                 BaseForm edit = null;
                 string notes = null;
+                Stroke second = null;
                 InStatistics(strokes, FormManager.FormType.StatBaseballPitching,
                     stat =>
                     {
-                        Stroke second = strokeManager.StrokesList[1];
+                        second = strokeManager.StrokesList[1];
                         stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "strokesStatsGrid1_OnEditStrokeButtonPressed", 1, second)));
                         return true;
                     },
@@ -88,6 +90,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                         if (edit.Visible)
                             return false;
                         StrokeSeries series = strokeManager.StrokesList[0].StrokeSeries;
+                        strokeManager.StrokesList[0].StrokeConditions.DataNote = null;
                         stat.BeginInvoke((Action)(() => GolfProgram.Member(stat, "seriesStatsGrid1_OnEditSeriesButtonPressed", series)));
                         return true;
                     },
@@ -97,12 +100,13 @@ namespace GALVOTIX.Graphics.Windows.Tests.Baseball
                         if (edit == null)
                             return false;
                         notes = ((Control)GolfProgram.Member(edit, "txtNotes")).Text;
-                        Steps.Click(edit, "Cancel_Button_Click");
+                        Steps.Click(edit, "OK_Button_Click");
                         return true;
                     },
                     stat => !edit.Visible);
 
                 Assert.Equal("[various]", notes);
+                Assert.Equal("windy", second.DataNote);
             });
         }
 
