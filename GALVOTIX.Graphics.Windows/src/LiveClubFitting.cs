@@ -143,6 +143,8 @@ namespace GALVOTIX.Graphics.Windows
             // Initialize trajectoryview objects
             trajectoryView_side.ClearTVO();
             trajectoryView_top.ClearTVO();
+            trajectoryView_side.AddTVO(tvoOptimal, true);
+            trajectoryView_top.AddTVO(tvoOptimal, true);
 
             // Initialize display mode
             Mode = MODEREFERENCENOTSTARTED;

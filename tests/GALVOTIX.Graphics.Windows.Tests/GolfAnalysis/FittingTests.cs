@@ -30,6 +30,8 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                 Assert.Equal(s.ExpectedBallSpeeds, s.StatBallSpeeds);
                 double average = (s.Strokes[0].GetValueAsDouble("BallSpeed") + s.Strokes[1].GetValueAsDouble("BallSpeed")) / 2;
                 Assert.Equal(new[] { StrokeManager.Instance.GetFormatVal(average, "BallSpeed", true) }, s.SeriesBallSpeeds);
+                // The live form draws the optimum over its side and top views.
+                Assert.True(s.LiveOptimalInViews);
                 // The optimum is the farther stroke (65 m/s, 170 m), the range the series' ball speeds.
                 foreach (OptimalGolfStroke optimal in new[] { s.LiveOptimal, s.StatOptimal })
                 {

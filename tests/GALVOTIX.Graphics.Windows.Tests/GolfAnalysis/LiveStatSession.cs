@@ -29,6 +29,7 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
         public List<string> ExpectedCarries = new List<string>();
         public List<string> OptimalRow;
         public OptimalGolfStroke LiveOptimal;
+        public bool LiveOptimalInViews;
         public OptimalGolfStroke StatOptimal;
 
         public LiveStatSession(SessionType session, FormManager.FormType liveType, FormManager.FormType statType)
@@ -66,7 +67,12 @@ namespace GALVOTIX.Graphics.Windows.Tests.GolfAnalysis
                     Strokes.AddRange(strokeManager.StrokesList);
                     LiveStroke = (Stroke)GolfProgram.Member(live, "currentStroke");
                     if (live is LiveClubFitting)
-                        LiveOptimal = ((tvoOptimalData)GolfProgram.Member(live, "tvoOptimal")).OptimalStrokeData;
+                    {
+                        tvoOptimalData overlay = (tvoOptimalData)GolfProgram.Member(live, "tvoOptimal");
+                        LiveOptimal = overlay.OptimalStrokeData;
+                        LiveOptimalInViews = Array.TrueForAll(new[] { "trajectoryView_side", "trajectoryView_top" },
+                            view => ((TrajectoryView)GolfProgram.Member(live, view)).GetTrajectoryViewObjects().Contains(overlay));
+                    }
                     MsgBox message = (MsgBox)GolfProgram.OpenForm("MsgBox");
                     if (message != null)
                     {
