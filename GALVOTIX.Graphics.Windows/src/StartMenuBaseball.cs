@@ -205,7 +205,7 @@ namespace GALVOTIX.Graphics.Windows
       while (!loginOK && result == System.Windows.Forms.DialogResult.OK)
       {
         result = login.ShowDialog(this);
-        if (login.txtPassword.Text == "<ADMIN_PASSWORD>" && result == System.Windows.Forms.DialogResult.OK)
+        if (login.txtPassword.Text == this.context.AdminPassword("<ADMIN_PASSWORD>") && result == System.Windows.Forms.DialogResult.OK)
         {
           loginOK = true;
           break;

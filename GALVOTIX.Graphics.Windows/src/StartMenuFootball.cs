@@ -914,7 +914,7 @@ namespace GALVOTIX.Graphics.Windows
 			while(bCheck == false && DialogResult.OK == login)
 			{
 				login = log.ShowDialog(this);
-				if("ADMIN_PASSWORD" == log.txtPassword.Text && DialogResult.OK == login)
+				if(context.AdminPassword("ADMIN_PASSWORD") == log.txtPassword.Text && DialogResult.OK == login)
 				{
 					bCheck = true;
 					break;

@@ -298,6 +298,15 @@ namespace GALVOTIX.Data
             set { SetString("ApplicationMenu", value); }
         }
 
+        /// <summary>
+        /// The password of a start menu's administration login: the AdminPassword setting, else
+        /// builtIn, the one that menu has always taken.
+        /// </summary>
+        public string AdminPassword(string builtIn)
+        {
+            return GetString("AdminPassword", builtIn);
+        }
+
         public InternalApplicationMode InternalApplicationMode
         {
             get

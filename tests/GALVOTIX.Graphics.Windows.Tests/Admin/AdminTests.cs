@@ -450,6 +450,63 @@ namespace GALVOTIX.Graphics.Windows.Tests.Admin
             });
         }
 
+        /// <summary>ADMIN on the football and baseball menus opens System Administration with the AdminPassword setting's password.</summary>
+        [Fact]
+        public void AdminLoginTakesThePasswordOfTheSettings()
+        {
+            GolfProgram.Run(() =>
+            {
+                FormManager forms = FormManager.Instance;
+                Context context = Context.Instance;
+                GolfProgram.Member(context, "SetString", "AdminPassword", "admin 35");
+                try
+                {
+                    foreach (FormManager.FormType type in new[] { FormManager.FormType.StartMenuFootball, FormManager.FormType.StartMenuBaseball })
+                    {
+                        BaseForm menu = forms.GetForm(type);
+                        BaseForm admin = null;
+                        GolfProgram.Drive(() => forms.ShowForm(type, null),
+                            () =>
+                            {
+                                if (!menu.Visible)
+                                    return false;
+                                Steps.Click(menu, "btnAdmin_Click");
+                                return true;
+                            },
+                            () =>
+                            {
+                                Login login = (Login)GolfProgram.Open("Login");
+                                if (login == null)
+                                    return false;
+                                login.txtPassword.Text = "admin 35";
+                                login.DialogResult = DialogResult.OK;
+                                return true;
+                            },
+                            () =>
+                            {
+                                admin = GolfProgram.OpenForm("SystemAdministration");
+                                if (admin == null || !Ready(admin))
+                                    return false;
+                                Steps.Click(admin, "btnBack_Click");
+                                return true;
+                            },
+                            () =>
+                            {
+                                if (admin.Visible)
+                                    return false;
+                                Steps.Click(menu, "button1_Click");
+                                return true;
+                            },
+                            () => !menu.Visible);
+                    }
+                }
+                finally
+                {
+                    ((System.Collections.Generic.Dictionary<string, string>)GolfProgram.Member(context, "settings")).Remove("AdminPassword");
+                }
+            });
+        }
+
         private static void Press(Control form, string button)
         {
             form.BeginInvoke((Action)(() => ((IButtonControl)GolfProgram.Member(form, button)).PerformClick()));
